@@ -4,7 +4,6 @@ namespace TiketingAPP {
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
     public partial class DST : global::System.Data.DataSet {
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class BukuBesar1Row : global::System.Data.DataRow {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -13,10 +13,7 @@ namespace TiketingAPP {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class DST : global::System.Data.DataSet {
         
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class pplRow : global::System.Data.DataRow {
-            
-            private pplDataTable tableppl;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal PBM {

@@ -8,7 +8,6 @@ namespace TiketingAPP {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class TBKasDibankRow : global::System.Data.DataRow {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsdebetNull() {

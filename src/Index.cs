@@ -196,6 +196,14 @@ namespace TiketingAPP
         {
             if (No41 == "1")
             {
+                // Closing the books closes the open period; the menus then stand as LoadData
+                // leaves them when no period is open, and a new period may be opened.
+                DataRepository.Provider.ExecuteNonQuery(CommandType.Text, "update TB_AK_Status set Status=0 where Status=1");
+                buttonItem142.Enabled = false;
+                buttonItem44.Enabled = false;
+                buttonItem135.Enabled = false;
+                buttonItem137.Enabled = false;
+                buttonItem141.Enabled = true;
             }
             else
             {
@@ -803,9 +811,9 @@ namespace TiketingAPP
         {
             if(No48=="1")
             {
-                // This opens frmbis through Instance() as an MDI child, while buttonItem74 creates
-                // a new standalone frmbis on every click.
-                ClsSetting.setMDIChild(TiketingAPP.CetakTiket.frmbis.Instance(), this);
+                // "Fee Bulanan" opens the monthly fee screen.
+                frmfee frm = new frmfee();
+                frm.Show();
             }
             else
             {
@@ -832,5 +840,890 @@ namespace TiketingAPP
             }
         }
 
+        private void buttonItem8_Click(object sender, EventArgs e)
+        {
+            if (No5 == "1")
+            {
+                FrmBackUp frm = new FrmBackUp();
+                frm.Show();
+            }
+            else
+            {
+                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
+                    ClsSetting.sMessageBox,
+                    MessageBoxButtons.OK,
+                    MessageBoxIcon.Warning);
+            }
+        }
+
+        private void buttonItem15_Click(object sender, EventArgs e)
+        {
+            if (No6 == "1")
+            {
+                FrmRestore frm = new FrmRestore();
+                frm.Show();
+            }
+            else
+            {
+                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
+                    ClsSetting.sMessageBox,
+                    MessageBoxButtons.OK,
+                    MessageBoxIcon.Warning);
+            }
+        }
+
+        private void buttonItem16_Click(object sender, EventArgs e)
+        {
+            if (No2 == "1")
+            {
+                frmsettinghakakses frm = new frmsettinghakakses();
+                frm.Show();
+            }
+            else
+            {
+                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
+                    ClsSetting.sMessageBox,
+                    MessageBoxButtons.OK,
+                    MessageBoxIcon.Warning);
+            }
+        }
+
+        private void buttonItem17_Click(object sender, EventArgs e)
+        {
+            if (No3 == "1")
+            {
+                FrmInputUser.state = true;
+                FrmInputUser frm = new FrmInputUser();
+                frm.Show();
+            }
+            else
+            {
+                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
+                    ClsSetting.sMessageBox,
+                    MessageBoxButtons.OK,
+                    MessageBoxIcon.Warning);
+            }
+        }
+
+        private void buttonItem38_Click(object sender, EventArgs e)
+        {
+            if (No4 == "1")
+            {
+                ClsSetting.setMDIChild(DaftarUser.Instance(), this);
+            }
+            else
+            {
+                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
+                    ClsSetting.sMessageBox,
+                    MessageBoxButtons.OK,
+                    MessageBoxIcon.Warning);
+            }
+        }
+
+        private void BTInformasi_Click(object sender, EventArgs e)
+        {
+            if (No1 == "1")
+            {
+                BisnisProfile frm = new BisnisProfile();
+                frm.Show();
+            }
+            else
+            {
+                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
+                    ClsSetting.sMessageBox,
+                    MessageBoxButtons.OK,
+                    MessageBoxIcon.Warning);
+            }
+        }
+
+        private void buttonItem50_Click(object sender, EventArgs e)
+        {
+            if (No26 == "1")
+            {
+                frmtransaksilainlain frm = new frmtransaksilainlain();
+                frm.Show();
+            }
+            else
+            {
+                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
+                    ClsSetting.sMessageBox,
+                    MessageBoxButtons.OK,
+                    MessageBoxIcon.Warning);
+            }
+        }
+
+        private void btnsetor_Click(object sender, EventArgs e)
+        {
+            if (No26 == "1")
+            {
+                frmsetor frm = new frmsetor();
+                frm.Show();
+            }
+            else
+            {
+                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
+                    ClsSetting.sMessageBox,
+                    MessageBoxButtons.OK,
+                    MessageBoxIcon.Warning);
+            }
+        }
+
+        private void buttonItem12_Click(object sender, EventArgs e)
+        {
+            if (No20 == "1")
+            {
+                ClsSetting.setMDIChild(frmjualtiketbis.Instance(), this);
+            }
+            else
+            {
+                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
+                    ClsSetting.sMessageBox,
+                    MessageBoxButtons.OK,
+                    MessageBoxIcon.Warning);
+            }
+        }
+
+        private void buttonItem28_Click(object sender, EventArgs e)
+        {
+            if (No21 == "1")
+            {
+                ClsSetting.setMDIChild(frmjualkapal.Instance(), this);
+            }
+            else
+            {
+                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
+                    ClsSetting.sMessageBox,
+                    MessageBoxButtons.OK,
+                    MessageBoxIcon.Warning);
+            }
+        }
+
+        private void buttonItem30_Click(object sender, EventArgs e)
+        {
+            if (No22 == "1")
+            {
+                ClsSetting.setMDIChild(frmjualka.Instance(), this);
+            }
+            else
+            {
+                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
+                    ClsSetting.sMessageBox,
+                    MessageBoxButtons.OK,
+                    MessageBoxIcon.Warning);
+            }
+        }
+
+        private void buttonItem31_Click(object sender, EventArgs e)
+        {
+            if (No23 == "1")
+            {
+                ClsSetting.setMDIChild(frmjualtiketpaket.Instance(), this);
+            }
+            else
+            {
+                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
+                    ClsSetting.sMessageBox,
+                    MessageBoxButtons.OK,
+                    MessageBoxIcon.Warning);
+            }
+        }
+
+        private void buttonItem32_Click(object sender, EventArgs e)
+        {
+            if (No24 == "1")
+            {
+                ClsSetting.setMDIChild(frmjualpesawat.Instance(), this);
+            }
+            else
+            {
+                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
+                    ClsSetting.sMessageBox,
+                    MessageBoxButtons.OK,
+                    MessageBoxIcon.Warning);
+            }
+        }
+
+        private void buttonItem33_Click(object sender, EventArgs e)
+        {
+            if (No25 == "1")
+            {
+                ClsSetting.setMDIChild(frmjualtikettravel.Instance(), this);
+            }
+            else
+            {
+                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
+                    ClsSetting.sMessageBox,
+                    MessageBoxButtons.OK,
+                    MessageBoxIcon.Warning);
+            }
+        }
+
+        private void buttonItem10_Click(object sender, EventArgs e)
+        {
+            if (No16 == "1")
+            {
+                ClsSetting.setMDIChild(frmhargatiketbis.Instance(), this);
+            }
+            else
+            {
+                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
+                    ClsSetting.sMessageBox,
+                    MessageBoxButtons.OK,
+                    MessageBoxIcon.Warning);
+            }
+        }
+
+        private void buttonItem14_Click(object sender, EventArgs e)
+        {
+            if (No17 == "1")
+            {
+                ClsSetting.setMDIChild(frmhargakapal.Instance(), this);
+            }
+            else
+            {
+                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
+                    ClsSetting.sMessageBox,
+                    MessageBoxButtons.OK,
+                    MessageBoxIcon.Warning);
+            }
+        }
+
+        private void buttonItem18_Click(object sender, EventArgs e)
+        {
+            if (No18 == "1")
+            {
+                ClsSetting.setMDIChild(frmhargaka.Instance(), this);
+            }
+            else
+            {
+                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
+                    ClsSetting.sMessageBox,
+                    MessageBoxButtons.OK,
+                    MessageBoxIcon.Warning);
+            }
+        }
+
+        private void buttonItem26_Click(object sender, EventArgs e)
+        {
+            if (No19 == "1")
+            {
+                ClsSetting.setMDIChild(frmhargapesawat.Instance(), this);
+            }
+            else
+            {
+                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
+                    ClsSetting.sMessageBox,
+                    MessageBoxButtons.OK,
+                    MessageBoxIcon.Warning);
+            }
+        }
+
+        private void btnentrylb_Click(object sender, EventArgs e)
+        {
+            if (No48 == "1")
+            {
+                ClsSetting.setMDIChild(frmentrylb.Instance(), this);
+            }
+            else
+            {
+                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
+                    ClsSetting.sMessageBox,
+                    MessageBoxButtons.OK,
+                    MessageBoxIcon.Warning);
+            }
+        }
+
+        private void buttonItem21_Click(object sender, EventArgs e)
+        {
+            if (No7 == "1")
+            {
+                ClsSetting.setMDIChild(frmagen.Instance(), this);
+            }
+            else
+            {
+                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
+                    ClsSetting.sMessageBox,
+                    MessageBoxButtons.OK,
+                    MessageBoxIcon.Warning);
+            }
+        }
+
+        private void buttonItem22_Click(object sender, EventArgs e)
+        {
+            if (No8 == "1")
+            {
+                ClsSetting.setMDIChild(frmbis.Instance(), this);
+            }
+            else
+            {
+                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
+                    ClsSetting.sMessageBox,
+                    MessageBoxButtons.OK,
+                    MessageBoxIcon.Warning);
+            }
+        }
+
+        private void buttonItem23_Click(object sender, EventArgs e)
+        {
+            if (No9 == "1")
+            {
+                ClsSetting.setMDIChild(frmcabang.Instance(), this);
+            }
+            else
+            {
+                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
+                    ClsSetting.sMessageBox,
+                    MessageBoxButtons.OK,
+                    MessageBoxIcon.Warning);
+            }
+        }
+
+        private void buttonItem24_Click(object sender, EventArgs e)
+        {
+            if (No10 == "1")
+            {
+                ClsSetting.setMDIChild(frmkapal.Instance(), this);
+            }
+            else
+            {
+                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
+                    ClsSetting.sMessageBox,
+                    MessageBoxButtons.OK,
+                    MessageBoxIcon.Warning);
+            }
+        }
+
+        private void buttonItem25_Click(object sender, EventArgs e)
+        {
+            if (No11 == "1")
+            {
+                ClsSetting.setMDIChild(frmka.Instance(), this);
+            }
+            else
+            {
+                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
+                    ClsSetting.sMessageBox,
+                    MessageBoxButtons.OK,
+                    MessageBoxIcon.Warning);
+            }
+        }
+
+        private void buttonItem9_Click(object sender, EventArgs e)
+        {
+            if (No12 == "1")
+            {
+                ClsSetting.setMDIChild(frmkota.Instance(), this);
+            }
+            else
+            {
+                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
+                    ClsSetting.sMessageBox,
+                    MessageBoxButtons.OK,
+                    MessageBoxIcon.Warning);
+            }
+        }
+
+        private void buttonItem27_Click(object sender, EventArgs e)
+        {
+            if (No13 == "1")
+            {
+                ClsSetting.setMDIChild(frmpaket.Instance(), this);
+            }
+            else
+            {
+                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
+                    ClsSetting.sMessageBox,
+                    MessageBoxButtons.OK,
+                    MessageBoxIcon.Warning);
+            }
+        }
+
+        private void buttonItem11_Click(object sender, EventArgs e)
+        {
+            if (No14 == "1")
+            {
+                ClsSetting.setMDIChild(frmpesawat.Instance(), this);
+            }
+            else
+            {
+                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
+                    ClsSetting.sMessageBox,
+                    MessageBoxButtons.OK,
+                    MessageBoxIcon.Warning);
+            }
+        }
+
+        private void buttonItem29_Click(object sender, EventArgs e)
+        {
+            if (No15 == "1")
+            {
+                ClsSetting.setMDIChild(frmtravel.Instance(), this);
+            }
+            else
+            {
+                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
+                    ClsSetting.sMessageBox,
+                    MessageBoxButtons.OK,
+                    MessageBoxIcon.Warning);
+            }
+        }
+
+        private void btnperiodegaji_Click(object sender, EventArgs e)
+        {
+            if (No48 == "1")
+            {
+                ClsSetting.setMDIChild(FrmDaftarPeriode.Instance(), this);
+            }
+            else
+            {
+                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
+                    ClsSetting.sMessageBox,
+                    MessageBoxButtons.OK,
+                    MessageBoxIcon.Warning);
+            }
+        }
+
+        private void buttonItem45_Click(object sender, EventArgs e)
+        {
+            if (No49 == "1")
+            {
+                frmsettingreporttransaksiharian frm = new frmsettingreporttransaksiharian();
+                frm.Show();
+            }
+            else
+            {
+                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
+                    ClsSetting.sMessageBox,
+                    MessageBoxButtons.OK,
+                    MessageBoxIcon.Warning);
+            }
+        }
+
+        private void buttonItem46_Click(object sender, EventArgs e)
+        {
+            if (ClsSetting.sUsername == "operator1" || ClsSetting.sUsername == "operator2" || ClsSetting.sUsername == "admin")
+            {
+                ClsSetting.setMDIChild(frmlr.Instance(), this);
+            }
+            else
+            {
+                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
+                    ClsSetting.sMessageBox,
+                    MessageBoxButtons.OK,
+                    MessageBoxIcon.Warning);
+            }
+        }
+
+        private void buttonItem47_Click(object sender, EventArgs e)
+        {
+            if (No51 == "1")
+            {
+                ClsSetting.setMDIChild(frmdaftarpiutangagen.Instance(), this);
+            }
+            else
+            {
+                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
+                    ClsSetting.sMessageBox,
+                    MessageBoxButtons.OK,
+                    MessageBoxIcon.Warning);
+            }
+        }
+
+        private void buttonItem39_Click(object sender, EventArgs e)
+        {
+            if (No43 == "1")
+            {
+                frmsettingreportjualbis frm = new frmsettingreportjualbis();
+                frm.Show();
+            }
+            else
+            {
+                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
+                    ClsSetting.sMessageBox,
+                    MessageBoxButtons.OK,
+                    MessageBoxIcon.Warning);
+            }
+        }
+
+        private void buttonItem40_Click(object sender, EventArgs e)
+        {
+            if (No44 == "1")
+            {
+                frmsettingreportjualkapal frm = new frmsettingreportjualkapal();
+                frm.Show();
+            }
+            else
+            {
+                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
+                    ClsSetting.sMessageBox,
+                    MessageBoxButtons.OK,
+                    MessageBoxIcon.Warning);
+            }
+        }
+
+        private void buttonItem41_Click(object sender, EventArgs e)
+        {
+            if (No45 == "1")
+            {
+                frmsettingreportjualka frm = new frmsettingreportjualka();
+                frm.Show();
+            }
+            else
+            {
+                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
+                    ClsSetting.sMessageBox,
+                    MessageBoxButtons.OK,
+                    MessageBoxIcon.Warning);
+            }
+        }
+
+        private void buttonItem42_Click(object sender, EventArgs e)
+        {
+            if (No46 == "1")
+            {
+                frmsettingreportjualpaket frm = new frmsettingreportjualpaket();
+                frm.Show();
+            }
+            else
+            {
+                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
+                    ClsSetting.sMessageBox,
+                    MessageBoxButtons.OK,
+                    MessageBoxIcon.Warning);
+            }
+        }
+
+        private void buttonItem43_Click(object sender, EventArgs e)
+        {
+            if (No47 == "1")
+            {
+                frmsettingreportjualpesawat frm = new frmsettingreportjualpesawat();
+                frm.Show();
+            }
+            else
+            {
+                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
+                    ClsSetting.sMessageBox,
+                    MessageBoxButtons.OK,
+                    MessageBoxIcon.Warning);
+            }
+        }
+
+        private void buttonItem44_Click(object sender, EventArgs e)
+        {
+            if (No47 == "1")
+            {
+                frmsettingreportjualtravel frm = new frmsettingreportjualtravel();
+                frm.Show();
+            }
+            else
+            {
+                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
+                    ClsSetting.sMessageBox,
+                    MessageBoxButtons.OK,
+                    MessageBoxIcon.Warning);
+            }
+        }
+
+        private void buttonItem135_Click(object sender, EventArgs e)
+        {
+            if (No34 == "1")
+            {
+                ClsSetting.setMDIChild(frmentryKas.Instance(), this);
+            }
+            else
+            {
+                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
+                    ClsSetting.sMessageBox,
+                    MessageBoxButtons.OK,
+                    MessageBoxIcon.Warning);
+            }
+        }
+
+        private void buttonItem133_Click(object sender, EventArgs e)
+        {
+            if (No33 == "1")
+            {
+                ClsSetting.setMDIChild(frmdaftarcoa.Instance(), this);
+            }
+            else
+            {
+                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
+                    ClsSetting.sMessageBox,
+                    MessageBoxButtons.OK,
+                    MessageBoxIcon.Warning);
+            }
+        }
+
+        private void buttonItem134_Click(object sender, EventArgs e)
+        {
+            if (No33 == "1")
+            {
+                ClsSetting.setMDIChild(frmentrycoa.Instance(), this);
+            }
+            else
+            {
+                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
+                    ClsSetting.sMessageBox,
+                    MessageBoxButtons.OK,
+                    MessageBoxIcon.Warning);
+            }
+        }
+
+        private void buttonItem48_Click(object sender, EventArgs e)
+        {
+            if (No33 == "1")
+            {
+                ClsSetting.setMDIChild(frmentrycoa.Instance(), this);
+            }
+            else
+            {
+                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
+                    ClsSetting.sMessageBox,
+                    MessageBoxButtons.OK,
+                    MessageBoxIcon.Warning);
+            }
+        }
+
+        private void btnkomisijne_Click(object sender, EventArgs e)
+        {
+            if (No48 == "1")
+            {
+                ClsSetting.setMDIChild(frmkomisiJNE.Instance(), this);
+            }
+            else
+            {
+                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
+                    ClsSetting.sMessageBox,
+                    MessageBoxButtons.OK,
+                    MessageBoxIcon.Warning);
+            }
+        }
+
+        private void btnpiutang_Click(object sender, EventArgs e)
+        {
+            if (No48 == "1")
+            {
+                ClsSetting.setMDIChild(frmpiutang.Instance(), this);
+            }
+            else
+            {
+                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
+                    ClsSetting.sMessageBox,
+                    MessageBoxButtons.OK,
+                    MessageBoxIcon.Warning);
+            }
+        }
+
+        private void buttonItem75_Click(object sender, EventArgs e)
+        {
+            if (No48 == "1")
+            {
+                ClsSetting.setMDIChild(TiketingAPP.CetakTiket.frmkapal.Instance(), this);
+            }
+            else
+            {
+                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
+                    ClsSetting.sMessageBox,
+                    MessageBoxButtons.OK,
+                    MessageBoxIcon.Warning);
+            }
+        }
+
+        private void buttonItem76_Click(object sender, EventArgs e)
+        {
+            if (No48 == "1")
+            {
+                ClsSetting.setMDIChild(TiketingAPP.CetakTiket.frmka.Instance(), this);
+            }
+            else
+            {
+                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
+                    ClsSetting.sMessageBox,
+                    MessageBoxButtons.OK,
+                    MessageBoxIcon.Warning);
+            }
+        }
+
+        private void buttonItem78_Click(object sender, EventArgs e)
+        {
+            if (No48 == "1")
+            {
+                ClsSetting.setMDIChild(TiketingAPP.CetakTiket.frmpesawat.Instance(), this);
+            }
+            else
+            {
+                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
+                    ClsSetting.sMessageBox,
+                    MessageBoxButtons.OK,
+                    MessageBoxIcon.Warning);
+            }
+        }
+
+        private void buttonItem79_Click(object sender, EventArgs e)
+        {
+            if (No48 == "1")
+            {
+                ClsSetting.setMDIChild(TiketingAPP.CetakTiket.frmtravel.Instance(), this);
+            }
+            else
+            {
+                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
+                    ClsSetting.sMessageBox,
+                    MessageBoxButtons.OK,
+                    MessageBoxIcon.Warning);
+            }
+        }
+
+        private void btncetakagen_Click(object sender, EventArgs e)
+        {
+            if (No48 == "1")
+            {
+                ClsSetting.setMDIChild(TiketingAPP.CetakTiket.frmagen.Instance(), this);
+            }
+            else
+            {
+                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
+                    ClsSetting.sMessageBox,
+                    MessageBoxButtons.OK,
+                    MessageBoxIcon.Warning);
+            }
+        }
+
+        private void btnkomisitravel_Click(object sender, EventArgs e)
+        {
+            if (No48 == "1")
+            {
+                ClsSetting.setMDIChild(Administrasi.frmcabangtravel.Instance(), this);
+            }
+            else
+            {
+                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
+                    ClsSetting.sMessageBox,
+                    MessageBoxButtons.OK,
+                    MessageBoxIcon.Warning);
+            }
+        }
+
+        private void btnkomisipesawat_Click(object sender, EventArgs e)
+        {
+            if (No48 == "1")
+            {
+                ClsSetting.setMDIChild(Administrasi.frmcabangpesawat.Instance(), this);
+            }
+            else
+            {
+                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
+                    ClsSetting.sMessageBox,
+                    MessageBoxButtons.OK,
+                    MessageBoxIcon.Warning);
+            }
+        }
+
+        private void btnkomisikapal_Click(object sender, EventArgs e)
+        {
+            if (No48 == "1")
+            {
+                ClsSetting.setMDIChild(Administrasi.frmcabangkapal.Instance(), this);
+            }
+            else
+            {
+                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
+                    ClsSetting.sMessageBox,
+                    MessageBoxButtons.OK,
+                    MessageBoxIcon.Warning);
+            }
+        }
+
+        private void btnkomisika_Click(object sender, EventArgs e)
+        {
+            if (No48 == "1")
+            {
+                ClsSetting.setMDIChild(Administrasi.frmcabangka.Instance(), this);
+            }
+            else
+            {
+                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
+                    ClsSetting.sMessageBox,
+                    MessageBoxButtons.OK,
+                    MessageBoxIcon.Warning);
+            }
+        }
+
+        private void btnkomisibus_Click(object sender, EventArgs e)
+        {
+            if (No48 == "1")
+            {
+                ClsSetting.setMDIChild(Administrasi.frmcabangBus.Instance(), this);
+            }
+            else
+            {
+                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
+                    ClsSetting.sMessageBox,
+                    MessageBoxButtons.OK,
+                    MessageBoxIcon.Warning);
+            }
+        }
+
+        private void btnkomisipulsa2_Click(object sender, EventArgs e)
+        {
+            if (No24 == "1")
+            {
+                ClsSetting.setMDIChild(Administrasi.frmcabangpulsa.Instance(), this);
+            }
+            else
+            {
+                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
+                    ClsSetting.sMessageBox,
+                    MessageBoxButtons.OK,
+                    MessageBoxIcon.Warning);
+            }
+        }
+
+        private void btnagenpesawat_Click(object sender, EventArgs e)
+        {
+            if (No48 == "1")
+            {
+                ClsSetting.setMDIChild(Administrasi.Agen.frmagenpesawat.Instance(), this);
+            }
+            else
+            {
+                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
+                    ClsSetting.sMessageBox,
+                    MessageBoxButtons.OK,
+                    MessageBoxIcon.Warning);
+            }
+        }
+
+        private void btnagenkapal_Click(object sender, EventArgs e)
+        {
+            if (No48 == "1")
+            {
+                ClsSetting.setMDIChild(Administrasi.Agen.frmagenkapal.Instance(), this);
+            }
+            else
+            {
+                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
+                    ClsSetting.sMessageBox,
+                    MessageBoxButtons.OK,
+                    MessageBoxIcon.Warning);
+            }
+        }
+
+        private void buttonItem3_Click(object sender, EventArgs e)
+        {
+            // Log Out (and Login, which changes the user) close the main window and show the
+            // login again.
+            ClsSetting.userlogin = false;
+            Program.LoggedOut = true;
+            this.Close();
+        }
+
+        // The tab, panel and bar clicks only switch what the ribbon shows.
+        private void Home_Click(object sender, EventArgs e) { }
+        private void ribbonTabItem2_Click(object sender, EventArgs e) { }
+        private void ribbonControl1_Click(object sender, EventArgs e) { }
+        private void ribbonPanel2_Click(object sender, EventArgs e) { }
+        private void ribbonBar9_ItemClick(object sender, EventArgs e) { }
     }
 }

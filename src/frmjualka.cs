@@ -1375,17 +1375,17 @@ namespace TiketingAPP
             if (e.HeaderButton == headerButton4)
             {
 
-                index2 publicMDIParent;
+                Index publicMDIParent;
 
                   // Saving from the footer button stops unless the time server query on the main
                   // form succeeds, so the sale date comes from a checked clock; F5 saves without
                   // this check.
-                  if (!index2.publicMDIParent.sntpClient1.QueryServerAsync())
+                  if (!Index.publicMDIParent.sntpClient1.QueryServerAsync())
                  {
                        return;
                  }
 
-                 publicMDIParent = new index2();
+                 publicMDIParent = new Index();
                  SimpanData();
                     
 

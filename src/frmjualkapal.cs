@@ -103,7 +103,7 @@ namespace TiketingAPP
                 }
                 if (e.HeaderButton == headerButton4)
                 {
-                    index2 gg = new index2();
+                    Index gg = new Index();
                     SimpanData();
                     return;
                 }
@@ -762,7 +762,7 @@ namespace TiketingAPP
             }
             if (e.KeyCode == Keys.F5)
             {
-                index2 gg = new index2();
+                Index gg = new Index();
                 SimpanData();
                 e.Handled = true;
             }

@@ -511,7 +511,7 @@ namespace TiketingAPP
         /// </summary>
         private void frmjualtiketpaket_KeyDown(object sender, KeyEventArgs e)
         {
-            index2 ss;
+            Index ss;
             if (e.KeyCode == Keys.F2)
             {
                 kontrolhidup();
@@ -525,7 +525,7 @@ namespace TiketingAPP
             }
             else if (e.KeyCode == Keys.F5)
             {
-                ss = new index2();
+                ss = new Index();
                 SimpanData();
                 e.Handled = true;
             }

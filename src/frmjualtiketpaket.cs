@@ -433,7 +433,7 @@ namespace TiketingAPP
             }
             if (e.HeaderButton == this.headerButton4)
             {
-                index2 d = new index2();
+                Index d = new Index();
 
                 SimpanData();
             }

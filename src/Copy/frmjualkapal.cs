@@ -298,8 +298,8 @@ namespace TiketingAPP.Copy
             }
             else if (e.HeaderButton == headerButton4)
             {
-                index2 fr;
-                fr = new index2();
+                Index fr;
+                fr = new Index();
                 SimpanData();
             }
             else if (e.HeaderButton == headerButton6)
@@ -891,8 +891,8 @@ namespace TiketingAPP.Copy
             }
             else if (e.KeyCode == Keys.F5)
             {
-                index2 fr;
-                fr = new index2();
+                Index fr;
+                fr = new Index();
                 SimpanData();
                 e.Handled = true;
             }
