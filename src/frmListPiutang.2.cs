@@ -12,7 +12,6 @@ namespace TiketingAPP
 {
     public partial class frmListPiutang : Form
     {
-        private System.ComponentModel.IContainer components = null;
         /// <summary>
         /// Every view reuses this one table. Each search calls Clear(), which removes the rows but
         /// keeps the columns from settable, then rebinds the table to the grid.
@@ -577,7 +576,7 @@ namespace TiketingAPP
             txtKurangBay.Text = elDataGridView1["Kurang Bayar", e.RowIndex].Value.ToString();
             textBoxX4.Text = elDataGridView1["Total Piutang", e.RowIndex].Value.ToString();
             txtStatus.Text = elDataGridView1["Pembayaran", e.RowIndex].Value.ToString();
-            txtKeterangan.Text=elDataGridView1["keterangan",e.RowIndex].Value.ToString();
+            txtKeterangan.Text=elDataGridView1["Keterangan",e.RowIndex].Value.ToString();
             txtKapal.Text = elDataGridView1["Kapal", e.RowIndex].Value.ToString();
             txtVoy.Text = elDataGridView1["Voyage", e.RowIndex].Value.ToString();
             txtDok.Text = elDataGridView1["Biaya Dok", e.RowIndex].Value.ToString();

@@ -2,9 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using DBtiket.Data;
-using Components;
 using DBtiket.Data.Bases;
-using Klik.Windows.Forms.v1.EntryLib;
 using DBtiket.Entities;
 namespace TiketingAPP
 {

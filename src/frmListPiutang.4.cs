@@ -16,8 +16,6 @@ namespace TiketingAPP
 	
 	public partial class frmListPiutang : Form
 	{
-        private static frmListPiutang sForm = null;
-
 		        /// <summary>
 		        /// "Tunai" fills the account boxes from the TB_AK_CoA row whose No is '4'. "Bank"
 		        /// binds comboBox2 to all business relations. Any other text only refreshes the
@@ -329,6 +327,14 @@ namespace TiketingAPP
         private void elComboBox1_Click(object sender, EventArgs e)
         {
             
+        }
+
+        private void elRichPanel1_FooterButtonClick(object sender, Klik.Windows.Forms.v1.Common.HeaderButtonClickEventArgs e)
+        {
+            if (e.HeaderButton == headerButton1)
+            {
+                Close();
+            }
         }
     }
 }

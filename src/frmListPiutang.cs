@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using DBtiket.Data;
 using DBtiket.Entities;
 using DBtiket.Servise;
-using Components;
 
 namespace TiketingAPP
 {

@@ -2,6 +2,8 @@ namespace TiketingAPP
 {
     partial class frmpenjualanagen
     {
+        private System.ComponentModel.IContainer components = null;
+
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();

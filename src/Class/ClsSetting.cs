@@ -474,6 +474,15 @@ namespace TiketingAPP.Class
                 case 3: DevComponents.DotNetBar.MessageBoxEx.Show(sMessage, sMessageBox, MessageBoxButtons.OK, MessageBoxIcon.Error); break;
             }
         }
+        public enum MessageType { Erorr = 3 }
+        public static void setMessageBox(string sMessage, MessageType mType)
+        {
+            setMessageBox(sMessage, (int)mType);
+        }
+        public static void setMessageBox(string sMessage)
+        {
+            setMessageBox(sMessage, 2);
+        }
 
         public static void SimpanBON(string IDCabang, string IDTransaksi, decimal Nominal, decimal Bayar, decimal Sisa, decimal Pelunasan, string Keterangan, string Pnama, DateTime TanggalBerangkat)
         {

@@ -255,9 +255,12 @@ namespace DevComponents.Editors.DateTimeAdv
     }
 
     /// <summary>A date entry: hosts a WinForms DateTimePicker and passes its Value and ValueChanged on.</summary>
-    public class DateTimeInput : Control
+    public class DateTimeInput : Control, System.ComponentModel.ISupportInitialize
     {
         private readonly DateTimePicker picker = new DateTimePicker();
+
+        public void BeginInit() { }
+        public void EndInit() { }
         private eDateTimePickerFormat format;
 
         public DateTimeInput()
