@@ -9,7 +9,6 @@ using DBtiket.Servise;
 using System.Data.SqlClient;
 using TiketingAPP.Class;  
 using DevComponents.DotNetBar.Controls;
-using Klik.Windows.Forms.v1.TouchControls;
 using DevComponents.DotNetBar;
 using DevComponents.Editors;  
 using DBtiket.Data.Bases;

@@ -7,7 +7,6 @@ using System.Globalization;
 using System.Windows.Forms;
 using DBtiket.Data;
 using DBtiket.Entities;
-using Gma.UserActivityMonitor;
 
 
 namespace TiketingAPP

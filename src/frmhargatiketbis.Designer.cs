@@ -1,8 +1,5 @@
 using Klik.Windows.Forms.v1.EntryLib;
-using Klik.Windows.Forms.v1.EntryLib.Security;
 using Klik.Windows.Forms.v1.Common;
-using Klik.Windows.Forms.v1.Navigator;
-using Klik.Windows.Forms.v1.DataControls;
 
 namespace TiketingAPP 
 {

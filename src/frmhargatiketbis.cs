@@ -1,10 +1,7 @@
 using System;
 using System.Linq;
 using Klik.Windows.Forms.v1.EntryLib;
-using Klik.Windows.Forms.v1.EntryLib.Security;
 using Klik.Windows.Forms.v1.Common;
-using Klik.Windows.Forms.v1.Navigator;
-using Klik.Windows.Forms.v1.DataControls;
 using System.Windows.Forms;
 using TiketingAPP.Class ;
 using TiketingAPP;

@@ -4,17 +4,14 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using Klik.Windows.Forms.v1;
 using Klik.Windows.Forms.v1.Common;
 using Klik.Windows.Forms.v1.EntryLib;
 using DevComponents.DotNetBar;
-using DevComponents.AdvTree;
 using DevComponents.DotNetBar.Controls;
 using DBtiket.Data;
 using DBtiket.Entities;
 using DBtiket.Servise;
 using TiketingAPP.Class;
-using TiketingAPP.Report;
 
 namespace TiketingAPP
 {

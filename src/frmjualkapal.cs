@@ -7,7 +7,6 @@ using DBtiket.Entities;
 using DBtiket.Servise;
 using DBtiket.Data;
 using Klik.Windows.Forms.v1.EntryLib;
-using TiketingAPP.Forms.Transaksi;
 namespace TiketingAPP
 {
     public partial class frmjualkapal : Form

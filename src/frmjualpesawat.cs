@@ -7,7 +7,6 @@ using DBtiket.Entities;
 using DBtiket.Data;
 using DBtiket.Servise;
 using TiketingAPP.Class;
-using TiketingAPP.Reports;
 using Klik.Windows.Forms.v1.Common;
 using Klik.Windows.Forms.v1.EntryLib;
 namespace TiketingAPP

@@ -6,15 +6,12 @@ using System.Security.Cryptography;
 using System.Data.SqlClient;
 using Klik.Windows.Forms.v1.EntryLib;
 using Klik.Windows.Forms.v1.Common;
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
 using TiketingAPP.Properties;
 using TiketingAPP.Class;
 using DBtiket.Servise;
 using DBtiket.Entities;
 using DBtiket.Data;
 using DBtiket.Data.SqlClient;
-using Microsoft.SqlServer.Management.Smo;
 
 namespace TiketingAPP
 {

@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using TiketingAPP.Class;
 using Klik.Windows.Forms.v1.EntryLib;
-using Klik.Windows.Forms;
 using DBtiket.Entities;
 using DBtiket.Servise;
 using DBtiket.Data;

@@ -10,8 +10,6 @@ using System.Linq;
 using DevComponents.DotNetBar;
 using System.ComponentModel;
 using DevComponents.DotNetBar.Controls;
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
 
 namespace TiketingAPP
 {

@@ -9,7 +9,6 @@ using DBtiket.Entities;
 using DBtiket.Data;
 using DBtiket.Servise;
 using TiketingAPP.Class;
-using CrystalDecisions.Shared;
 namespace TiketingAPP
 {
     public class frmtravel : Form

@@ -12,7 +12,6 @@ namespace TiketingAPP.Administrasi
     using System.Drawing;
     using System.Windows.Forms;
     using TiketingAPP.Class;
-    using TiketingAPP.DataSet1TableAdapters;
     using Klik.Windows.Forms.v1.Common;
     using Klik.Windows.Forms.v1.EntryLib;
 

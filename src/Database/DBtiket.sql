@@ -21,7 +21,8 @@
 --                        rekappitulasi, tbtransaksilain
 --   Cash and bank      : TBKasDiBank, TBKasDiBankCSV, TBKasDitangan, Independen, TBLBmaster
 --   Branch commissions : TBKomisiPesawat, tbkomisikapal, tbkomisika, TBKomisiTravel, tbkomisibus,
---                        tbkomisipulsa, TBKomisiSemua, tbkomisi
+--                        tbkomisipulsa, TBKomisiSemua, tbkomisi, tbkomisiminuman, tbkomisiJNE
+--   Payroll, expenses  : tbslipgaji, tbpengeluaran
 -- Amounts the program writes as quoted text (TbAgen.Deposit, TBKomisiTravel, TBTransaksiagentagihan)
 -- are money, which also takes thousands separators.
 -- Names with spaces or digits are bracketed: [Admin Type], [Table Nama], [Nama User], [1]..[51].
@@ -1035,6 +1036,67 @@ CREATE TABLE [dbo].[tbkomisi] (
     [NoHp] varchar(30) NULL,
     [Komisi] numeric(18,2) NULL DEFAULT 0,
     CONSTRAINT [PK_tbkomisi] PRIMARY KEY ([IDTransaksidetil])
+)
+GO
+
+-- Drinks and JNE parcel commissions: the shape of tbkomisipulsa (fee = jual - iset).
+CREATE TABLE [dbo].[tbkomisiminuman] (
+    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [tanggal] datetime NULL,
+    [jual] numeric(18,2) NULL DEFAULT 0,
+    [iset] numeric(18,2) NULL DEFAULT 0,
+    [fee] numeric(18,2) NULL DEFAULT 0,
+    [idcabang] varchar(50) NULL
+)
+GO
+
+CREATE TABLE [dbo].[tbkomisiJNE] (
+    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [tanggal] datetime NULL,
+    [jual] numeric(18,2) NULL DEFAULT 0,
+    [iset] numeric(18,2) NULL DEFAULT 0,
+    [fee] numeric(18,2) NULL DEFAULT 0,
+    [idcabang] varchar(50) NULL
+)
+GO
+
+-- ---------------------------------------------------------------- payroll and expenses
+
+-- One pay slip of a payroll period (PeriodePenggajian.IDPeriode); Cabang is the IDCabang.
+-- jumlahtotal = pay and bonuses; netgaji = jumlahtotal - (potonganbon + SimpananWajib + Pajak).
+CREATE TABLE [dbo].[tbslipgaji] (
+    [IDSlip] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [IDPeriode] varchar(50) NULL,
+    [Nama] varchar(100) NULL,
+    [Jabatan] varchar(100) NULL,
+    [Cabang] varchar(50) NULL,
+    [Gajipokok] numeric(18,2) NULL DEFAULT 0,
+    [Tunjanganjabatan] numeric(18,2) NULL DEFAULT 0,
+    [tunjangankesehatan] numeric(18,2) NULL DEFAULT 0,
+    [uangmakan] numeric(18,2) NULL DEFAULT 0,
+    [bonusprestasi] numeric(18,2) NULL DEFAULT 0,
+    [bonuspendapatan] numeric(18,2) NULL DEFAULT 0,
+    [bonusnonlibur] numeric(18,2) NULL DEFAULT 0,
+    [dll] numeric(18,2) NULL DEFAULT 0,
+    [JenisBonus] varchar(100) NULL,
+    [jumlahtotal] numeric(18,2) NULL DEFAULT 0,
+    [potonganbon] numeric(18,2) NULL DEFAULT 0,
+    [JenisBon] varchar(100) NULL,
+    [SimpananWajib] numeric(18,2) NULL DEFAULT 0,
+    [Pajak] numeric(18,2) NULL DEFAULT 0,
+    [netgaji] numeric(18,2) NULL DEFAULT 0
+)
+GO
+
+-- Branch expenses (DST Pengeluaran); Cabang is the IDCabang, UserName the user who entered it.
+CREATE TABLE [dbo].[tbpengeluaran] (
+    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [tanggal] datetime NULL,
+    [Nominal] numeric(18,2) NULL DEFAULT 0,
+    [ket] varchar(255) NULL,
+    [Nama] varchar(100) NULL,
+    [Cabang] varchar(50) NULL,
+    [UserName] varchar(50) NULL
 )
 GO
 
