@@ -201,7 +201,7 @@ namespace TiketingAPP
         {
             try
             {
-                DBtiket.Data.DataRepository.TbHargaTiketPesawatProvider.Delete(pID);
+                DBtiket.Data.DataRepository.TbHargaTiketKaProvider.Delete(pID);
                 MessageBox.Show("Data Telah Dihapus", "Ticketing Soft 1.0", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 LoadData();
             }

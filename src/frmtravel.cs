@@ -442,7 +442,7 @@ namespace TiketingAPP
             {
                 // Every user value goes through Sql before it is put into the quoted statement
                 // text.
-                String A = "update TBPAKET set Kode='" + Sql(txtkode.Text) + "', nama ='" + Sql(txtnama.Text) + "', Perusahaan='" + Sql(txtrute.Text) + "' " +
+                String A = "update TbTravel set Kode='" + Sql(txtkode.Text) + "', nama ='" + Sql(txtnama.Text) + "', Perusahaan='" + Sql(txtrute.Text) + "' " +
                   "where IdTravel='" + Sql(txtid.Text) + "'";
                 DST B = new DST();
                 DataSet DS = ClsSetting.setReport(B, A);
