@@ -1,6 +1,8 @@
 using System;
 using System.Windows.Forms;
 
+[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("TiketingAPP.Tests")]
+
 namespace TiketingAPP
 {
     static class Program

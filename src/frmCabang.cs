@@ -465,7 +465,6 @@ namespace TiketingAPP
                 txtnama.Enabled = true;
                 BuatKode();
                 txtkode.Focus();
-                BuatKode();
                 e.Handled = true;
             }
             else if (e.KeyCode == Keys.F4)

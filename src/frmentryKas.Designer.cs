@@ -657,6 +657,7 @@ namespace TiketingAPP
             this.elDataGridView1.DefaultCellStyle = dataGridViewCellStyle1;
             this.elDataGridView1.GridColor = System.Drawing.Color.LightGray;
             this.elDataGridView1.Location = new System.Drawing.Point(29, 231);
+            this.elDataGridView1.AllowUserToAddRows = false;
             this.elDataGridView1.Name = "elDataGridView1";
             this.elDataGridView1.Size = new System.Drawing.Size(845, 266);
             this.elDataGridView1.TabIndex = 11;

@@ -272,7 +272,6 @@ namespace TiketingAPP
                 // null until a row is clicked.
                 IDHarga = dataGridViewX1["Kode", e.RowIndex].Value.ToString();
                 txtid.Text = dataGridViewX1["Kode", e.RowIndex].Value.ToString();
-                txtid.Text = dataGridViewX1["Kode", e.RowIndex].Value.ToString();
                 txtasal.Text = dataGridViewX1["Asal", e.RowIndex].Value.ToString();
                 txttujuan.Text = dataGridViewX1["Tujuan", e.RowIndex].Value.ToString();
                 txtbis.Text = dataGridViewX1["Nama", e.RowIndex].Value.ToString();
@@ -284,6 +283,9 @@ namespace TiketingAPP
                 txtkomisiagen.Text = dataGridViewX1["KomisiAgen", e.RowIndex].Value.ToString();
                 txtasuransi.Text = dataGridViewX1["Asuransi", e.RowIndex].Value.ToString();
                 txtkelas.Text = dataGridViewX1["Kelas", e.RowIndex].Value.ToString();
+                // Last: the boxes above rebuild txtid from the picked codes as their text changes.
+                txtid.Text = dataGridViewX1["Kode", e.RowIndex].Value.ToString();
+                KodeBis = dataGridViewX1["KodeKA", e.RowIndex].Value.ToString();
             }
             catch
             { }

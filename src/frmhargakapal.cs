@@ -78,7 +78,6 @@ namespace TiketingAPP
                 // the form has been cleared.
                 IDHarga = dataGridViewX1["Kode", e.RowIndex].Value.ToString();
                 txtid.Text = dataGridViewX1["Kode", e.RowIndex].Value.ToString();
-                txtid.Text = dataGridViewX1["Kode", e.RowIndex].Value.ToString();
                 txtasal.Text = dataGridViewX1["Asal", e.RowIndex].Value.ToString();
                 txttujuan.Text = dataGridViewX1["Tujuan", e.RowIndex].Value.ToString();
                 txtbis.Text = dataGridViewX1["Nama", e.RowIndex].Value.ToString();
@@ -91,6 +90,8 @@ namespace TiketingAPP
                 txtkomisiagen.Text = dataGridViewX1["KomisiAgen", e.RowIndex].Value.ToString();
                 txtasuransi.Text = dataGridViewX1["Asuransi", e.RowIndex].Value.ToString();
                 txtkelas.Text = dataGridViewX1["Kelas", e.RowIndex].Value.ToString();
+                // Last: the boxes above rebuild txtid from the picked codes as their text changes.
+                txtid.Text = dataGridViewX1["Kode", e.RowIndex].Value.ToString();
                 // KodeBis is restored from the row so that saving an edited fare keeps its ship
                 // code. The city codes are not restored here.
                 KodeBis = dataGridViewX1["KodeKapal", e.RowIndex].Value.ToString();

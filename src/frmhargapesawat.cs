@@ -342,7 +342,6 @@ namespace TiketingAPP
                 // IDHarga is the key that HapusData deletes. It comes only from a grid click.
                 IDHarga = dataGridViewX1["Kode", e.RowIndex].Value.ToString();
                 txtid.Text = dataGridViewX1["Kode", e.RowIndex].Value.ToString();
-                txtid.Text = dataGridViewX1["Kode", e.RowIndex].Value.ToString();
                 txtasal.Text = dataGridViewX1["Asal", e.RowIndex].Value.ToString();
                 txttujuan.Text = dataGridViewX1["Tujuan", e.RowIndex].Value.ToString();
                 txtbis.Text = dataGridViewX1["Nama", e.RowIndex].Value.ToString();
@@ -355,6 +354,8 @@ namespace TiketingAPP
                 txtkomisiagen.Text = dataGridViewX1["KomisiAgen", e.RowIndex].Value.ToString();
                 txtasuransi.Text = dataGridViewX1["Asuransi", e.RowIndex].Value.ToString();
                 txtkelas.Text = dataGridViewX1["Kelas", e.RowIndex].Value.ToString();
+                // Last: the boxes above rebuild txtid from the picked codes as their text changes.
+                txtid.Text = dataGridViewX1["Kode", e.RowIndex].Value.ToString();
                 // Loading KodeBis from the row lets an edit keep the aircraft code even when no
                 // new aircraft is picked.
                 KodeBis = dataGridViewX1["KodePesawat", e.RowIndex].Value.ToString();

@@ -192,7 +192,6 @@ namespace TiketingAPP
             {
                 IDHarga = dataGridViewX1["Kode", e.RowIndex].Value.ToString();
                 txtid.Text = dataGridViewX1["Kode", e.RowIndex].Value.ToString();
-                txtid.Text = dataGridViewX1["Kode", e.RowIndex].Value.ToString();
                 txtasal.Text = dataGridViewX1["Asal", e.RowIndex].Value.ToString();
                 txttujuan.Text = dataGridViewX1["Tujuan", e.RowIndex].Value.ToString();
                 txtbis.Text = dataGridViewX1["NamaBis", e.RowIndex].Value.ToString();
@@ -202,6 +201,8 @@ namespace TiketingAPP
                 txtkomisi.Text = dataGridViewX1["Komisi", e.RowIndex].Value.ToString();
                 txtperusahaan.Text = dataGridViewX1["Perusahaan", e.RowIndex].Value.ToString();
                 txttransport.Text = dataGridViewX1["Transport", e.RowIndex].Value.ToString();
+                // Last: the boxes above rebuild txtid from the picked codes as their text changes.
+                txtid.Text = dataGridViewX1["Kode", e.RowIndex].Value.ToString();
             }
             catch
             {

@@ -2051,10 +2051,10 @@ namespace TiketingAPP
                 // made the key just before the lookup; a null key, from no row having been
                 // clicked, lands in the catch and shows the pick-a-row message.
                 DataRow foundRow = dt.TbJualKapal.Rows.Find(key);
-                // Position 6 of the row's ItemArray is read as the row price, so the column order
-                // of TbJualKapal must keep Harga at index 6 or the wrong amount is subtracted from
+                // Position 7 of the row's ItemArray is read as the row price, so the column order
+                // of TbJualKapal must keep Harga at index 7 or the wrong amount is subtracted from
                 // the grand total.
-                Pengurang = decimal.Parse(foundRow.ItemArray[6].ToString());
+                Pengurang = decimal.Parse(foundRow.ItemArray[7].ToString());
                 // The total is reduced before the row is deleted; if the price parse fails,
                 // nothing is subtracted and the row stays.
                 Hitungkurang();

@@ -677,9 +677,9 @@ namespace TiketingAPP
                 // lookup.
                 dt.TbJualKapal.PrimaryKey = kolomKunci;
                 DataRow foundrow = dt.TbJualKapal.Rows.Find(key);
-                // Column index 6 is taken as the price. This depends on the column order of the
+                // Column index 7 is taken as the price. This depends on the column order of the
                 // TbJualKapal table.
-                Pengurang = decimal.Parse(foundrow.ItemArray[6].ToString());
+                Pengurang = decimal.Parse(foundrow.ItemArray[7].ToString());
 
                 Hitungkurang();
                 foundrow.Delete();

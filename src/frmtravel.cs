@@ -484,7 +484,7 @@ namespace TiketingAPP
                 txtid.Text = ID;
                 txtkode.Text = dataGridViewX1["Kode", e.RowIndex].Value.ToString();
                 txtnama.Text = dataGridViewX1["Nama", e.RowIndex].Value.ToString();
-                txtrute.Text = dataGridViewX1["Rute", e.RowIndex].Value.ToString();
+                txtrute.Text = dataGridViewX1["Perusahaan", e.RowIndex].Value.ToString();
             }
             catch
             {

@@ -19,7 +19,7 @@
 --                        piutangdetil, transaksiagen, transaksiagendetil, transaksiagendetil_bayar,
 --                        transaksiagenbayarpenuh, TBTransaksiagentagihan, TBBukuPiutang,
 --                        rekappitulasi, tbtransaksilain
---   Cash and bank      : TBKasDiBank, TBKasDiBankCSV, TBKasDitangan, Independen, TBLBmaster
+--   Cash and bank      : TBKasDiBank, TBKasDiBankCSV, TBKasDitangan, TBSetor, Independen, TBLBmaster
 --   Branch commissions : TBKomisiPesawat, tbkomisikapal, tbkomisika, TBKomisiTravel, tbkomisibus,
 --                        tbkomisipulsa, TBKomisiSemua, tbkomisi, tbkomisiminuman, tbkomisiJNE
 --   Payroll, expenses  : tbslipgaji, tbpengeluaran
@@ -451,6 +451,12 @@ CREATE TABLE [dbo].[TBJualTiketKADetil] (
     [Kelas] varchar(30) NULL,
     [Rombongan] varchar(100) NULL,
     [HargaTiket] numeric(18,2) NULL DEFAULT 0,
+    [Status] varchar(30) NULL,
+    [KeteranganLanjut] varchar(255) NULL,
+    [NoTiket] varchar(50) NULL,
+    [Cash] numeric(18,2) NULL DEFAULT 0,
+    [Update_Last] datetime NULL,
+    [User_Update] varchar(100) NULL,
     CONSTRAINT [PK_TBJualTiketKADetil] PRIMARY KEY ([IDDetil])
 )
 GO
@@ -495,6 +501,12 @@ CREATE TABLE [dbo].[TBJualTiketKapalDetil] (
     [D] numeric(18,0) NULL DEFAULT 0,
     [A] numeric(18,0) NULL DEFAULT 0,
     [B] numeric(18,0) NULL DEFAULT 0,
+    [Status] varchar(30) NULL,
+    [KeteranganLanjut] varchar(255) NULL,
+    [NoTiket] varchar(50) NULL,
+    [Cash] numeric(18,2) NULL DEFAULT 0,
+    [Update_Last] datetime NULL,
+    [User_Update] varchar(100) NULL,
     CONSTRAINT [PK_TBJualTiketKapalDetil] PRIMARY KEY ([IDDetil])
 )
 GO
@@ -539,7 +551,7 @@ CREATE TABLE [dbo].[TBJualTiketPesawatDetil] (
     [D] numeric(18,0) NULL DEFAULT 0,
     [A] numeric(18,0) NULL DEFAULT 0,
     [B] numeric(18,0) NULL DEFAULT 0,
-    [Status] varchar(20) NULL,
+    [Status] varchar(30) NULL,
     [KeteranganLanjut] varchar(255) NULL,
     [NoTiket] varchar(50) NULL,
     [Cash] numeric(18,2) NULL DEFAULT 0,
@@ -568,7 +580,7 @@ CREATE TABLE [dbo].[TBJualTiketBis] (
     [sisa] numeric(18,2) NULL DEFAULT 0,
     [komisi] numeric(18,2) NULL DEFAULT 0,
     [Cash] numeric(18,2) NULL DEFAULT 0,
-    [Status] varchar(20) NULL,
+    [Status] varchar(30) NULL,
     [KeteranganLanjut] varchar(255) NULL,
     [Notiket] varchar(50) NULL,
     [Update_Last] datetime NULL,
@@ -605,6 +617,13 @@ CREATE TABLE [dbo].[TBJualTiketTravel] (
     [AlamatJemput] varchar(255) NULL,
     [Peg] varchar(100) NULL,
     [Tt] datetime NULL,
+    [Cash] numeric(18,2) NULL DEFAULT 0,
+    [Status] varchar(30) NULL,
+    [KeteranganLanjut] varchar(255) NULL,
+    [Notiket] varchar(50) NULL,
+    [Update_Last] datetime NULL,
+    [User_Update] varchar(100) NULL,
+    [PN_Awal] varchar(10) NULL,
     CONSTRAINT [PK_TBJualTiketTravel] PRIMARY KEY ([nobooking])
 )
 GO
@@ -761,6 +780,7 @@ CREATE TABLE [dbo].[transaksiagen] (
 )
 GO
 
+-- status is the payment status (Piutang/Lunas); the issuing status (CetakTiket.frmagen) is StatusTiket.
 CREATE TABLE [dbo].[transaksiagendetil] (
     [Iddetil] varchar(50) NOT NULL,
     [Notrans] varchar(50) NULL,
@@ -788,6 +808,12 @@ CREATE TABLE [dbo].[transaksiagendetil] (
     [keterangan] varchar(255) NULL,
     [jumlah] numeric(18,2) NULL,
     [posting] varchar(20) NULL,
+    [StatusTiket] varchar(30) NULL,
+    [KeteranganLanjut] varchar(255) NULL,
+    [Notiket] varchar(50) NULL,
+    [Cash] numeric(18,2) NULL DEFAULT 0,
+    [Update_Last] datetime NULL,
+    [User_Update] varchar(100) NULL,
     CONSTRAINT [PK_transaksiagendetil] PRIMARY KEY ([Iddetil])
 )
 GO
@@ -903,6 +929,18 @@ CREATE TABLE [dbo].[TBKasDitangan] (
     [Debet] numeric(18,2) NULL DEFAULT 0,
     [Kredit] numeric(18,2) NULL DEFAULT 0,
     CONSTRAINT [PK_TBKasDitangan] PRIMARY KEY ([Idtransaksi])
+)
+GO
+
+-- Travel deposits paid in (frmsetor), against TBJualTiketTravelHarga.Total (HargaSetorTravel x seats).
+CREATE TABLE [dbo].[TBSetor] (
+    [Idtransaksi] varchar(50) NOT NULL,
+    [tanggal] datetime NULL,
+    [Nominal] numeric(18,2) NULL DEFAULT 0,
+    [Keterangan] varchar(255) NULL,
+    [IDCabang] varchar(50) NULL,
+    [Nama User] varchar(100) NULL,
+    CONSTRAINT [PK_TBSetor] PRIMARY KEY ([Idtransaksi])
 )
 GO
 
@@ -1198,6 +1236,16 @@ GO
 INSERT INTO [dbo].[tbIDGenerator] ([Table Nama], [NextNo]) VALUES ('JualTikettravels', 0)
 GO
 INSERT INTO [dbo].[tbIDGenerator] ([Table Nama], [NextNo]) VALUES ('JualTiketpakets', 0)
+GO
+INSERT INTO [dbo].[tbIDGenerator] ([Table Nama], [NextNo]) VALUES ('JualTiketBis', 0)
+GO
+INSERT INTO [dbo].[tbIDGenerator] ([Table Nama], [NextNo]) VALUES ('JualTiketBiss', 0)
+GO
+INSERT INTO [dbo].[tbIDGenerator] ([Table Nama], [NextNo]) VALUES ('TransaksiLain', 0)
+GO
+INSERT INTO [dbo].[tbIDGenerator] ([Table Nama], [NextNo]) VALUES ('Setor', 0)
+GO
+INSERT INTO [dbo].[tbIDGenerator] ([Table Nama], [NextNo]) VALUES ('KasDitangan', 0)
 GO
 
 -- Chart of accounts: receivable and payable accounts of the ticket sales, and the accounts the

@@ -203,6 +203,18 @@ namespace DevComponents.DotNetBar.Controls
     {
         public void BeginInit() { ((ISupportInitialize)this).BeginInit(); }
         public void EndInit() { ((ISupportInitialize)this).EndInit(); }
+
+        /// <summary>The cell of the named column, the name matched in any case as .NET's grid does
+        /// (Mono's matches the case only).</summary>
+        public new DataGridViewCell this[string columnName, int rowIndex]
+        {
+            get
+            {
+                foreach (DataGridViewColumn c in Columns)
+                    if (string.Equals(c.Name, columnName, StringComparison.OrdinalIgnoreCase)) return base[c.Index, rowIndex];
+                return base[columnName, rowIndex];
+            }
+        }
     }
 
     /// <summary>A ComboBox; ComboItem entries show their Text.</summary>

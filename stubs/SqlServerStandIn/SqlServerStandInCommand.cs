@@ -23,8 +23,8 @@ namespace SqlServerStandIn
         static readonly Regex ProcedureParameter = new Regex(@"^\s*@(\w+)\s+(?:\[(\w+)\]|(\w+))", Opt);
         static readonly Regex Exec = new Regex(@"^EXEC(?:UTE)?\s+(?:" + Name + @"\s*\.\s*)*(" + Name + @")(?:\s+(.*?))?\s*;?$", Opt);
         static readonly Regex ExecArgument = new Regex(@"^\s*(?:@(\w+)\s*=\s*)?(.*?)\s*(?:\bOUT(?:PUT)?)?\s*$", Opt);
-        static readonly Regex Backup = new Regex(@"^BACKUP\s+DATABASE\s+(" + Name + @")\s+TO\s+DISK\s*=\s*(" + Literal + @")(?:\s+WITH\b.*)?;?$", Opt);
-        static readonly Regex Restore = new Regex(@"^RESTORE\s+DATABASE\s+(" + Name + @")\s+FROM\s+DISK\s*=\s*(" + Literal + @")(?:\s+WITH\b.*)?;?$", Opt);
+        static readonly Regex Backup = new Regex(@"^BACKUP\s+DATABASE\s+(" + Name + @")\s+TO\s+DISK\s*=\s*(" + Literal + @"|@\w+)(?:\s+WITH\b.*)?;?$", Opt);
+        static readonly Regex Restore = new Regex(@"^RESTORE\s+DATABASE\s+(" + Name + @")\s+FROM\s+DISK\s*=\s*(" + Literal + @"|@\w+)(?:\s+WITH\b.*)?;?$", Opt);
 
         readonly SqlServerStandInParameterCollection parameters = new SqlServerStandInParameterCollection();
         SqlServerStandInConnection connection;
@@ -143,13 +143,12 @@ namespace SqlServerStandIn
             }
             if ((m = Backup.Match(code)).Success)
             {
-                string target = (string)TSqlRewriter.LiteralValue(m.Groups[2].Value, literals);
-                Copy(SqlServerStandInConnection.DatabasePath(Unquote(m.Groups[1].Value)), target);
+                Copy(SqlServerStandInConnection.DatabasePath(Unquote(m.Groups[1].Value)), DiskPath(m.Groups[2].Value, literals));
                 return Run("", null);
             }
             if ((m = Restore.Match(code)).Success)
             {
-                Copy((string)TSqlRewriter.LiteralValue(m.Groups[2].Value, literals), SqlServerStandInConnection.DatabasePath(Unquote(m.Groups[1].Value)));
+                Copy(DiskPath(m.Groups[2].Value, literals), SqlServerStandInConnection.DatabasePath(Unquote(m.Groups[1].Value)));
                 return Run("", null);
             }
             List<KeyValuePair<string, object>> values = new List<KeyValuePair<string, object>>();
@@ -243,6 +242,12 @@ namespace SqlServerStandIn
             int index = parameters.IndexOf(name);
             if (index < 0) throw new InvalidOperationException("Must declare the scalar variable \"" + name + "\".");
             return ((SqlServerStandInParameter)parameters[index]).Value;
+        }
+
+        // The file of DISK = 'path' or DISK = @variable.
+        string DiskPath(string code, List<string> literals)
+        {
+            return Convert.ToString(code.StartsWith("@") ? ParameterValue(code) : TSqlRewriter.LiteralValue(code, literals));
         }
 
         // BACKUP and RESTORE copy a whole database file through SQLite's backup API.

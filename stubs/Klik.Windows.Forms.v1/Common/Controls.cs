@@ -25,6 +25,8 @@ namespace Klik.Windows.Forms.v1.Common
         public Office2007Schemes Office2007Scheme { get; set; }
         public Office2003Schemes Office2003Scheme { get; set; }
         public DropDownShadowTypes DropDownShadowType { get; set; }
+        /// <summary>The button's hint; shown as its label when its image has no name.</summary>
+        public string ToolTipText { get; set; }
 
         public Color ForeColor
         {

@@ -135,6 +135,7 @@ namespace Klik.Windows.Forms.v1.EntryLib
             if (b.IsDisposed) return;
             b.Image = hb.ForegroundImageStyle.GetImage();
             b.Text = hb.ForegroundImageStyle.GetImageName();
+            if (b.Text == "") b.Text = hb.ToolTipText ?? "";
             if (!hb.ForeColor.IsEmpty) b.ForeColor = hb.ForeColor;
             PerformLayout();
         }
