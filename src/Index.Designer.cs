@@ -1521,7 +1521,7 @@ namespace TiketingAPP
             this.ribbonTabItem3.Name = "ribbonTabItem3";
             this.ribbonTabItem3.Panel = this.ribbonPanel4;
             this.ribbonTabItem3.Text = "Accounting";
-            this.ribbonTabItem3.Visible = false;
+            this.ribbonTabItem3.Visible = true;
             // 
             // ribbonTabItem4
             // 
