@@ -157,6 +157,7 @@ namespace TiketingAPP
             this.headerButton1.BackgroundStyle.GradientAngle = 45F;
             this.headerButton1.ForegroundImageStyle.Image = global::TiketingAPP.Properties.Resources.Close;
             this.headerButton1.ForegroundImageStyle.ImageSize = new System.Drawing.Size(32, 32);
+            this.headerButton1.ToolTipText = "Tutup";
             // 
             // groupPanel1
             // 

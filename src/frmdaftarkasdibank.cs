@@ -1,14 +1,13 @@
 using System;
 using System.Text;
+using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Data;
 using System.Data.SqlClient;
 using DBtiket.Data;
 using DBtiket.Entities;
 using DBtiket.Servise;
-using System.Data.Odbc;
 using System.IO;
-using System.Data.OleDb;
 using TiketingAPP.Class;
 namespace TiketingAPP
 {
@@ -70,7 +69,7 @@ namespace TiketingAPP
             try
             {
                 // create schema file
-                FileStream fs = new FileStream(dirCSV + "\\schema.ini", FileMode.Create, FileAccess.Write);
+                FileStream fs = new FileStream(Path.Combine(dirCSV, "schema.ini"), FileMode.Create, FileAccess.Write);
                 StreamWriter sw = new StreamWriter(fs);
 
                 // write schema
@@ -100,7 +99,7 @@ namespace TiketingAPP
 
 
         /// <summary>
-        /// Reads the CSV through the text ODBC driver into a table named "csv". Pass -1 for all
+        /// Reads the CSV (ReadCSV) into a table named "csv". Pass -1 for all
         /// rows, otherwise a TOP limit is applied. On error a message is shown and an empty DataSet
         /// is returned.
         /// </summary>
@@ -111,25 +110,7 @@ namespace TiketingAPP
 
             try
             {
-                string conString = "Driver={Microsoft Text Driver (*.txt; *.csv)};Dbq=" + dirCSV.Trim() + ";Extensions=asc,csv,tab,txt;Persist Security Info=False";
-                string sqlString;
-
-                OdbcConnection conn = new OdbcConnection(conString.Trim());
-                conn.Open();
-
-                if (numberOfRows == -1)
-                {
-                    sqlString = "select * from [" + FileNevCSV.Trim() + "]";
-                }
-                else
-                {
-                    sqlString = "select top " + numberOfRows + " * from [" + FileNevCSV.Trim() + "]";
-                }
-
-                OdbcDataAdapter adapter = new OdbcDataAdapter(sqlString, conn);
-                adapter.Fill(ds, "csv");
-
-                conn.Close();
+                ds.Tables.Add(ReadCSV(numberOfRows));
             }
             catch (Exception e)
             {
@@ -137,6 +118,38 @@ namespace TiketingAPP
             }
 
             return ds;
+        }
+
+
+        /// <summary>
+        /// Reads the CSV as the text ODBC driver did with the schema.ini above: the first line names
+        /// the columns (an empty name becomes NoName), fields split at the delimiter of strFormat
+        /// outside double quotes, at most numberOfRows rows (-1 for all).
+        /// </summary>
+        private DataTable ReadCSV(int numberOfRows)
+        {
+            DataTable csv = new DataTable("csv");
+            char pemisah = strFormat[strFormat.IndexOf('(') + 1];
+            foreach (string baris in File.ReadAllLines(fileCSV, System.Text.Encoding.Default))
+            {
+                if (baris.Trim() == "" || (numberOfRows != -1 && csv.Rows.Count >= numberOfRows)) continue;
+                List<string> isi = new List<string>();
+                StringBuilder kolom = new StringBuilder();
+                bool kutip = false;
+                for (int j = 0; j < baris.Length; j++)
+                {
+                    if (baris[j] == '"' && kutip && j + 1 < baris.Length && baris[j + 1] == '"') kolom.Append(baris[++j]);
+                    else if (baris[j] == '"') kutip = !kutip;
+                    else if (baris[j] == pemisah && !kutip) { isi.Add(kolom.ToString()); kolom.Length = 0; }
+                    else kolom.Append(baris[j]);
+                }
+                isi.Add(kolom.ToString());
+                if (csv.Columns.Count == 0)
+                    foreach (string nama in isi) csv.Columns.Add(nama.Trim() == "" ? "NoName" : nama.Trim());
+                else
+                    csv.Rows.Add(isi.GetRange(0, Math.Min(isi.Count, csv.Columns.Count)).ToArray());
+            }
+            return csv;
         }
 
 
@@ -202,14 +215,7 @@ namespace TiketingAPP
                 }
                 sqlString += ")";
 
-                SqlConnection conn = new SqlConnection(connectionString);
-                SqlCommand cmd = conn.CreateCommand();
-                cmd.CommandText = sqlString;
-
-                
-                conn.Open();
-                cmd.ExecuteNonQuery();
-                conn.Close();
+                DataRepository.Provider.ExecuteNonQuery(CommandType.Text, sqlString);
 
                 return true;
             }
@@ -221,8 +227,8 @@ namespace TiketingAPP
         }
         private long rowCount = 0;
         /// <summary>
-        /// Imports the chosen CSV into dbo.Independen through the text ODBC driver, then
-        /// SqlBulkCopy. The table is dropped and rebuilt each run, so it only ever holds the last
+        /// Imports the chosen CSV into dbo.Independen (ReadCSV, then one insert per row through
+        /// the data layer). The table is dropped and rebuilt each run, so it only ever holds the last
         /// file imported.
         /// </summary>
         private void SaveToDatabaseDirectly()
@@ -237,20 +243,10 @@ namespace TiketingAPP
                     // reads the file as comma-delimited, ANSI, with a header row.
                     writeSchema();
 
-                    string conString = "Driver={Microsoft Text Driver (*.txt; *.csv)};Dbq=" + dirCSV.Trim() + ";Extensions=asc,csv,tab,txt;Persist Security Info=False";
-
-                    OdbcConnection conn = new OdbcConnection(conString.Trim());
-                    conn.Open();
-
-                    // read row count
-                    OdbcCommand cmdCount = new OdbcCommand("SELECT COUNT(*) FROM [" + FileNevCSV.Trim() + "]", conn);
-                    // The count is taken up front only to show progress as "copied/total".
-                    rowCount = Convert.ToInt32(cmdCount.ExecuteScalar());
-
                     // read csv
-                    string sqlString = "select * from [" + FileNevCSV.Trim() + "]";
-                    OdbcCommand cmdText = new OdbcCommand(sqlString, conn);
-                    OdbcDataReader reader = cmdText.ExecuteReader();
+                    DataTable csv = ReadCSV(-1);
+                    rowCount = csv.Rows.Count;
+                    DataTableReader reader = csv.CreateDataReader();
 
                     // create table
                     DataTable dtSchemaTable = reader.GetSchemaTable();
@@ -259,15 +255,18 @@ namespace TiketingAPP
                     CreateTableInDatabase(dtSchemaTable, "dbo", "Independen", "server=" + ClsSetting.sServer + ";database=" + ClsSetting.sDatabase + ";User ID=" + ClsSetting.sDBUserID + ";Password=" + ClsSetting.sDBPassword + ";Integrated Security=false;");
                     
                     //import
-                    using (SqlBulkCopy bulkCopy = new SqlBulkCopy("server=" + ClsSetting.sServer + ";database=" + ClsSetting.sDatabase + ";User ID=" + ClsSetting.sDBUserID + ";Password=" + ClsSetting.sDBPassword + ";Integrated Security=false;"))
+                    // One parameterised insert per row through the data layer.
+                    string kolom = "", nilai = "";
+                    for (int i = 0; i < csv.Columns.Count; i++)
                     {
-                        bulkCopy.DestinationTableName = "[dbo].[Independen]";
-                        // The label is refreshed every 100 rows; a file under 100 rows shows no
-                        // progress until the final line.
-                        bulkCopy.NotifyAfter = 100;
-                        bulkCopy.SqlRowsCopied += new SqlRowsCopiedEventHandler(OnSqlRowsCopied);
-                        bulkCopy.WriteToServer(reader);
-                        bulkCopy.Close();
+                        kolom += (i > 0 ? "," : "") + "[" + csv.Columns[i].ColumnName.Replace("]", "]]") + "]";
+                        nilai += (i > 0 ? "," : "") + "@p" + i;
+                    }
+                    foreach (DataRow row in csv.Rows)
+                    {
+                        SqlCommand cmd = new SqlCommand("insert into [dbo].[Independen] (" + kolom + ") values (" + nilai + ")");
+                        for (int i = 0; i < csv.Columns.Count; i++) cmd.Parameters.AddWithValue("@p" + i, row[i]);
+                        DataRepository.Provider.ExecuteNonQuery(cmd);
                     }
                   
                     // The final text shows the counted total on both sides, whatever the copy

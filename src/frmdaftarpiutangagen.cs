@@ -1505,6 +1505,7 @@ namespace TiketingAPP
             
             Sisa=total;
             sql = "select a.iddetil, a.harga as piutang,isnull(a.bayar,0)as bayar from transaksiagendetil a, transaksiagen b where b.kodeagen='" + Kutip(ID) + "' and a.status='Piutang' and a.notrans=b.notrans";
+            sql += " order by b.tgltrans, a.iddetil";
             DataSet dc0=DataRepository.Provider.ExecuteDataSet(CommandType.Text,sql);
             for (int i = 0; i <= dc0.Tables[0].Rows.Count - 1; i++)
             {

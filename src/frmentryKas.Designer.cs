@@ -797,6 +797,7 @@ namespace TiketingAPP
             // 
             this.headerButton2.BackgroundStyle.GradientAngle = 45;
             this.headerButton2.ForegroundImageStyle.Image = global::TiketingAPP.Properties.Resources.Save;
+            this.headerButton2.ToolTipText = "Save";
             this.headerButton2.ForegroundImageStyle.ImageSize = new System.Drawing.Size(30, 30);
             // 
             // headerButton5

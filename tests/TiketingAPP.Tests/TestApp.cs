@@ -75,6 +75,10 @@ namespace TiketingAPP.Tests
                         Messages.Add(text != null ? (string)text.GetValue(f) : f.Text);
                         f.DialogResult = answer;
                     }
+                    else
+                    {
+                        f.Close();
+                    }
                 }
             };
             timer.Start();
