@@ -111,14 +111,14 @@ namespace TiketingAPP
                 dr["NoBukti"] = ds.Tables[0].Rows[i]["NoBukti"];
                 dr["TglPelunasan"] = ds.Tables[0].Rows[i]["TglPelunasan"];
 
-                // Settlements are matched here by NoConosment alone. Two debts that share a
-                // consignment number therefore each receive all of that consignment's settlements.
-                // The filtered views below also require NoAkun and NoBukti to match.
-                string cekpelunasan = "Select * from TBPelunasanPiut where NoConosment = @NoConosment";
+                // Settlements are matched by NoConosment, NoAkun and NoBukti, as in the filtered
+                // views below: debts from ticket sales all have an empty NoConosment.
+                string cekpelunasan = "Select * from TBPelunasanPiut where NoConosment = @NoConosment and NoAkun = @NoAkun and NoBukti = @NoBukti";
 
 
 
-                DataSet dskodepelunasan = ExecuteQuery(cekpelunasan, new SqlParameter("@NoConosment", ds.Tables[0].Rows[i]["NoConosment"].ToString()));
+                DataSet dskodepelunasan = ExecuteQuery(cekpelunasan, new SqlParameter("@NoConosment", ds.Tables[0].Rows[i]["NoConosment"].ToString()),
+                    new SqlParameter("@NoAkun", ds.Tables[0].Rows[i]["NoAkun"].ToString()), new SqlParameter("@NoBukti", ds.Tables[0].Rows[i]["NoBukti"].ToString()));
 
                 decimal potongan = 0;
                 decimal pot = 0;

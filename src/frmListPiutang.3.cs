@@ -354,6 +354,14 @@ namespace TiketingAPP
                     string ssa = "update TB_Piutang set Status='Lunas' where NoConosment='" + txtJatuhtempo.Text.Replace("'", "''") + "'";
                     DataSet dataa = new DataSet();
                     dataa = DataRepository.Provider.ExecuteDataSet(CommandType.Text, ssa);
+                    // A receivable from a ticket sale has no NoConosment: it is closed by its own
+                    // keys, and keeps the voucher that the cancellation looks for.
+                    System.Data.SqlClient.SqlCommand lunas = new System.Data.SqlClient.SqlCommand("update TB_Piutang set Status='Lunas', BuktiPelunasan=@Bukti, TglPelunasan=@Tgl where NoBukti=@NoBukti and NoAkun=@NoAkun");
+                    lunas.Parameters.AddWithValue("@Bukti", Notrans);
+                    lunas.Parameters.AddWithValue("@Tgl", dateTimeInput1.Value);
+                    lunas.Parameters.AddWithValue("@NoBukti", txtNobukti.Text);
+                    lunas.Parameters.AddWithValue("@NoAkun", txtNoakun.Text);
+                    DataRepository.Provider.ExecuteDataSet(lunas);
 
                     try
                     {

@@ -155,6 +155,10 @@ namespace TiketingAPP
                     // so null is replaced by an empty string.
                     SqlDel.Parameters.AddWithValue("@NoBukti", NoPel ?? string.Empty);
                     DataSet DSDel = DataRepository.Provider.ExecuteDataSet(SqlDel);
+                    // The settlement row and the journal header of that voucher go with its lines.
+                    SqlCommand SqlDelPel = new SqlCommand("DELETE FROM TBPelunasanPiut where NoTransaksi = @NoBukti; DELETE FROM TB_AK_Transaksi where NoBukti = @NoBukti");
+                    SqlDelPel.Parameters.AddWithValue("@NoBukti", NoPel ?? string.Empty);
+                    DataRepository.Provider.ExecuteDataSet(SqlDelPel);
 
                     // This matches on BuktiPelunasan, so every receivable of this account settled
                     // by the same payment is reopened, not just the clicked one.

@@ -72,6 +72,12 @@ namespace TiketingAPP
             { "Neraca", "Neraca" },
             { "NeracaLajur", "Neraca Lajur" },
             { "DaftarCoA", "Daftar CoA" },
+            { "setreportadmkapal", "Komisi Cabang Kapal" },
+            { "setreportadmka", "Komisi Cabang Kereta Api" },
+            { "setreportadmbus", "Komisi Cabang Bis" },
+            { "setreportadmpulsa", "Komisi Cabang Pulsa" },
+            { "setreportadmagenpesawat", "Komisi Agen Pesawat" },
+            { "setreportadmagenkapal", "Komisi Agen Kapal" },
         };
 
         public frmreport()

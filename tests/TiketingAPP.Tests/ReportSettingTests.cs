@@ -65,7 +65,10 @@ namespace TiketingAPP.Tests
         [Fact]
         public void A_reversed_range_is_refused()
         {
-            Assert.Null(Cetak(new frmsettingreportpengeluaran(), null, Akhir, Awal));
+            DataTable t = new DataTable();
+            TestApp.Run(() => t = Cetak(new frmsettingreportpengeluaran(), null, Akhir, Awal));
+            Assert.Null(t);
+            Assert.Contains(TestApp.Messages, m => m.StartsWith("Tanggal awal"));
         }
     }
 }

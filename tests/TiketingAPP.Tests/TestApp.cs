@@ -89,14 +89,19 @@ namespace TiketingAPP.Tests
         /// <summary>Calls a form's private handler, as the control it is wired to would.</summary>
         public static void Invoke(object target, string handler, EventArgs e = null)
         {
-            MethodInfo m = target.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
+            MethodInfo m = null;
+            for (Type t = target.GetType(); m == null; t = t.BaseType)
+                m = t.GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
             m.Invoke(target, new object[] { target, e ?? EventArgs.Empty });
         }
 
         /// <summary>A private field of a form (a control, a flag).</summary>
         public static T Field<T>(object target, string name)
         {
-            return (T)target.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static).GetValue(target);
+            FieldInfo f = null;
+            for (Type t = target.GetType(); f == null; t = t.BaseType)
+                f = t.GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static | BindingFlags.DeclaredOnly);
+            return (T)f.GetValue(target);
         }
 
         /// <summary>Rows of a one-table query on the current database.</summary>
