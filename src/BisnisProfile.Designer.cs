@@ -137,11 +137,13 @@ namespace TiketingAPP
             // 
             this.headerButton1.BackgroundStyle.GradientAngle = 45F;
             this.headerButton1.ForegroundImageStyle.ImageSize = new System.Drawing.Size(32, 32);
+            this.headerButton1.ToolTipText = "Close";
             // 
             // headerButton4
             // 
             this.headerButton4.BackgroundStyle.GradientAngle = 45F;
             this.headerButton4.ForegroundImageStyle.ImageSize = new System.Drawing.Size(32, 32);
+            this.headerButton4.ToolTipText = "Save";
             // 
             // BisnisProfile
             // 

@@ -87,26 +87,31 @@ namespace TiketingAPP
             // 
             this.headerButton1.BackgroundStyle.GradientAngle = 45F;
             this.headerButton1.ForegroundImageStyle.ImageSize = new System.Drawing.Size(32, 32);
+            this.headerButton1.ToolTipText = "Close";
             // 
             // headerButton2
             // 
             this.headerButton2.BackgroundStyle.GradientAngle = 45F;
             this.headerButton2.ForegroundImageStyle.ImageSize = new System.Drawing.Size(32, 32);
+            this.headerButton2.ToolTipText = "Delete";
             // 
             // headerButton3
             // 
             this.headerButton3.BackgroundStyle.GradientAngle = 45F;
             this.headerButton3.ForegroundImageStyle.ImageSize = new System.Drawing.Size(32, 32);
+            this.headerButton3.ToolTipText = "Refresh";
             // 
             // headerButton5
             // 
             this.headerButton5.BackgroundStyle.GradientAngle = 45F;
             this.headerButton5.ForegroundImageStyle.ImageSize = new System.Drawing.Size(32, 32);
+            this.headerButton5.ToolTipText = "Edit";
             // 
             // headerButton6
             // 
             this.headerButton6.BackgroundStyle.GradientAngle = 45F;
             this.headerButton6.ForegroundImageStyle.ImageSize = new System.Drawing.Size(32, 32);
+            this.headerButton6.ToolTipText = "Add";
             // 
             // DaftarUser
             // 

@@ -231,14 +231,17 @@ namespace TiketingAPP
             // headerButton1
             // 
             this.headerButton1.BackgroundStyle.GradientAngle = 45F;
+            this.headerButton1.ToolTipText = "Close";
             // 
             // headerButton4
             // 
             this.headerButton4.BackgroundStyle.GradientAngle = 45F;
+            this.headerButton4.ToolTipText = "Save";
             // 
             // headerButton6
             // 
             this.headerButton6.BackgroundStyle.GradientAngle = 45F;
+            this.headerButton6.ToolTipText = "Add";
             // 
             // frmentrykasdiBANK
             // 

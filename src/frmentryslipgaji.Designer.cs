@@ -435,14 +435,17 @@ namespace TiketingAPP
             // headerButton1
             // 
             this.headerButton1.BackgroundStyle.GradientAngle = 45F;
+            this.headerButton1.ToolTipText = "Close";
             // 
             // headerButton2
             // 
             this.headerButton2.BackgroundStyle.GradientAngle = 45F;
+            this.headerButton2.ToolTipText = "Save";
             // 
             // headerButton3
             // 
             this.headerButton3.BackgroundStyle.GradientAngle = 45F;
+            this.headerButton3.ToolTipText = "Add";
             // 
             // frmentryslipgaji
             // 

@@ -163,10 +163,12 @@ namespace TiketingAPP
             // headerButton1
             // 
             this.headerButton1.BackgroundStyle.GradientAngle = 45F;
+            this.headerButton1.ToolTipText = "Close";
             // 
             // headerButton2
             // 
             this.headerButton2.BackgroundStyle.GradientAngle = 45F;
+            this.headerButton2.ToolTipText = "Print";
             // 
             // frmlr
             // 

@@ -230,22 +230,27 @@ namespace TiketingAPP
             // headerButton1
             // 
             this.headerButton1.BackgroundStyle.GradientAngle = 45F;
+            this.headerButton1.ToolTipText = "Close";
             // 
             // headerButton2
             // 
             this.headerButton2.BackgroundStyle.GradientAngle = 45F;
+            this.headerButton2.ToolTipText = "Delete";
             // 
             // headerButton3
             // 
             this.headerButton3.BackgroundStyle.GradientAngle = 45F;
+            this.headerButton3.ToolTipText = "Refresh";
             // 
             // headerButton4
             // 
             this.headerButton4.BackgroundStyle.GradientAngle = 45F;
+            this.headerButton4.ToolTipText = "Save";
             // 
             // headerButton6
             // 
             this.headerButton6.BackgroundStyle.GradientAngle = 45F;
+            this.headerButton6.ToolTipText = "Add";
             // 
             // frmsetor
             // 

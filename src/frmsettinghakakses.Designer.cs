@@ -153,21 +153,25 @@ namespace TiketingAPP
             // 
             this.headerButton1.BackgroundStyle.GradientAngle = 45F;
             this.headerButton1.ForegroundImageStyle.ImageSize = new System.Drawing.Size(32, 32);
+            this.headerButton1.ToolTipText = "Close";
             // 
             // headerButton3
             // 
             this.headerButton3.BackgroundStyle.GradientAngle = 45F;
             this.headerButton3.ForegroundImageStyle.ImageSize = new System.Drawing.Size(32, 32);
+            this.headerButton3.ToolTipText = "Refresh";
             // 
             // headerButton4
             // 
             this.headerButton4.BackgroundStyle.GradientAngle = 45F;
             this.headerButton4.ForegroundImageStyle.ImageSize = new System.Drawing.Size(32, 32);
+            this.headerButton4.ToolTipText = "Save";
             // 
             // headerButton6
             // 
             this.headerButton6.BackgroundStyle.GradientAngle = 45F;
             this.headerButton6.ForegroundImageStyle.ImageSize = new System.Drawing.Size(32, 32);
+            this.headerButton6.ToolTipText = "Add";
             // 
             // frmsettinghakakses
             // 

@@ -60,6 +60,32 @@ namespace TiketingAPP.Tests
         }
 
         [Fact]
+        public void Every_menu_item_of_the_main_window_opens_its_screen()
+        {
+            DataRepository.Provider.ExecuteNonQuery(CommandType.Text, "insert into TB_AK_Status (EntryNum, Bulan, Tahun, Status) values (1, 'Januari', 2026, 1)");
+            // Exit, Log Out, Login, the period panel and closing the books open no screen, nor do
+            // the ticket-issuing items of parcels and cargo, whose sales hold no ticket status.
+            string[] noScreen = { "buttonItem13", "buttonItem3", "buttonItem6", "buttonItem141", "buttonItem142", "buttonItem1", "buttonItem7", "buttonItem77", "buttonItem80" };
+            using (Index index = new Index())
+            {
+                TestApp.Run(() => index.Show());
+                var items = typeof(Index).GetFields(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Where(f => f.FieldType == typeof(DevComponents.DotNetBar.ButtonItem) && !noScreen.Contains(f.Name));
+                foreach (var field in items)
+                {
+                    var item = (DevComponents.DotNetBar.ButtonItem)field.GetValue(index);
+                    int before = Application.OpenForms.Count;
+                    int reports = 0;
+                    TestApp.Run(() => item.RaiseClick());
+                    reports = TestApp.Reports.Count;
+                    Form[] opened = Application.OpenForms.Cast<Form>().Skip(before).ToArray();
+                    Assert.True(opened.Length > 0 || reports > 0, field.Name + " (" + item.Text + ") opened nothing " + string.Join(" ", TestApp.Messages));
+                    foreach (Form f in opened) f.Close();
+                }
+            }
+        }
+
+        [Fact]
         public void The_report_viewer_shows_the_rows_its_sql_selects_under_the_keys_title()
         {
             DataRepository.Provider.ExecuteNonQuery(CommandType.Text, "insert into TBKasDitangan (IDTransaksi, Tanggal, Jenis, Keterangan, Debet, Kredit) values ('KT-T1', '12/01/2026', 'Kas Masuk', 'setoran', 50000, 0)");
