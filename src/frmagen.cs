@@ -142,7 +142,7 @@ namespace TiketingAPP
         {
             try
             {
-                // Row clicks copy the four columns into the editors and keep the ID for delete. A
+                // Row clicks copy the columns into the editors and keep the ID for delete. A
                 // header click has RowIndex -1, and a null cell makes ToString throw. The empty
                 // catch ignores both cases.
                 ID = dataGridViewX1["IDAgen", e.RowIndex].Value.ToString();
@@ -150,6 +150,7 @@ namespace TiketingAPP
                 txtkode.Text = dataGridViewX1["Kode", e.RowIndex].Value.ToString();
                 txtnama.Text = dataGridViewX1["Nama", e.RowIndex].Value.ToString();
                 cbogrup.Text = dataGridViewX1["Kota", e.RowIndex].Value.ToString();        
+                txtdeposit.Text = dataGridViewX1["Deposit", e.RowIndex].Value.ToString();
             }
             catch
             {

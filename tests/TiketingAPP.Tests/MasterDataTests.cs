@@ -96,11 +96,12 @@ namespace TiketingAPP.Tests
             Assert.Equal("Dua", Rows(table, idColumn, id2).Single()["Nama"]);
 
             // Edit: the clicked row fills the boxes and Save rewrites that row.
+            string[] extras = extra.Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries);
+            Type(f, string.Concat(extras.Select(p => p.Split('=')[0] + "=;")));
             Footer(f, "headerButton5");
             Row(f, "dataGridViewX1", id1);
-            Assert.Equal(new[] { id1, "K1", "Satu" }, new[] { "txtid", "txtkode", "txtnama" }.Select(n => Text(f, n)));
-            foreach (string p in extra.Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries).Where(p => p.StartsWith("txtrute")))
-                Assert.Equal(p.Split('=')[1], Text(f, "txtrute"));
+            Assert.Equal(new[] { id1, "K1", "Satu" }.Concat(extras.Select(p => p.Split('=')[1])),
+                new[] { "txtid", "txtkode", "txtnama" }.Concat(extras.Select(p => p.Split('=')[0])).Select(n => Text(f, n)));
             Type(f, "txtnama=Satu Baru");
             Footer(f, "headerButton4");
             Assert.Equal("Data Telah Di Update", TestApp.Messages.Single());

@@ -91,6 +91,7 @@ namespace TiketingAPP.Tests
             DataRepository.Provider.ExecuteNonQuery(CommandType.Text, "insert into TBKasDitangan (IDTransaksi, Tanggal, Jenis, Keterangan, Debet, Kredit) values ('KT-T1', '12/01/2026', 'Kas Masuk', 'setoran', 50000, 0)");
 
             TestApp.Run(() => ClsSetting.setReportViewer(false, "kasditangan", "select * from TBKasDitangan where IDTransaksi='KT-T1'"));
+            Assert.True(TestApp.ReportTitles.Count == 1, string.Join("|", TestApp.Messages));
             Assert.Equal("Kas Ditangan", TestApp.ReportTitles.Single());
             Assert.Equal("setoran", TestApp.Reports.Single().Rows.Cast<DataRow>().Single()["Keterangan"]);
 

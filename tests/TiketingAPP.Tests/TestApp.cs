@@ -21,6 +21,9 @@ namespace TiketingAPP.Tests
     {
         public TestApp()
         {
+            // Screens left open by an earlier test class (and the single instances they hold)
+            // go, so each class starts with none.
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
             LoginAdmin();
         }
 
@@ -61,7 +64,9 @@ namespace TiketingAPP.Tests
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 {
-                    if (!f.Modal) continue;
+                    // Only a dialog already shown is answered: one answered while it is still
+                    // opening loses the answer.
+                    if (!f.Modal || !f.Visible || !f.IsHandleCreated) continue;
                     if (f is frmreport)
                     {
                         DataGridView grid = f.Controls.OfType<DataGridView>().First();
