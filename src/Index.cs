@@ -332,7 +332,7 @@ namespace TiketingAPP
                 iap.EntryNum = max + 1;
                 iap.Bulan = elComboBox1.Text;
                 // A year that is not a whole number makes int.Parse throw before Save is reached,
-                // so no row is written and the catch below shows the failure message.
+                // so no row is written and the caller's catch shows the failure message.
                 iap.Tahun = int.Parse(elEntryBox1.Text);
                 // Status 1 is what LoadData's query looks for, so this row enables the
                 // period-dependent menus on the next load.
@@ -342,7 +342,7 @@ namespace TiketingAPP
             }
             catch
             {
-                MessageBox.Show("Gagal", ClsSetting.sMessageBox);
+                throw;
             }
         }
 

@@ -1247,6 +1247,10 @@ INSERT INTO [dbo].[tbIDGenerator] ([Table Nama], [NextNo]) VALUES ('Setor', 0)
 GO
 INSERT INTO [dbo].[tbIDGenerator] ([Table Nama], [NextNo]) VALUES ('KasDitangan', 0)
 GO
+INSERT INTO [dbo].[tbIDGenerator] ([Table Nama], [NextNo]) VALUES ('JualTiketagen', 0)
+GO
+INSERT INTO [dbo].[tbIDGenerator] ([Table Nama], [NextNo]) VALUES ('JualTiketagenDet', 0)
+GO
 
 -- Chart of accounts: receivable and payable accounts of the ticket sales, and the accounts the
 -- receivables screens look up by [No] ('4' cash, '1' door cost, '9' income discount).

@@ -291,7 +291,6 @@ namespace TiketingAPP.Tests
             string voucher = TestApp.Field<TextBox>(f, "textBox1").Text;
             TestApp.Run(() => TestApp.Invoke(f, "elButton3_Click"));
 
-            if (TestApp.Messages.Count == 0) throw new Exception("DIAG pel=" + TestApp.Query("select count(*) from TBPelunasanPiut").Rows[0][0] + " trans=" + TestApp.Query("select count(*) from TB_AK_Transaksi").Rows[0][0] + " voucher=" + voucher + " cb=" + TestApp.Field<Control>(f, "elComboBox1").Text + " forms=" + string.Join(",", Application.OpenForms.Cast<Form>().Select(x => x.GetType().Name + (x.Modal ? "*" : "") + (x.IsDisposed ? "D" : ""))));
             Assert.Equal(new[] { "Penyimpanan Sukses" }, TestApp.Messages);
             Assert.Equal(voucher, TestApp.Query("select NoBukti from TB_AK_Transaksi").Rows.Cast<DataRow>().Single()[0]);
             DataTable jurnal = TestApp.Query("select NoAkun, Debet, Kredit from TB_AK_DetailTransaksi where Debet + Kredit > 0");

@@ -26,6 +26,8 @@ namespace TiketingAPP.Tests
                 string[] p = l.Split('=', '@', ':');
                 if (p[0] == "menu")
                 {
+                    // A message left by an earlier test's failed form would end the next modal loop at once.
+                    Application.DoEvents();
                     Index index = new Index();
                     TestApp.Run(() => { index.Show(); TestApp.Invoke(index, p[1]); });
                     f = index.MdiChildren.Single();

@@ -86,9 +86,12 @@ namespace TiketingAPP.Tests
                     }
                 }
             };
+            // Messages left queued by an earlier screen (e.g. one whose Load threw) would end
+            // the next dialog at once: they are handled first.
+            Application.DoEvents();
             timer.Start();
             try { action(); }
-            finally { timer.Stop(); timer.Dispose(); }
+            finally { timer.Stop(); timer.Dispose(); Application.DoEvents(); }
         }
 
         /// <summary>Calls a form's private handler, as the control it is wired to would.</summary>
