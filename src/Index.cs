@@ -840,462 +840,266 @@ namespace TiketingAPP
             }
         }
 
+        /// <summary>
+        /// The rule every menu keeps: its screen opens only when its flag is exactly "1"; any
+        /// other value shows the refusal box.
+        /// </summary>
+        private bool HakAkses(string flag)
+        {
+            if (flag == "1") return true;
+            MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
+                ClsSetting.sMessageBox,
+                MessageBoxButtons.OK,
+                MessageBoxIcon.Warning);
+            return false;
+        }
+
         private void buttonItem8_Click(object sender, EventArgs e)
         {
-            if (No5 == "1")
+            if (HakAkses(No5))
             {
                 FrmBackUp frm = new FrmBackUp();
                 frm.Show();
-            }
-            else
-            {
-                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
-                    ClsSetting.sMessageBox,
-                    MessageBoxButtons.OK,
-                    MessageBoxIcon.Warning);
             }
         }
 
         private void buttonItem15_Click(object sender, EventArgs e)
         {
-            if (No6 == "1")
+            if (HakAkses(No6))
             {
                 FrmRestore frm = new FrmRestore();
                 frm.Show();
-            }
-            else
-            {
-                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
-                    ClsSetting.sMessageBox,
-                    MessageBoxButtons.OK,
-                    MessageBoxIcon.Warning);
             }
         }
 
         private void buttonItem16_Click(object sender, EventArgs e)
         {
-            if (No2 == "1")
+            if (HakAkses(No2))
             {
                 frmsettinghakakses frm = new frmsettinghakakses();
                 frm.Show();
-            }
-            else
-            {
-                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
-                    ClsSetting.sMessageBox,
-                    MessageBoxButtons.OK,
-                    MessageBoxIcon.Warning);
             }
         }
 
         private void buttonItem17_Click(object sender, EventArgs e)
         {
-            if (No3 == "1")
+            if (HakAkses(No3))
             {
                 FrmInputUser.state = true;
                 FrmInputUser frm = new FrmInputUser();
                 frm.Show();
             }
-            else
-            {
-                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
-                    ClsSetting.sMessageBox,
-                    MessageBoxButtons.OK,
-                    MessageBoxIcon.Warning);
-            }
         }
 
         private void buttonItem38_Click(object sender, EventArgs e)
         {
-            if (No4 == "1")
+            if (HakAkses(No4))
             {
                 ClsSetting.setMDIChild(DaftarUser.Instance(), this);
-            }
-            else
-            {
-                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
-                    ClsSetting.sMessageBox,
-                    MessageBoxButtons.OK,
-                    MessageBoxIcon.Warning);
             }
         }
 
         private void BTInformasi_Click(object sender, EventArgs e)
         {
-            if (No1 == "1")
+            if (HakAkses(No1))
             {
                 BisnisProfile frm = new BisnisProfile();
                 frm.Show();
-            }
-            else
-            {
-                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
-                    ClsSetting.sMessageBox,
-                    MessageBoxButtons.OK,
-                    MessageBoxIcon.Warning);
             }
         }
 
         private void buttonItem50_Click(object sender, EventArgs e)
         {
-            if (No26 == "1")
+            if (HakAkses(No26))
             {
                 frmtransaksilainlain frm = new frmtransaksilainlain();
                 frm.Show();
-            }
-            else
-            {
-                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
-                    ClsSetting.sMessageBox,
-                    MessageBoxButtons.OK,
-                    MessageBoxIcon.Warning);
             }
         }
 
         private void btnsetor_Click(object sender, EventArgs e)
         {
-            if (No26 == "1")
+            if (HakAkses(No26))
             {
                 frmsetor frm = new frmsetor();
                 frm.Show();
-            }
-            else
-            {
-                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
-                    ClsSetting.sMessageBox,
-                    MessageBoxButtons.OK,
-                    MessageBoxIcon.Warning);
             }
         }
 
         private void buttonItem12_Click(object sender, EventArgs e)
         {
-            if (No20 == "1")
+            if (HakAkses(No20))
             {
                 ClsSetting.setMDIChild(frmjualtiketbis.Instance(), this);
-            }
-            else
-            {
-                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
-                    ClsSetting.sMessageBox,
-                    MessageBoxButtons.OK,
-                    MessageBoxIcon.Warning);
             }
         }
 
         private void buttonItem28_Click(object sender, EventArgs e)
         {
-            if (No21 == "1")
+            if (HakAkses(No21))
             {
                 ClsSetting.setMDIChild(frmjualkapal.Instance(), this);
-            }
-            else
-            {
-                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
-                    ClsSetting.sMessageBox,
-                    MessageBoxButtons.OK,
-                    MessageBoxIcon.Warning);
             }
         }
 
         private void buttonItem30_Click(object sender, EventArgs e)
         {
-            if (No22 == "1")
+            if (HakAkses(No22))
             {
                 ClsSetting.setMDIChild(frmjualka.Instance(), this);
-            }
-            else
-            {
-                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
-                    ClsSetting.sMessageBox,
-                    MessageBoxButtons.OK,
-                    MessageBoxIcon.Warning);
             }
         }
 
         private void buttonItem31_Click(object sender, EventArgs e)
         {
-            if (No23 == "1")
+            if (HakAkses(No23))
             {
                 ClsSetting.setMDIChild(frmjualtiketpaket.Instance(), this);
-            }
-            else
-            {
-                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
-                    ClsSetting.sMessageBox,
-                    MessageBoxButtons.OK,
-                    MessageBoxIcon.Warning);
             }
         }
 
         private void buttonItem32_Click(object sender, EventArgs e)
         {
-            if (No24 == "1")
+            if (HakAkses(No24))
             {
                 ClsSetting.setMDIChild(frmjualpesawat.Instance(), this);
-            }
-            else
-            {
-                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
-                    ClsSetting.sMessageBox,
-                    MessageBoxButtons.OK,
-                    MessageBoxIcon.Warning);
             }
         }
 
         private void buttonItem33_Click(object sender, EventArgs e)
         {
-            if (No25 == "1")
+            if (HakAkses(No25))
             {
                 ClsSetting.setMDIChild(frmjualtikettravel.Instance(), this);
-            }
-            else
-            {
-                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
-                    ClsSetting.sMessageBox,
-                    MessageBoxButtons.OK,
-                    MessageBoxIcon.Warning);
             }
         }
 
         private void buttonItem10_Click(object sender, EventArgs e)
         {
-            if (No16 == "1")
+            if (HakAkses(No16))
             {
                 ClsSetting.setMDIChild(frmhargatiketbis.Instance(), this);
-            }
-            else
-            {
-                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
-                    ClsSetting.sMessageBox,
-                    MessageBoxButtons.OK,
-                    MessageBoxIcon.Warning);
             }
         }
 
         private void buttonItem14_Click(object sender, EventArgs e)
         {
-            if (No17 == "1")
+            if (HakAkses(No17))
             {
                 ClsSetting.setMDIChild(frmhargakapal.Instance(), this);
-            }
-            else
-            {
-                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
-                    ClsSetting.sMessageBox,
-                    MessageBoxButtons.OK,
-                    MessageBoxIcon.Warning);
             }
         }
 
         private void buttonItem18_Click(object sender, EventArgs e)
         {
-            if (No18 == "1")
+            if (HakAkses(No18))
             {
                 ClsSetting.setMDIChild(frmhargaka.Instance(), this);
-            }
-            else
-            {
-                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
-                    ClsSetting.sMessageBox,
-                    MessageBoxButtons.OK,
-                    MessageBoxIcon.Warning);
             }
         }
 
         private void buttonItem26_Click(object sender, EventArgs e)
         {
-            if (No19 == "1")
+            if (HakAkses(No19))
             {
                 ClsSetting.setMDIChild(frmhargapesawat.Instance(), this);
-            }
-            else
-            {
-                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
-                    ClsSetting.sMessageBox,
-                    MessageBoxButtons.OK,
-                    MessageBoxIcon.Warning);
             }
         }
 
         private void btnentrylb_Click(object sender, EventArgs e)
         {
-            if (No48 == "1")
+            if (HakAkses(No48))
             {
                 ClsSetting.setMDIChild(frmentrylb.Instance(), this);
-            }
-            else
-            {
-                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
-                    ClsSetting.sMessageBox,
-                    MessageBoxButtons.OK,
-                    MessageBoxIcon.Warning);
             }
         }
 
         private void buttonItem21_Click(object sender, EventArgs e)
         {
-            if (No7 == "1")
+            if (HakAkses(No7))
             {
                 ClsSetting.setMDIChild(frmagen.Instance(), this);
-            }
-            else
-            {
-                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
-                    ClsSetting.sMessageBox,
-                    MessageBoxButtons.OK,
-                    MessageBoxIcon.Warning);
             }
         }
 
         private void buttonItem22_Click(object sender, EventArgs e)
         {
-            if (No8 == "1")
+            if (HakAkses(No8))
             {
                 ClsSetting.setMDIChild(frmbis.Instance(), this);
-            }
-            else
-            {
-                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
-                    ClsSetting.sMessageBox,
-                    MessageBoxButtons.OK,
-                    MessageBoxIcon.Warning);
             }
         }
 
         private void buttonItem23_Click(object sender, EventArgs e)
         {
-            if (No9 == "1")
+            if (HakAkses(No9))
             {
                 ClsSetting.setMDIChild(frmcabang.Instance(), this);
-            }
-            else
-            {
-                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
-                    ClsSetting.sMessageBox,
-                    MessageBoxButtons.OK,
-                    MessageBoxIcon.Warning);
             }
         }
 
         private void buttonItem24_Click(object sender, EventArgs e)
         {
-            if (No10 == "1")
+            if (HakAkses(No10))
             {
                 ClsSetting.setMDIChild(frmkapal.Instance(), this);
-            }
-            else
-            {
-                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
-                    ClsSetting.sMessageBox,
-                    MessageBoxButtons.OK,
-                    MessageBoxIcon.Warning);
             }
         }
 
         private void buttonItem25_Click(object sender, EventArgs e)
         {
-            if (No11 == "1")
+            if (HakAkses(No11))
             {
                 ClsSetting.setMDIChild(frmka.Instance(), this);
-            }
-            else
-            {
-                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
-                    ClsSetting.sMessageBox,
-                    MessageBoxButtons.OK,
-                    MessageBoxIcon.Warning);
             }
         }
 
         private void buttonItem9_Click(object sender, EventArgs e)
         {
-            if (No12 == "1")
+            if (HakAkses(No12))
             {
                 ClsSetting.setMDIChild(frmkota.Instance(), this);
-            }
-            else
-            {
-                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
-                    ClsSetting.sMessageBox,
-                    MessageBoxButtons.OK,
-                    MessageBoxIcon.Warning);
             }
         }
 
         private void buttonItem27_Click(object sender, EventArgs e)
         {
-            if (No13 == "1")
+            if (HakAkses(No13))
             {
                 ClsSetting.setMDIChild(frmpaket.Instance(), this);
-            }
-            else
-            {
-                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
-                    ClsSetting.sMessageBox,
-                    MessageBoxButtons.OK,
-                    MessageBoxIcon.Warning);
             }
         }
 
         private void buttonItem11_Click(object sender, EventArgs e)
         {
-            if (No14 == "1")
+            if (HakAkses(No14))
             {
                 ClsSetting.setMDIChild(frmpesawat.Instance(), this);
-            }
-            else
-            {
-                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
-                    ClsSetting.sMessageBox,
-                    MessageBoxButtons.OK,
-                    MessageBoxIcon.Warning);
             }
         }
 
         private void buttonItem29_Click(object sender, EventArgs e)
         {
-            if (No15 == "1")
+            if (HakAkses(No15))
             {
                 ClsSetting.setMDIChild(frmtravel.Instance(), this);
-            }
-            else
-            {
-                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
-                    ClsSetting.sMessageBox,
-                    MessageBoxButtons.OK,
-                    MessageBoxIcon.Warning);
             }
         }
 
         private void btnperiodegaji_Click(object sender, EventArgs e)
         {
-            if (No48 == "1")
+            if (HakAkses(No48))
             {
                 ClsSetting.setMDIChild(FrmDaftarPeriode.Instance(), this);
-            }
-            else
-            {
-                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
-                    ClsSetting.sMessageBox,
-                    MessageBoxButtons.OK,
-                    MessageBoxIcon.Warning);
             }
         }
 
         private void buttonItem45_Click(object sender, EventArgs e)
         {
-            if (No49 == "1")
+            if (HakAkses(No49))
             {
                 frmsettingreporttransaksiharian frm = new frmsettingreporttransaksiharian();
                 frm.Show();
-            }
-            else
-            {
-                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
-                    ClsSetting.sMessageBox,
-                    MessageBoxButtons.OK,
-                    MessageBoxIcon.Warning);
             }
         }
 
@@ -1307,406 +1111,221 @@ namespace TiketingAPP
             }
             else
             {
-                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
-                    ClsSetting.sMessageBox,
-                    MessageBoxButtons.OK,
-                    MessageBoxIcon.Warning);
+                HakAkses("");
             }
         }
 
         private void buttonItem47_Click(object sender, EventArgs e)
         {
-            if (No51 == "1")
+            if (HakAkses(No51))
             {
                 ClsSetting.setMDIChild(frmdaftarpiutangagen.Instance(), this);
-            }
-            else
-            {
-                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
-                    ClsSetting.sMessageBox,
-                    MessageBoxButtons.OK,
-                    MessageBoxIcon.Warning);
             }
         }
 
         private void buttonItem39_Click(object sender, EventArgs e)
         {
-            if (No43 == "1")
+            if (HakAkses(No43))
             {
                 frmsettingreportjualbis frm = new frmsettingreportjualbis();
                 frm.Show();
-            }
-            else
-            {
-                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
-                    ClsSetting.sMessageBox,
-                    MessageBoxButtons.OK,
-                    MessageBoxIcon.Warning);
             }
         }
 
         private void buttonItem40_Click(object sender, EventArgs e)
         {
-            if (No44 == "1")
+            if (HakAkses(No44))
             {
                 frmsettingreportjualkapal frm = new frmsettingreportjualkapal();
                 frm.Show();
-            }
-            else
-            {
-                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
-                    ClsSetting.sMessageBox,
-                    MessageBoxButtons.OK,
-                    MessageBoxIcon.Warning);
             }
         }
 
         private void buttonItem41_Click(object sender, EventArgs e)
         {
-            if (No45 == "1")
+            if (HakAkses(No45))
             {
                 frmsettingreportjualka frm = new frmsettingreportjualka();
                 frm.Show();
-            }
-            else
-            {
-                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
-                    ClsSetting.sMessageBox,
-                    MessageBoxButtons.OK,
-                    MessageBoxIcon.Warning);
             }
         }
 
         private void buttonItem42_Click(object sender, EventArgs e)
         {
-            if (No46 == "1")
+            if (HakAkses(No46))
             {
                 frmsettingreportjualpaket frm = new frmsettingreportjualpaket();
                 frm.Show();
-            }
-            else
-            {
-                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
-                    ClsSetting.sMessageBox,
-                    MessageBoxButtons.OK,
-                    MessageBoxIcon.Warning);
             }
         }
 
         private void buttonItem43_Click(object sender, EventArgs e)
         {
-            if (No47 == "1")
+            if (HakAkses(No47))
             {
                 frmsettingreportjualpesawat frm = new frmsettingreportjualpesawat();
                 frm.Show();
-            }
-            else
-            {
-                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
-                    ClsSetting.sMessageBox,
-                    MessageBoxButtons.OK,
-                    MessageBoxIcon.Warning);
             }
         }
 
         private void buttonItem44_Click(object sender, EventArgs e)
         {
-            if (No47 == "1")
+            if (HakAkses(No47))
             {
                 frmsettingreportjualtravel frm = new frmsettingreportjualtravel();
                 frm.Show();
-            }
-            else
-            {
-                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
-                    ClsSetting.sMessageBox,
-                    MessageBoxButtons.OK,
-                    MessageBoxIcon.Warning);
             }
         }
 
         private void buttonItem135_Click(object sender, EventArgs e)
         {
-            if (No34 == "1")
+            if (HakAkses(No34))
             {
                 ClsSetting.setMDIChild(frmentryKas.Instance(), this);
-            }
-            else
-            {
-                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
-                    ClsSetting.sMessageBox,
-                    MessageBoxButtons.OK,
-                    MessageBoxIcon.Warning);
             }
         }
 
         private void buttonItem133_Click(object sender, EventArgs e)
         {
-            if (No33 == "1")
+            if (HakAkses(No33))
             {
                 ClsSetting.setMDIChild(frmdaftarcoa.Instance(), this);
-            }
-            else
-            {
-                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
-                    ClsSetting.sMessageBox,
-                    MessageBoxButtons.OK,
-                    MessageBoxIcon.Warning);
             }
         }
 
         private void buttonItem134_Click(object sender, EventArgs e)
         {
-            if (No33 == "1")
+            if (HakAkses(No33))
             {
                 ClsSetting.setMDIChild(frmentrycoa.Instance(), this);
-            }
-            else
-            {
-                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
-                    ClsSetting.sMessageBox,
-                    MessageBoxButtons.OK,
-                    MessageBoxIcon.Warning);
             }
         }
 
         private void buttonItem48_Click(object sender, EventArgs e)
         {
-            if (No33 == "1")
+            if (HakAkses(No33))
             {
                 ClsSetting.setMDIChild(frmentrycoa.Instance(), this);
-            }
-            else
-            {
-                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
-                    ClsSetting.sMessageBox,
-                    MessageBoxButtons.OK,
-                    MessageBoxIcon.Warning);
             }
         }
 
         private void btnkomisijne_Click(object sender, EventArgs e)
         {
-            if (No48 == "1")
+            if (HakAkses(No48))
             {
                 ClsSetting.setMDIChild(frmkomisiJNE.Instance(), this);
-            }
-            else
-            {
-                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
-                    ClsSetting.sMessageBox,
-                    MessageBoxButtons.OK,
-                    MessageBoxIcon.Warning);
             }
         }
 
         private void btnpiutang_Click(object sender, EventArgs e)
         {
-            if (No48 == "1")
+            if (HakAkses(No48))
             {
                 ClsSetting.setMDIChild(frmpiutang.Instance(), this);
-            }
-            else
-            {
-                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
-                    ClsSetting.sMessageBox,
-                    MessageBoxButtons.OK,
-                    MessageBoxIcon.Warning);
             }
         }
 
         private void buttonItem75_Click(object sender, EventArgs e)
         {
-            if (No48 == "1")
+            if (HakAkses(No48))
             {
                 ClsSetting.setMDIChild(TiketingAPP.CetakTiket.frmkapal.Instance(), this);
-            }
-            else
-            {
-                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
-                    ClsSetting.sMessageBox,
-                    MessageBoxButtons.OK,
-                    MessageBoxIcon.Warning);
             }
         }
 
         private void buttonItem76_Click(object sender, EventArgs e)
         {
-            if (No48 == "1")
+            if (HakAkses(No48))
             {
                 ClsSetting.setMDIChild(TiketingAPP.CetakTiket.frmka.Instance(), this);
-            }
-            else
-            {
-                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
-                    ClsSetting.sMessageBox,
-                    MessageBoxButtons.OK,
-                    MessageBoxIcon.Warning);
             }
         }
 
         private void buttonItem78_Click(object sender, EventArgs e)
         {
-            if (No48 == "1")
+            if (HakAkses(No48))
             {
                 ClsSetting.setMDIChild(TiketingAPP.CetakTiket.frmpesawat.Instance(), this);
-            }
-            else
-            {
-                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
-                    ClsSetting.sMessageBox,
-                    MessageBoxButtons.OK,
-                    MessageBoxIcon.Warning);
             }
         }
 
         private void buttonItem79_Click(object sender, EventArgs e)
         {
-            if (No48 == "1")
+            if (HakAkses(No48))
             {
                 ClsSetting.setMDIChild(TiketingAPP.CetakTiket.frmtravel.Instance(), this);
-            }
-            else
-            {
-                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
-                    ClsSetting.sMessageBox,
-                    MessageBoxButtons.OK,
-                    MessageBoxIcon.Warning);
             }
         }
 
         private void btncetakagen_Click(object sender, EventArgs e)
         {
-            if (No48 == "1")
+            if (HakAkses(No48))
             {
                 ClsSetting.setMDIChild(TiketingAPP.CetakTiket.frmagen.Instance(), this);
-            }
-            else
-            {
-                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
-                    ClsSetting.sMessageBox,
-                    MessageBoxButtons.OK,
-                    MessageBoxIcon.Warning);
             }
         }
 
         private void btnkomisitravel_Click(object sender, EventArgs e)
         {
-            if (No48 == "1")
+            if (HakAkses(No48))
             {
                 ClsSetting.setMDIChild(Administrasi.frmcabangtravel.Instance(), this);
-            }
-            else
-            {
-                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
-                    ClsSetting.sMessageBox,
-                    MessageBoxButtons.OK,
-                    MessageBoxIcon.Warning);
             }
         }
 
         private void btnkomisipesawat_Click(object sender, EventArgs e)
         {
-            if (No48 == "1")
+            if (HakAkses(No48))
             {
                 ClsSetting.setMDIChild(Administrasi.frmcabangpesawat.Instance(), this);
-            }
-            else
-            {
-                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
-                    ClsSetting.sMessageBox,
-                    MessageBoxButtons.OK,
-                    MessageBoxIcon.Warning);
             }
         }
 
         private void btnkomisikapal_Click(object sender, EventArgs e)
         {
-            if (No48 == "1")
+            if (HakAkses(No48))
             {
                 ClsSetting.setMDIChild(Administrasi.frmcabangkapal.Instance(), this);
-            }
-            else
-            {
-                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
-                    ClsSetting.sMessageBox,
-                    MessageBoxButtons.OK,
-                    MessageBoxIcon.Warning);
             }
         }
 
         private void btnkomisika_Click(object sender, EventArgs e)
         {
-            if (No48 == "1")
+            if (HakAkses(No48))
             {
                 ClsSetting.setMDIChild(Administrasi.frmcabangka.Instance(), this);
-            }
-            else
-            {
-                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
-                    ClsSetting.sMessageBox,
-                    MessageBoxButtons.OK,
-                    MessageBoxIcon.Warning);
             }
         }
 
         private void btnkomisibus_Click(object sender, EventArgs e)
         {
-            if (No48 == "1")
+            if (HakAkses(No48))
             {
                 ClsSetting.setMDIChild(Administrasi.frmcabangBus.Instance(), this);
-            }
-            else
-            {
-                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
-                    ClsSetting.sMessageBox,
-                    MessageBoxButtons.OK,
-                    MessageBoxIcon.Warning);
             }
         }
 
         private void btnkomisipulsa2_Click(object sender, EventArgs e)
         {
-            if (No24 == "1")
+            if (HakAkses(No24))
             {
                 ClsSetting.setMDIChild(Administrasi.frmcabangpulsa.Instance(), this);
-            }
-            else
-            {
-                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
-                    ClsSetting.sMessageBox,
-                    MessageBoxButtons.OK,
-                    MessageBoxIcon.Warning);
             }
         }
 
         private void btnagenpesawat_Click(object sender, EventArgs e)
         {
-            if (No48 == "1")
+            if (HakAkses(No48))
             {
                 ClsSetting.setMDIChild(Administrasi.Agen.frmagenpesawat.Instance(), this);
-            }
-            else
-            {
-                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
-                    ClsSetting.sMessageBox,
-                    MessageBoxButtons.OK,
-                    MessageBoxIcon.Warning);
             }
         }
 
         private void btnagenkapal_Click(object sender, EventArgs e)
         {
-            if (No48 == "1")
+            if (HakAkses(No48))
             {
                 ClsSetting.setMDIChild(Administrasi.Agen.frmagenkapal.Instance(), this);
-            }
-            else
-            {
-                MessageBox.Show("Maaf Anda Tidak Memiliki Hak Untuk Mengakses Menu Ini !!!",
-                    ClsSetting.sMessageBox,
-                    MessageBoxButtons.OK,
-                    MessageBoxIcon.Warning);
             }
         }
 

@@ -16,17 +16,10 @@ namespace TiketingAPP.Tests
         public AccountingTests()
         {
             TestApp.LoginAdmin();
-            Exec("insert into TB_AK_Status (EntryNum, Bulan, Tahun, Status) values (2, 'Maret', 2024, 1)");
-            Exec("insert into TB_AK_CoA (NoAkun, Nama, SaldoNormal, Kategori, SubKategori) values ('31000000', 'Modal', 'Kredit', 'Modal', 'Modal')");
-            Exec("insert into TB_AK_CoA (NoAkun, Nama, SaldoNormal, Kategori, SubKategori) values ('41000000', 'Pendapatan Tiket', 'Kredit', 'Pendapatan', 'Pendapatan Usaha')");
-            Exec("insert into TB_AK_CoA (NoAkun, Nama, SaldoNormal, Kategori, SubKategori) values ('61000000', 'Biaya Listrik', 'Debet', 'Biaya', 'Biaya Usaha')");
-        }
-
-        static void Exec(string sql, params object[] nilai)
-        {
-            SqlCommand cmd = new SqlCommand(sql);
-            for (int i = 0; i < nilai.Length; i++) cmd.Parameters.AddWithValue("@p" + i, nilai[i]);
-            DataRepository.Provider.ExecuteNonQuery(cmd);
+            TestApp.Exec("insert into TB_AK_Status (EntryNum, Bulan, Tahun, Status) values (2, 'Maret', 2024, 1)");
+            TestApp.Exec("insert into TB_AK_CoA (NoAkun, Nama, SaldoNormal, Kategori, SubKategori) values ('31000000', 'Modal', 'Kredit', 'Modal', 'Modal')");
+            TestApp.Exec("insert into TB_AK_CoA (NoAkun, Nama, SaldoNormal, Kategori, SubKategori) values ('41000000', 'Pendapatan Tiket', 'Kredit', 'Pendapatan', 'Pendapatan Usaha')");
+            TestApp.Exec("insert into TB_AK_CoA (NoAkun, Nama, SaldoNormal, Kategori, SubKategori) values ('61000000', 'Biaya Listrik', 'Debet', 'Biaya', 'Biaya Usaha')");
         }
 
         /// <summary>The report's rows for the open period, or for the days awal..akhir.</summary>
@@ -105,9 +98,9 @@ namespace TiketingAPP.Tests
             sa.Close();
             Assert.Equal("001050324SA", TestApp.Query("select NoBukti from TB_AK_Transaksi where EntryNum = 2").Rows[0][0]);
 
-            Exec("insert into TB_AK_Transaksi (NoBukti, EntryNum, Tanggal, JournalNum) values ('002050324KK', 2, @p0, 2)", Tgl);
-            Exec("insert into TB_AK_DetailTransaksi (NoBukti, NoAkun, Debet, Kredit, No) values ('002050324KK', '61000000', 200000, 0, 0)");
-            Exec("insert into TB_AK_DetailTransaksi (NoBukti, NoAkun, Debet, Kredit, No) values ('002050324KK', '11100000', 0, 200000, 1)");
+            TestApp.Exec("insert into TB_AK_Transaksi (NoBukti, EntryNum, Tanggal, JournalNum) values ('002050324KK', 2, @p0, 2)", Tgl);
+            TestApp.Exec("insert into TB_AK_DetailTransaksi (NoBukti, NoAkun, Debet, Kredit, No) values ('002050324KK', '61000000', 200000, 0, 0)");
+            TestApp.Exec("insert into TB_AK_DetailTransaksi (NoBukti, NoAkun, Debet, Kredit, No) values ('002050324KK', '11100000', 0, 200000, 1)");
 
             DataTable bb = Laporan(new frmBukuBesar1());
             Assert.Equal(500000m, D(bb, "NoAkun = '11100000' and Info = 'Saldo Awal'", "Saldo"));
@@ -146,7 +139,7 @@ namespace TiketingAPP.Tests
             TestApp.Run(() => Assert.True(f.SimpanData()));
             Assert.Contains(DataRepository.TbAkCoaProvider.GetAll(), a => a.NoAkun == "11200000" && a.Nama == "Bank BCA" && a.Kategori == "Aktiva");
 
-            Exec("insert into TB_AK_DetailTransaksi (NoBukti, NoAkun, Debet, Kredit, No) values ('X', '11200000', 1, 0, 0)");
+            TestApp.Exec("insert into TB_AK_DetailTransaksi (NoBukti, NoAkun, Debet, Kredit, No) values ('X', '11200000', 1, 0, 0)");
             TestApp.Run(() => Assert.False(f.HapusData("11200000")));
             TestApp.Run(() => Assert.True(f.HapusData("61000000")));
             f.Close();
@@ -157,9 +150,9 @@ namespace TiketingAPP.Tests
         public void Daftar_hutang_filters_by_date_and_status_and_marks_one_paid()
         {
             string sql = "insert into TB_Hutang (NoBukti, NoAkun, KodeDetailHutang, TglTransaksi, Nominal, Pembayaran, Perusahaan) values (@p0, '21100000', 'BK', @p1, 50000, @p2, 'Garuda')";
-            Exec(sql, "NB-1", Tgl, "Belum Lunas");
-            Exec(sql, "NB-2", Tgl, "Lunas");
-            Exec(sql, "NB-3", Tgl.AddDays(40), "Belum Lunas");
+            TestApp.Exec(sql, "NB-1", Tgl, "Belum Lunas");
+            TestApp.Exec(sql, "NB-2", Tgl, "Lunas");
+            TestApp.Exec(sql, "NB-3", Tgl.AddDays(40), "Belum Lunas");
             frmentryhutang f = frmentryhutang.Instance();
             f.Show();
             f.dtawal.Value = Tgl;
@@ -181,8 +174,8 @@ namespace TiketingAPP.Tests
         [Fact]
         public void Daftar_peroide_lists_the_periods_and_whether_they_are_open()
         {
-            Exec("insert into TB_AK_Status (EntryNum, Bulan, Status) values (1, '', 0)");
-            Exec("insert into TB_AK_Status (EntryNum, Bulan, Tahun, Status) values (3, 'April', 2024, 0)");
+            TestApp.Exec("insert into TB_AK_Status (EntryNum, Bulan, Status) values (1, '', 0)");
+            TestApp.Exec("insert into TB_AK_Status (EntryNum, Bulan, Tahun, Status) values (3, 'April', 2024, 0)");
             frmDaftarStatus f = frmDaftarStatus.Instance();
             f.Show();
             DataTable t = (DataTable)TestApp.Field<DataGridView>(f, "dataGridViewX1").DataSource;

@@ -12,13 +12,6 @@ namespace TiketingAPP.Tests
     {
         static readonly DateTime Hari = new DateTime(2024, 3, 5);
 
-        static void Exec(string sql, params object[] nilai)
-        {
-            SqlCommand cmd = new SqlCommand(sql);
-            for (int i = 0; i < nilai.Length; i++) cmd.Parameters.AddWithValue("@p" + i, nilai[i]);
-            DataRepository.Provider.ExecuteNonQuery(cmd);
-        }
-
         static void Isi(Form f, string kontrol, string teks)
         {
             f.Controls.Find(kontrol, true)[0].Text = teks;
@@ -27,9 +20,9 @@ namespace TiketingAPP.Tests
         /// <summary>A ship sale of one passenger leaving on Hari, on a fare with a 20000 commission.</summary>
         static void JualKapal(string noBooking, string cabang, decimal harga)
         {
-            Exec("insert into TbHargaTiketKapal (Kode, Tujuan, Nama, Komisi, KodeKapal) select 'HK-T', 'Banjarmasin', 'Dharma', 20000, 'KPL-T' where not exists (select 1 from TbHargaTiketKapal where Kode = 'HK-T')");
-            Exec("insert into TBJualTiketKapal (NoBooking, Kodeagen, KodeKapal, Tgl_Berangkat, tgltrans) values (@p0, @p1, 'HK-T', @p2, @p2)", noBooking, cabang, Hari);
-            Exec("insert into TBJualTiketKapalDetil (IDDetil, NoBooking, Nama, HargaTiket, D) values (@p0, @p0, 'Budi', @p1, 1)", noBooking, harga);
+            TestApp.Exec("insert into TbHargaTiketKapal (Kode, Tujuan, Nama, Komisi, KodeKapal) select 'HK-T', 'Banjarmasin', 'Dharma', 20000, 'KPL-T' where not exists (select 1 from TbHargaTiketKapal where Kode = 'HK-T')");
+            TestApp.Exec("insert into TBJualTiketKapal (NoBooking, Kodeagen, KodeKapal, Tgl_Berangkat, tgltrans) values (@p0, @p1, 'HK-T', @p2, @p2)", noBooking, cabang, Hari);
+            TestApp.Exec("insert into TBJualTiketKapalDetil (IDDetil, NoBooking, Nama, HargaTiket, D) values (@p0, @p0, 'Budi', @p1, 1)", noBooking, harga);
         }
 
         /// <summary>Finds the booking in the issuing screen, picks its row and saves the dialog.</summary>
@@ -85,8 +78,8 @@ namespace TiketingAPP.Tests
         [Fact]
         public void A_branch_ship_commission_filled_from_two_sales_sums_them()
         {
-            Exec("insert into TbCabang (IDCabang, Nama) values ('Cab-T', 'Batu')");
-            Exec("insert into TbKapal (IDKapal, Nama) values ('KPL-T', 'Dharma')");
+            TestApp.Exec("insert into TbCabang (IDCabang, Nama) values ('Cab-T', 'Batu')");
+            TestApp.Exec("insert into TbKapal (IDKapal, Nama) values ('KPL-T', 'Dharma')");
             JualKapal("001-T3", "Cab-T", 326000);
             JualKapal("001-T4", "Cab-T", 226000);
             Administrasi.frmcabangkapal f = new Administrasi.frmcabangkapal();
@@ -115,10 +108,10 @@ namespace TiketingAPP.Tests
         [Fact]
         public void An_agent_commission_line_is_the_agent_price_less_the_carrier_net_and_the_branch_fee()
         {
-            Exec("insert into TbHargaTiketPesawat (Kode, Tujuan, Nama, HargaDewasa, HargaAnak, Transport, Asuransi, KomisiAgen) values ('HP-T', 'Denpasar', 'Garuda', 900000, 700000, 10000, 5000, 30000)");
-            Exec("insert into transaksiagen (NoTrans, NamaAgen, tgltrans) values ('002-T', 'Jaya', @p0)", Hari);
-            Exec("insert into transaksiagendetil (Iddetil, Notrans, kapal, tujuan, Nama, Harga, P_A) values ('AG-T1', '002-T', 'Garuda', 'Denpasar', 'Cici', 760000, 1)");
-            Exec("insert into transaksiagendetil (Iddetil, Notrans, kapal, tujuan, Nama, Harga, KP_D) values ('AG-T2', '002-T', 'Dharma', 'Banjarmasin', 'Dodi', 300000, 1)");
+            TestApp.Exec("insert into TbHargaTiketPesawat (Kode, Tujuan, Nama, HargaDewasa, HargaAnak, Transport, Asuransi, KomisiAgen) values ('HP-T', 'Denpasar', 'Garuda', 900000, 700000, 10000, 5000, 30000)");
+            TestApp.Exec("insert into transaksiagen (NoTrans, NamaAgen, tgltrans) values ('002-T', 'Jaya', @p0)", Hari);
+            TestApp.Exec("insert into transaksiagendetil (Iddetil, Notrans, kapal, tujuan, Nama, Harga, P_A) values ('AG-T1', '002-T', 'Garuda', 'Denpasar', 'Cici', 760000, 1)");
+            TestApp.Exec("insert into transaksiagendetil (Iddetil, Notrans, kapal, tujuan, Nama, Harga, KP_D) values ('AG-T2', '002-T', 'Dharma', 'Banjarmasin', 'Dodi', 300000, 1)");
             Administrasi.Agen.frmagenpesawat f = new Administrasi.Agen.frmagenpesawat();
             f.Show();
             TestApp.Field<DateTimePicker>(f, "dateTimePicker1").Value = Hari;

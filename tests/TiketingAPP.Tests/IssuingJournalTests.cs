@@ -27,13 +27,6 @@ namespace TiketingAPP.Tests
             TestApp.Run(() => index.Show());
         }
 
-        static void Exec(string sql, params object[] nilai)
-        {
-            SqlCommand cmd = new SqlCommand(sql);
-            for (int i = 0; i < nilai.Length; i++) cmd.Parameters.AddWithValue("@p" + i, nilai[i]);
-            DataRepository.Provider.ExecuteNonQuery(cmd);
-        }
-
         static void Isi(Form f, string kontrol, string teks)
         {
             f.Controls.Find(kontrol, true)[0].Text = teks;
@@ -78,8 +71,8 @@ namespace TiketingAPP.Tests
         [Fact]
         public void A_bus_ticket_issued_keeps_its_status_and_number_and_a_cancellation_books_its_refund()
         {
-            Exec("insert into TbHargaTiketBis (Kode, Tujuan, NamaBis) values ('HB-J', 'Malang', 'Pahala')");
-            Exec("insert into TBJualTiketBis (nobooking, tgltrans, kodeagen, kodetiket, nama, tujuan, harga, jumlah, tglberangkat) values ('004-J1', @p0, 'Cab-00001', 'HB-J', 'Ani', 'Malang', 90000, 2, @p0)", Hari);
+            TestApp.Exec("insert into TbHargaTiketBis (Kode, Tujuan, NamaBis) values ('HB-J', 'Malang', 'Pahala')");
+            TestApp.Exec("insert into TBJualTiketBis (nobooking, tgltrans, kodeagen, kodetiket, nama, tujuan, harga, jumlah, tglberangkat) values ('004-J1', @p0, 'Cab-00001', 'HB-J', 'Ani', 'Malang', 90000, 2, @p0)", Hari);
             CetakTiket.frmbis f = Buka<CetakTiket.frmbis>("buttonItem74_Click");
             Assert.Equal("004-J1", Grid(f, "dataGridViewX1").Rows[0]["nobooking"]);
 
@@ -183,7 +176,7 @@ namespace TiketingAPP.Tests
         {
             foreach (string no in new[] { "003-J1", "003-J2" })
                 new TbJualTiketTravelService().Insert(new TbJualTiketTravel { Nobooking = no, Tgltrans = Hari, Kodeagen = "Cab-00001", Tujuan = "Malang", Harga = 100000, Jumlah = 2, Total = 200000, Nama = "Dodi", Tglberangkat = Hari, Jam = Hari, Tt = Hari });
-            Exec("insert into tbkomisi (IDTransaksidetil, Jenis, Komisi) values ('003-J1', 'Travel', 20000)");
+            TestApp.Exec("insert into tbkomisi (IDTransaksidetil, Jenis, Komisi) values ('003-J1', 'Travel', 20000)");
             Administrasi.frmcabangtravel f = Buka<Administrasi.frmcabangtravel>("btnkomisitravel_Click");
             TestApp.Field<DateTimePicker>(f, "dateTimePicker2").Value = Hari;
             TestApp.Field<DateTimePicker>(f, "dateTimePicker3").Value = Hari;

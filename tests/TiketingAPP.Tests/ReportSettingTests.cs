@@ -11,13 +11,6 @@ namespace TiketingAPP.Tests
     {
         static readonly DateTime Awal = new DateTime(2024, 3, 1), Akhir = new DateTime(2024, 3, 31);
 
-        static void Exec(string sql, params object[] nilai)
-        {
-            SqlCommand cmd = new SqlCommand(sql);
-            for (int i = 0; i < nilai.Length; i++) cmd.Parameters.AddWithValue("@p" + i, nilai[i]);
-            DataRepository.Provider.ExecuteNonQuery(cmd);
-        }
-
         /// <summary>The rows the print button would open for the range, or null when refused.</summary>
         static DataTable Cetak(frmsettingreport f, string pilih, DateTime awal, DateTime akhir)
         {
@@ -33,12 +26,12 @@ namespace TiketingAPP.Tests
         [Fact]
         public void Bus_sales_report_lists_the_branch_sales_of_its_range_only()
         {
-            Exec("insert into TbCabang (IDCabang, Nama) values ('Cab-R1', 'Batu')");
+            TestApp.Exec("insert into TbCabang (IDCabang, Nama) values ('Cab-R1', 'Batu')");
             string sql = "insert into TBJualTiketBis (nobooking, kodeagen, tgltrans, nama, jumlah, total) values (@p0, @p1, @p2, 'Dodi', 1, 40000)";
-            Exec(sql, "B-IN", "Cab-R1", new DateTime(2024, 3, 31, 23, 0, 0));
-            Exec(sql, "B-BEFORE", "Cab-R1", new DateTime(2024, 2, 29, 23, 0, 0));
-            Exec(sql, "B-AFTER", "Cab-R1", new DateTime(2024, 4, 1));
-            Exec(sql, "B-OTHER", "Cab-00001", new DateTime(2024, 3, 10));
+            TestApp.Exec(sql, "B-IN", "Cab-R1", new DateTime(2024, 3, 31, 23, 0, 0));
+            TestApp.Exec(sql, "B-BEFORE", "Cab-R1", new DateTime(2024, 2, 29, 23, 0, 0));
+            TestApp.Exec(sql, "B-AFTER", "Cab-R1", new DateTime(2024, 4, 1));
+            TestApp.Exec(sql, "B-OTHER", "Cab-00001", new DateTime(2024, 3, 10));
 
             DataTable t = Cetak(new frmsettingreportjualbis(), "Cab-R1", Awal, Akhir);
 
@@ -49,12 +42,12 @@ namespace TiketingAPP.Tests
         [Fact]
         public void Daily_report_sums_per_branch_the_sales_of_its_range()
         {
-            Exec("insert into TbCabang (IDCabang, Nama) values ('Cab-R2', 'Kepanjen')");
-            Exec("insert into TBJualTiketKapal (NoBooking, Kodeagen, tgltrans, GrandTotal, Sisa) values ('K-IN', 'Cab-R2', @p0, 300000, 100000)", Awal);
-            Exec("insert into TBJualTiketKapalDetil (IDDetil, NoBooking, D, A, B) values ('K-IN-1', 'K-IN', 1, 0, 0)");
-            Exec("insert into TBJualTiketKapalDetil (IDDetil, NoBooking, D, A, B) values ('K-IN-2', 'K-IN', 0, 1, 0)");
-            Exec("insert into TBJualTiketTravel (nobooking, kodeagen, tgltrans, jumlah, total) values ('V-IN', 'Cab-R2', @p0, 3, 90000)", Akhir);
-            Exec("insert into TBJualTiketKA (NoBooking, Kodeagen, tgltrans, GrandTotal) values ('T-OUT', 'Cab-R2', @p0, 50000)", Akhir.AddDays(1));
+            TestApp.Exec("insert into TbCabang (IDCabang, Nama) values ('Cab-R2', 'Kepanjen')");
+            TestApp.Exec("insert into TBJualTiketKapal (NoBooking, Kodeagen, tgltrans, GrandTotal, Sisa) values ('K-IN', 'Cab-R2', @p0, 300000, 100000)", Awal);
+            TestApp.Exec("insert into TBJualTiketKapalDetil (IDDetil, NoBooking, D, A, B) values ('K-IN-1', 'K-IN', 1, 0, 0)");
+            TestApp.Exec("insert into TBJualTiketKapalDetil (IDDetil, NoBooking, D, A, B) values ('K-IN-2', 'K-IN', 0, 1, 0)");
+            TestApp.Exec("insert into TBJualTiketTravel (nobooking, kodeagen, tgltrans, jumlah, total) values ('V-IN', 'Cab-R2', @p0, 3, 90000)", Akhir);
+            TestApp.Exec("insert into TBJualTiketKA (NoBooking, Kodeagen, tgltrans, GrandTotal) values ('T-OUT', 'Cab-R2', @p0, 50000)", Akhir.AddDays(1));
 
             DataRow r = Cetak(new frmsettingreporttransaksiharian(), null, Awal, Akhir).Select("uraian = 'Kepanjen'").Single();
 

@@ -112,6 +112,14 @@ namespace TiketingAPP.Tests
             return (T)f.GetValue(target);
         }
 
+        /// <summary>Runs a statement whose values @p0, @p1 ... are the given ones.</summary>
+        public static void Exec(string sql, params object[] nilai)
+        {
+            System.Data.SqlClient.SqlCommand cmd = new System.Data.SqlClient.SqlCommand(sql);
+            for (int i = 0; i < nilai.Length; i++) cmd.Parameters.AddWithValue("@p" + i, nilai[i]);
+            DBtiket.Data.DataRepository.Provider.ExecuteNonQuery(cmd);
+        }
+
         /// <summary>Rows of a one-table query on the current database.</summary>
         public static DataTable Query(string sql)
         {
