@@ -123,22 +123,20 @@ public partial class Index : System.Windows.Forms.Form
 
     {
         // The role match is exact and case-sensitive: only "admin", "Admin" and "SuperAdmin" show
-        // these items, so "ADMIN" or "superadmin" would hide them. Hiding buttonItem66 does not
+        // these items, so "ADMIN" or "superadmin" would hide them. Hiding btnkomisi does not
         // replace its click check, which still tests No48.
         if (TiketingAPP.Class.ClsSetting.sUserType == "admin" || TiketingAPP.Class.ClsSetting.sUserType == "Admin" || TiketingAPP.Class.ClsSetting.sUserType == "SuperAdmin")
         {
-            buttonItem31.Visible = true;
-            buttonItem30.Visible = true;
-            ribbonBar9.Visible = true;
-            buttonItem66.Visible = true;
+            btndaftargaji.Visible = true;
+            btnentrygaji.Visible = true;
+            btnkomisi.Visible = true;
 
         }
         else
         {
-            buttonItem31.Visible = false;
-            buttonItem30.Visible = false;
-            ribbonBar9.Visible = false;
-            buttonItem66.Visible = false;
+            btndaftargaji.Visible = false;
+            btnentrygaji.Visible = false;
+            btnkomisi.Visible = false;
         }
 
         // LoadSetting runs outside any try, so a missing or empty TBHargaSetorTravel makes the

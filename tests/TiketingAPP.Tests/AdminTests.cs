@@ -64,6 +64,29 @@ namespace TiketingAPP.Tests
         }
 
         [Fact]
+        public void A_non_admin_type_reaches_its_Master_Agen_from_the_Master_bar_and_sees_no_pay_slips()
+        {
+            TestApp.Exec("insert into tblUserManager ([Admin Type], [1], [7], [17], [21]) values ('Kasir', '1', '1', '1', '1')");
+            TestApp.Exec("insert into tblUser (UserName, Password, FullName, [Admin Type], IDCabang, Agen) values ('kasir2', 'k', 'Kasir Dua', 'Kasir', 'Cab-00001', '0')");
+            using (frmlogin login = new frmlogin())
+                Assert.True(login.Login("kasir2", "k"));
+
+            using (Index index = new Index())
+            {
+                TestApp.Run(() => index.Show());
+                TestApp.Field<DevComponents.DotNetBar.RibbonTabItem>(index, "ribbonTabItem2").Checked = true;
+                Application.DoEvents();
+                Button agen = TestApp.Field<DevComponents.DotNetBar.RibbonBar>(index, "ribbonBar9").Controls.OfType<Button>().Single(b => b.Name == "buttonItem21");
+                Assert.True(agen.Visible);
+                TestApp.Run(() => agen.PerformClick());
+                Assert.IsType<frmagen>(index.MdiChildren.Single());
+                Assert.False(TestApp.Field<DevComponents.DotNetBar.ButtonItem>(index, "btnentrygaji").Visible);
+                Assert.False(TestApp.Field<DevComponents.DotNetBar.ButtonItem>(index, "btndaftargaji").Visible);
+            }
+            TestApp.LoginAdmin();
+        }
+
+        [Fact]
         public void Backup_restored_brings_back_a_row_deleted_after_it()
         {
             string file = Path.Combine(Path.GetTempPath(), "dbtiket-" + Guid.NewGuid().ToString("N") + ".bak");

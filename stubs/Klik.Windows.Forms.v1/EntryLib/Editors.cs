@@ -140,6 +140,7 @@ namespace Klik.Windows.Forms.v1.EntryLib
                 button.TextAlign = TextStyle.TextAlignSet ? TextStyle.TextAlign : ContentAlignment.MiddleCenter;
             };
             ForegroundImageStyle.Changed += delegate { ShowImage(); };
+            button.Paint += PaintName;
         }
 
         public TextStyle TextStyle { get; } = new TextStyle();
@@ -161,6 +162,16 @@ namespace Klik.Windows.Forms.v1.EntryLib
             button.Image = ForegroundImageStyle.GetImage();
             button.ImageAlign = ForegroundImageStyle.ImageAlign;
             button.TextImageRelation = button.Image != null ? TextImageRelation.ImageBeforeText : TextImageRelation.Overlay;
+        }
+
+        /// <summary>With no text, the placeholder image gets its ImageList name written over it (the
+        /// button's own name when the image was set directly), so that image-only buttons differ.</summary>
+        private void PaintName(object sender, PaintEventArgs e)
+        {
+            if (button.Text.Length > 0) return;
+            string name = ForegroundImageStyle.GetImageName();
+            TextRenderer.DrawText(e.Graphics, name.Length > 0 ? name : Name, button.Font, button.ClientRectangle, button.ForeColor,
+                TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.WordBreak);
         }
     }
 
