@@ -1063,18 +1063,32 @@ CREATE TABLE [dbo].[TBKomisiSemua] (
 )
 GO
 
-CREATE TABLE [dbo].[tbkomisi] (
-    [IDTransaksidetil] varchar(100) NOT NULL,
-    [Jenis] varchar(50) NULL,
-    [Cabang] varchar(50) NULL,
-    [NamaCabang] varchar(100) NULL,
-    [tgl] datetime NULL,
-    [Nama] varchar(100) NULL,
-    [Tujuan] varchar(100) NULL,
-    [NoHp] varchar(30) NULL,
-    [Komisi] numeric(18,2) NULL DEFAULT 0,
-    CONSTRAINT [PK_tbkomisi] PRIMARY KEY ([IDTransaksidetil])
-)
+-- tbkomisi is the commission of each sale that has one, read from what the sales store: a
+-- travel or bus sale's own komisi (IDTransaksidetil = its booking number, which frmcabangtravel
+-- looks up), and for each ship, plane and train passenger the commission of the sale's fare
+-- (IDTransaksidetil = the passenger's IDDetil). Cabang is the sale's kodeagen.
+CREATE VIEW [dbo].[tbkomisi] AS
+SELECT t.nobooking AS IDTransaksidetil, 'Travel' AS Jenis, t.kodeagen AS Cabang, c.Nama AS NamaCabang, t.tgltrans AS tgl,
+    t.nama AS Nama, t.tujuan AS Tujuan, t.NoHP AS NoHp, t.komisi AS Komisi
+FROM [dbo].[TBJualTiketTravel] t LEFT JOIN [dbo].[TbCabang] c ON c.IDCabang = t.kodeagen WHERE isnull(t.komisi, 0) <> 0
+UNION ALL
+SELECT t.nobooking, 'Bus', t.kodeagen, c.Nama, t.tgltrans, t.nama, t.tujuan, t.NoHp, t.komisi
+FROM [dbo].[TBJualTiketBis] t LEFT JOIN [dbo].[TbCabang] c ON c.IDCabang = t.kodeagen WHERE isnull(t.komisi, 0) <> 0
+UNION ALL
+SELECT d.IDDetil, 'Kapal', j.Kodeagen, c.Nama, j.tgltrans, d.Nama, h.Tujuan, d.NoHp, h.Komisi
+FROM [dbo].[TBJualTiketKapalDetil] d INNER JOIN [dbo].[TBJualTiketKapal] j ON d.NoBooking = j.NoBooking
+    INNER JOIN [dbo].[TbHargaTiketKapal] h ON j.KodeKapal = h.Kode LEFT JOIN [dbo].[TbCabang] c ON c.IDCabang = j.Kodeagen
+WHERE isnull(h.Komisi, 0) <> 0
+UNION ALL
+SELECT d.IDDetil, 'Pesawat', j.Kodeagen, c.Nama, j.tgltrans, d.Nama, h.Tujuan, d.NoHp, h.Komisi
+FROM [dbo].[TBJualTiketPesawatDetil] d INNER JOIN [dbo].[TBJualTiketPesawat] j ON d.NoBooking = j.NoBooking
+    INNER JOIN [dbo].[TbHargaTiketPesawat] h ON j.KodePesawat = h.Kode LEFT JOIN [dbo].[TbCabang] c ON c.IDCabang = j.Kodeagen
+WHERE isnull(h.Komisi, 0) <> 0
+UNION ALL
+SELECT d.IDDetil, 'Kereta Api', j.Kodeagen, c.Nama, j.tgltrans, d.Nama, h.Tujuan, d.NoHp, h.Komisi
+FROM [dbo].[TBJualTiketKADetil] d INNER JOIN [dbo].[TBJualTiketKA] j ON d.NoBooking = j.NoBooking
+    INNER JOIN [dbo].[TbHargaTiketKa] h ON j.KodePesawat = h.Kode LEFT JOIN [dbo].[TbCabang] c ON c.IDCabang = j.Kodeagen
+WHERE isnull(h.Komisi, 0) <> 0
 GO
 
 -- Drinks and JNE parcel commissions: the shape of tbkomisipulsa (fee = jual - iset).

@@ -174,25 +174,32 @@ namespace TiketingAPP.Tests
         [Fact]
         public void A_branch_travel_fee_is_filled_from_the_sales_with_a_commission_updated_and_printed()
         {
-            foreach (string no in new[] { "003-J1", "003-J2" })
-                new TbJualTiketTravelService().Insert(new TbJualTiketTravel { Nobooking = no, Tgltrans = Hari, Kodeagen = "Cab-00001", Tujuan = "Malang", Harga = 100000, Jumlah = 2, Total = 200000, Nama = "Dodi", Tglberangkat = Hari, Jam = Hari, Tt = Hari });
-            TestApp.Exec("insert into tbkomisi (IDTransaksidetil, Jenis, Komisi) values ('003-J1', 'Travel', 20000)");
+            new TbTravelService().Insert(new TbTravel { IdTravel = "TRV-1", Kode = "CT", Nama = "Cipaganti" });
+            Form jual = SaleTests.Jalan(null, "menu:buttonItem33_Click", "footer:headerButton6", "elButton2_Click", "gBis_CellClick@0", "gBis_CellDoubleClick@0",
+                "txtnama=Dodi", "txtdari=Malang", "txttujuan=Surabaya", "txthargatiket=100000", "txtjumlah=2", "txtkomisi=20000", "txtdiskon=0", "txtbayar=200000");
+            string nobooking = SaleTests.Tampil(jual, "txtnobooking")[0];
+            SaleTests.Jalan(jual, "footer:headerButton4");
+            jual.MdiParent.Close();
+            frmkomisi komisi = Buka<frmkomisi>("buttonItem64_Click_1");
+            TestApp.Invoke(komisi, "elButton1_Click");
+            Assert.Equal(new object[] { nobooking, "Travel", 20000m }, Grid(komisi, "dataGridViewX1").Rows.Cast<DataRow>().Select(x => new object[] { x["IDTransaksidetil"], x["Jenis"], Convert.ToDecimal(x["Komisi"]) }).Single());
+            komisi.Close();
             Administrasi.frmcabangtravel f = Buka<Administrasi.frmcabangtravel>("btnkomisitravel_Click");
-            TestApp.Field<DateTimePicker>(f, "dateTimePicker2").Value = Hari;
-            TestApp.Field<DateTimePicker>(f, "dateTimePicker3").Value = Hari;
+            TestApp.Field<DateTimePicker>(f, "dateTimePicker2").Value = DateTime.Today;
+            TestApp.Field<DateTimePicker>(f, "dateTimePicker3").Value = DateTime.Today;
             TestApp.Run(() => TestApp.Invoke(f, "elButton1_Click"));
 
             DataRow r = Grid(f, "dataGridViewX1").Rows.Cast<DataRow>().Single();
-            Assert.Equal(new object[] { "003-J1", 2L, 180000m, 20000m }, new[] { r["IDDetil"], Convert.ToInt64(r["JML"]), Convert.ToDecimal(r["Setor"]), Convert.ToDecimal(r["Fee"]) });
+            Assert.Equal(new object[] { nobooking, 2L, 180000m, 20000m }, new[] { r["IDDetil"], Convert.ToInt64(r["JML"]), Convert.ToDecimal(r["Setor"]), Convert.ToDecimal(r["Fee"]) });
 
             TestApp.Invoke(f, "buttonItem6_Click");
             TestApp.Invoke(f, "dataGridViewX1_CellClick", new DataGridViewCellEventArgs(0, 0));
             Isi(f, "txtsetor", "175000");
             TestApp.Run(() => TestApp.Invoke(f, "elButton3_Click"));
-            Assert.Equal(25000m, Convert.ToDecimal(TestApp.Query("select Fee from TBKomisiTravel where IDDetil = '003-J1'").Rows[0][0]));
+            Assert.Equal(25000m, Convert.ToDecimal(TestApp.Query("select Fee from TBKomisiTravel where IDDetil = '" + nobooking + "'").Rows[0][0]));
 
-            TestApp.Field<DateTimePicker>(f, "dateTimePicker5").Value = Hari;
-            TestApp.Field<DateTimePicker>(f, "dateTimePicker4").Value = Hari;
+            TestApp.Field<DateTimePicker>(f, "dateTimePicker5").Value = DateTime.Today;
+            TestApp.Field<DateTimePicker>(f, "dateTimePicker4").Value = DateTime.Today;
             TestApp.Run(() => TestApp.Invoke(f, "elButton2_Click"));
             Assert.Equal(25000m, Convert.ToDecimal(TestApp.Reports.Single().Rows.Cast<DataRow>().Single()["Fee"]));
             Tutup(f);

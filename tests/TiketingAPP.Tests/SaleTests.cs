@@ -19,7 +19,7 @@ namespace TiketingAPP.Tests
         /// "footer:headerButtonN" clicks a footer button, "handler" or "handler@row" calls a handler (a grid
         /// row's cell event). Message boxes are answered and receipts read by TestApp.Run.
         /// </summary>
-        static Form Jalan(Form f, params string[] langkah)
+        internal static Form Jalan(Form f, params string[] langkah)
         {
             foreach (string l in langkah)
             {
@@ -40,7 +40,7 @@ namespace TiketingAPP.Tests
         }
 
         /// <summary>The texts of the form's fields.</summary>
-        static string[] Tampil(Form f, params string[] fields)
+        internal static string[] Tampil(Form f, params string[] fields)
         {
             return fields.Select(n => TestApp.Field<Control>(f, n).Text).ToArray();
         }
