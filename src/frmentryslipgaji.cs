@@ -1,8 +1,12 @@
 using System;
 using System.Data;
+using System.Globalization;
+using System.Linq;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using DBtiket.Data;
+using DBtiket.Entities;
+using DBtiket.Servise;
 using TiketingAPP.Class;
 
 namespace TiketingAPP
@@ -77,6 +81,26 @@ namespace TiketingAPP
             HitungGaji();
         }
 
+        /// <summary>
+        /// Adds a period typed on the slip to PeriodePenggajian when it is not there yet: a
+        /// year-month id ("2025-01") runs from the first to the last day of that month in that
+        /// fiscal year; any other id gets no dates.
+        /// </summary>
+        static void TambahPeriode(string periode)
+        {
+            PeriodePenggajianService ps = new PeriodePenggajianService();
+            if (ps.GetAll().Any(x => string.Equals(x.IDPeriode, periode, StringComparison.OrdinalIgnoreCase))) return;
+            PeriodePenggajian pg = new PeriodePenggajian { IDPeriode = periode, DimasukanOleh = ClsSetting.sUserFullname, TanggalDimasukan = DateTime.Now };
+            DateTime mulai;
+            if (DateTime.TryParseExact(periode, "yyyy-MM", CultureInfo.InvariantCulture, DateTimeStyles.None, out mulai))
+            {
+                pg.TanggalMulai = mulai;
+                pg.TanggalBerakhir = mulai.AddMonths(1).AddDays(-1);
+                pg.TahunFiskal = mulai.Year.ToString();
+            }
+            ps.Insert(pg);
+        }
+
         void SimpanData()
         {
             decimal total, potongan, bon, simpanan, pajak;
@@ -130,6 +154,7 @@ namespace TiketingAPP
                 cmd.Parameters.AddWithValue("@pajak", pajak);
                 cmd.Parameters.AddWithValue("@net", total - potongan);
                 DataRepository.Provider.ExecuteNonQuery(cmd);
+                TambahPeriode(cboperiode.Text.Trim());
                 MessageBox.Show("Data Telah Disimpan", "", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 Bersihkan();
             }

@@ -53,12 +53,34 @@ namespace TiketingAPP.Tests
             Assert.Equal(new[] { "Potongan tidak boleh melebihi jumlah gaji" }, TestApp.Messages);
             frmdaftarslipgaji daftar = frmdaftarslipgaji.Instance();
             daftar.Show();
-            DataRow slip = Grid(daftar).Rows.Cast<DataRow>().Single();
+            DataRow slip = Grid(daftar).Rows.Cast<DataRow>().Single(r => r["IDPeriode"].Equals("2024-03"));
             daftar.Close();
             Assert.Equal("Budi", slip["Nama"]);
             Assert.Equal(new DateTime(2024, 3, 31), slip["TanggalBerakhir"]);
             Assert.Equal(2500000m, Convert.ToDecimal(slip["jumlahtotal"]));
             Assert.Equal(2325000m, Convert.ToDecimal(slip["netgaji"]));
+        }
+
+        [Fact]
+        public void Slips_for_a_new_period_add_it_once_to_Periode_Gaji_with_its_month_as_dates()
+        {
+            frmentryslipgaji f = new frmentryslipgaji();
+            f.Show();
+            foreach (string nama in new[] { "Citra", "Dedi" })
+            {
+                Isi(f, "cboperiode", "2025-02");
+                Isi(f, "txtnama", nama);
+                Isi(f, "txtgajipokok", "1500000");
+                Klik(f, 2);
+            }
+            f.Close();
+
+            FrmDaftarPeriode daftar = new FrmDaftarPeriode();
+            daftar.Show();
+            var periode = ((System.Collections.Generic.IEnumerable<DBtiket.Entities.PeriodePenggajian>)((DataGridView)daftar.Controls.Find("dataGridViewX1", true)[0]).DataSource).Single(x => x.IDPeriode == "2025-02");
+            daftar.Close();
+            Assert.Equal(new object[] { new DateTime(2025, 2, 1), new DateTime(2025, 2, 28), "2025", "Administrator" },
+                new object[] { periode.TanggalMulai, periode.TanggalBerakhir, periode.TahunFiskal, periode.DimasukanOleh });
         }
 
         [Fact]
