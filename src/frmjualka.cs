@@ -1410,12 +1410,12 @@ namespace TiketingAPP
             {
                 Harga = decimal.Parse(txthargakhusus.Text);
             }
-            // AddDTTable may show an error and add no row, yet the next lines still add Harga to
-            // the running total, so the grand total can run ahead of the rows in the grid.
+            // AddDTTable may show an error and add no row; Harga then stays out of the total.
+            int baris = dt.TbJualKapal.Rows.Count;
             AddDTTable();
             // Jumlah is the running grand total across added passengers; it is reset to zero only
             // by kontrolhidup.
-            Jumlah = Jumlah + Harga;
+            if (dt.TbJualKapal.Rows.Count > baris) Jumlah = Jumlah + Harga;
             txtgt.Text = Jumlah.ToString();
         }
 

@@ -140,10 +140,11 @@ namespace TiketingAPP
             {
                 Harga  = decimal.Parse(txthargakhusus.Text);
             }
+            int baris = dt.TbJualKapal.Rows.Count;
             AddDTTable();
-            // Jumlah is the running grand total of all passenger rows. DelRow and Hitungkurang
-            // take amounts back out of it.
-            Jumlah = Jumlah + Harga;
+            // Jumlah is the running grand total of all passenger rows, grown only when AddDTTable
+            // added one. DelRow and Hitungkurang take amounts back out of it.
+            if (dt.TbJualKapal.Rows.Count > baris) Jumlah = Jumlah + Harga;
             txtgt.Text = Jumlah.ToString();
         }
 

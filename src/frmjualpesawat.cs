@@ -118,11 +118,12 @@ namespace TiketingAPP
                 {
                     Harga = decimal.Parse(txthargakhusus.Text);
                 }
+                int baris = dt.TbJualKapal.Rows.Count;
                 AddDTTable();
 
                 // Jumlah is the running grand total. It grows here by each added passenger's price
                 // and is shrunk by Hitungkurang on delete.
-                Jumlah = Jumlah + Harga;
+                if (dt.TbJualKapal.Rows.Count > baris) Jumlah = Jumlah + Harga;
                 txtgt.Text = Jumlah.ToString();
             }
 
@@ -466,6 +467,7 @@ namespace TiketingAPP
             
             txtrt.Focus();
             txtnohp.Enabled = true;
+            Jumlah = 0;
 
         }
         private void DataKosong()

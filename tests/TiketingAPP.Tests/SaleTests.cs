@@ -68,7 +68,7 @@ namespace TiketingAPP.Tests
             new TbKapalService().Insert(new TbKapal { IdKapal = "KPL-1", Kode = "DM", Nama = "KM Dharma" });
             new TbHargaTiketKapalService().Insert(new TbHargaTiketKapal { Kode = "HK-1", Asal = "Surabaya", Tujuan = "Banjarmasin", Nama = "KM Dharma", Kelas = "Ekonomi", KodeKapal = "KPL-1", HargaDewasa = 300000, HargaAnak = 200000, HargaBayi = 50000, Transport = 10000, Asuransi = 5000, Komisi = 5000 });
             Form f = Jalan(null, "menu:buttonItem28_Click", "footer:headerButton6", "cbokapal=KM Dharma", "cboasal=Surabaya", "cbotujuan=Banjarmasin", "txtkelas2=Ekonomi", "txturaian=A",
-                "txtnama=Budi", "txtumur=30", "txtjk=L", "btnadd_Click", "txtnama=Ani", "txtumur=8", "btnadd_Click", "txtdiskon=40000", "txtbayar=300000");
+                "txtnama=Budi", "txtumur=30", "txtjk=L", "btnadd_Click", "txtnama=", "txtumur=30", "btnadd_Click", "txtnama=Ani", "txtumur=8", "btnadd_Click", "txtdiskon=40000", "txtbayar=300000");
             string[] form = Tampil(f, "txtid", "txtgt", "txtjumlah", "txtsisa");
             string nb = form[0] + "-A";
             Jalan(f, "footer:headerButton4");
@@ -94,7 +94,7 @@ namespace TiketingAPP.Tests
             new TbPesawatService().Insert(new TbPesawat { IdPesawat = "PSW-1", Kode = "GA", Nama = "Garuda" });
             new TbHargaTiketPesawatService().Insert(new TbHargaTiketPesawat { Kode = "HP-1", Asal = "Surabaya", Tujuan = "Banjarmasin", Nama = "Garuda", Kelas = "Ekonomi", KodePesawat = "PSW-1", HargaDewasa = 900000, HargaAnak = 700000, HargaBayi = 100000, Transport = 10000, Asuransi = 5000, Komisi = 5000, Perusahaan = "PT Garuda" });
             Form f = Jalan(null, "menu:buttonItem32_Click", "footer:headerButton6", "cbokapal=Garuda", "cboasal=Surabaya", "cbotujuan=Banjarmasin", "txtkelas2=Ekonomi", "txturaian=B",
-                "txtnama=Budi", "txtumur=30", "txtjk=L", "btnadd_Click", "txtnama=Ani", "txtumur=8", "btnadd_Click",
+                "txtnama=Budi", "txtumur=30", "txtjk=L", "btnadd_Click", "txtnama=", "txtumur=30", "btnadd_Click", "txtnama=Ani", "txtumur=8", "btnadd_Click",
                 "txtnama=Cici", "txtumur=1", "btnadd_Click", "dataGridViewX1_CellClick@2", "btndelete_Click", "txtdiskon=40000", "txtbayar=300000");
             string[] form = Tampil(f, "txtid", "txtgt", "txtjumlah", "txtsisa");
             ClsSetting.pAgen = "1";
@@ -113,6 +113,9 @@ namespace TiketingAPP.Tests
             Jalan(f, "txtcetak=" + form[0], "buttonX4_Click");
             Assert.Equal("Resi Tiket Pesawat", TestApp.ReportTitles.Single());
             Assert.Equal(2, TestApp.Reports[0].Rows.Count);
+            // The next sale starts from 0, not from this one's total.
+            Jalan(f, "footer:headerButton6", "txtnama=Dodi", "txtumur=30", "btnadd_Click");
+            Assert.Equal("920000", Tampil(f, "txtgt")[0]);
             f.MdiParent.Close();
         }
 
@@ -122,7 +125,7 @@ namespace TiketingAPP.Tests
             new TbKaService().Insert(new TbKa { Idka = "KA-1", Kode = "GJ", Nama = "Gajayana" });
             new TbHargaTiketKaService().Insert(new TbHargaTiketKa { Kode = "HKA-1", Asal = "Malang", Tujuan = "Jakarta", Nama = "Gajayana", KodeKa = "KA-1", HargaDewasa = 250000, HargaAnak = 150000, Transport = 3000, Komisi = 5000, KomisiAgen = 2000, Perusahaan = "KAI" });
             Form f = Jalan(null, "menu:buttonItem30_Click", "footer:headerButton6", "buttonX3_Click", "gBis_CellClick@0", "gBis_CellDoubleClick@0",
-                "txtnama=Budi", "txtumur=30", "txtjk=L", "btnadd_Click", "txtnama=Ani", "txtumur=8", "btnadd_Click", "txtdiskon=20000", "txtbayar=250000");
+                "txtnama=Budi", "txtumur=30", "txtjk=L", "btnadd_Click", "txtnama=", "txtumur=30", "btnadd_Click", "txtnama=Ani", "txtumur=8", "btnadd_Click", "txtdiskon=20000", "txtbayar=250000");
             string[] form = Tampil(f, "txtid", "txtkodekapal", "txtgt", "txtjumlah", "txtsisa");
             Jalan(f, "footer:headerButton4");
 
