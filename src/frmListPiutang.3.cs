@@ -330,6 +330,8 @@ namespace TiketingAPP
                     total = decimal.Parse(elEntryBox8.Text);
                 }
                 tPiut.Potongan = total;
+                // The amount paid, which the list adds to Potongan as Total Bayar.
+                tPiut.Freight = dp;
 
                 // Pembayaran holds "Tunai" or the chosen bank's display text. Any other method
                 // leaves it unset.

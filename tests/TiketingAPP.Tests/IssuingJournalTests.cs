@@ -273,6 +273,31 @@ namespace TiketingAPP.Tests
         }
 
         [Fact]
+        public void Part_payments_of_a_receivable_count_in_the_list_until_the_rest_and_a_discount_close_it()
+        {
+            BukaPeriode();
+            new TbPiutangService().Insert(new TbPiutang { NoBukti = "002-J6", NoAkun = "11300000", IdTransaksi = "002-J6", TglTransaksi = Hari, Nominal = 300000, Pembayaran = "Belum Lunas", Agen = "Cab-00001" });
+            frmListPiutang f = Buka<frmListPiutang>("buttonItem137_Click");
+            foreach (string[] bayar in new[] { new[] { "100000", "" }, new[] { "190000", "10000" } })
+            {
+                TestApp.Invoke(f, "elDataGridView1_CellDoubleClick", new DataGridViewCellEventArgs(0, 0));
+                TestApp.Field<Klik.Windows.Forms.v1.EntryLib.ELCheckBox>(f, "elCheckBox1").Checked = false;
+                TestApp.Field<Klik.Windows.Forms.v1.EntryLib.ELCheckBox>(f, "elCheckBox1").Checked = true;
+                Isi(f, "elComboBox1", "Tunai");
+                Isi(f, "elEntryBox7", bayar[0]);
+                Isi(f, "elEntryBox8", bayar[1]);
+                Isi(f, "elEntryBox2", "Cicilan 002-J6");
+                TestApp.Run(() => TestApp.Invoke(f, "elButton3_Click"));
+                Assert.Equal(new[] { "Penyimpanan Sukses" }, TestApp.Messages);
+                if (bayar[1] != "") break;
+                DataRow r = Grid(f, "elDataGridView1").Rows.Cast<DataRow>().Single();
+                Assert.Equal(new[] { 100000m, 200000m }, new[] { Convert.ToDecimal(r["Total Bayar"]), Convert.ToDecimal(r["Kurang Bayar"]) });
+            }
+            Assert.Equal("Lunas", TestApp.Query("select Status from TB_Piutang where NoBukti = '002-J6'").Rows[0][0]);
+            Tutup(f);
+        }
+
+        [Fact]
         public void A_receivable_listed_by_CariPiut_is_settled_with_its_journal_and_the_settlement_cancelled()
         {
             BukaPeriode();

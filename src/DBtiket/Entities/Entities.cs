@@ -476,6 +476,7 @@ namespace DBtiket.Entities
         public string Keterangan { get; set; }
         public DateTime Tanggal { get; set; }
         public decimal Potongan { get; set; }
+        public decimal Freight { get; set; }
         public string Pembayaran { get; set; }
     }
 
