@@ -1,6 +1,6 @@
 namespace TiketingAPP
 {
-    /// <summary>Agent sales of cargo lines (no counter set) for one agent in the range (DST.TBJualAgen).</summary>
+    /// <summary>Agent sales of cargo lines (their AGN-CRG- numbers; the price stays in paket for the recap) for one agent in the range (DST.TBJualAgen).</summary>
     public class Copyofcargo : frmsettingreport
     {
         protected override string Judul { get { return "Laporan Penjualan Agen Cargo"; } }
@@ -10,7 +10,7 @@ namespace TiketingAPP
         {
             get
             {
-                return SqlJualAgen("b.bis + b.ka + b.paket + b.travel + b.KP_D + b.KP_A + b.KP_B + b.P_D + b.P_A + b.P_B = 0");
+                return SqlJualAgen("b.Notrans like 'AGN-CRG-%'");
             }
         }
     }

@@ -1,6 +1,6 @@
 namespace TiketingAPP
 {
-    /// <summary>Agent sales of parcel lines (b.paket > 0) for one agent in the range (DST.TBJualAgen).</summary>
+    /// <summary>Agent sales of parcel lines (b.paket > 0, cargo lines aside) for one agent in the range (DST.TBJualAgen).</summary>
     public class Copyoffrmsettingreportjualpaket : frmsettingreport
     {
         protected override string Judul { get { return "Laporan Penjualan Agen Paket"; } }
@@ -10,7 +10,7 @@ namespace TiketingAPP
         {
             get
             {
-                return SqlJualAgen("b.paket > 0");
+                return SqlJualAgen("b.paket > 0 and b.Notrans not like 'AGN-CRG-%'");
             }
         }
     }

@@ -12,7 +12,7 @@ namespace TiketingAPP.Tests
         static readonly DateTime Awal = new DateTime(2024, 3, 1), Akhir = new DateTime(2024, 3, 31);
 
         /// <summary>The rows the print button would open for the range, or null when refused.</summary>
-        static DataTable Cetak(frmsettingreport f, string pilih, DateTime awal, DateTime akhir)
+        internal static DataTable Cetak(frmsettingreport f, string pilih, DateTime awal, DateTime akhir)
         {
             f.Show();
             if (pilih != null) f.cbopilih.SelectedValue = pilih;

@@ -224,6 +224,21 @@ namespace TiketingAPP.Tests
         }
 
         [Fact]
+        public void Agent_cargo_lines_show_in_the_agent_Cargo_report_and_not_in_Paket()
+        {
+            Kota();
+            new TbAgenService().Insert(new TbAgen { IdAgen = "AG-2", Kode = "A2", Nama = "Agen Lawang" });
+            new TbCargoService().Insert(new TbCargo { Idcargo = "CRG-1", Kode = "HR", Nama = "Herona" });
+            Form f = Jalan(null, "menu:buttonItem35_Click", "elButton21_Click", "cboagencargo=Agen Lawang", "cbocargo=Herona", "cbotujuancargo=Surabaya",
+                "txtnamapenumpangcar=Budi", "txthargacargo=60000", "cmdaddcargo_Click", "txtnamapenumpangcar=Ani", "txthargacargo=40000", "cmdaddcargo_Click", "elButton22_Click");
+            f.MdiParent.Close();
+
+            DataTable cargo = ReportSettingTests.Cetak(new Copyofcargo(), "AG-2", DateTime.Today, DateTime.Today);
+            Assert.Equal(new object[] { "Budi", 60000m, "Ani", 40000m }, cargo.Rows.Cast<DataRow>().SelectMany(r => new[] { r["Nama"], Convert.ToDecimal(r["paket"]) }));
+            Assert.Empty(ReportSettingTests.Cetak(new Copyoffrmsettingreportjualpaket(), "AG-2", DateTime.Today, DateTime.Today).Rows);
+        }
+
+        [Fact]
         public void A_passenger_without_a_name_is_refused_with_the_form_message()
         {
             Form f = Jalan(null, "menu:buttonItem28_Click", "footer:headerButton6", "txtnama=", "txtumur=30", "btnadd_Click");
