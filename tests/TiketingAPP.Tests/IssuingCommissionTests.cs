@@ -106,25 +106,26 @@ namespace TiketingAPP.Tests
         }
 
         [Fact]
-        public void An_agent_commission_line_is_the_agent_price_less_the_carrier_net_and_the_branch_fee()
+        public void An_agent_commission_line_counts_the_passenger_and_is_the_agent_price_less_the_carrier_net_and_the_branch_fee()
         {
             TestApp.Exec("insert into TbHargaTiketPesawat (Kode, Tujuan, Nama, HargaDewasa, HargaAnak, Transport, Asuransi, KomisiAgen) values ('HP-T', 'Denpasar', 'Garuda', 900000, 700000, 10000, 5000, 30000)");
-            TestApp.Exec("insert into transaksiagen (NoTrans, NamaAgen, tgltrans) values ('002-T', 'Jaya', @p0)", Hari);
-            TestApp.Exec("insert into transaksiagendetil (Iddetil, Notrans, kapal, tujuan, Nama, Harga, P_A) values ('AG-T1', '002-T', 'Garuda', 'Denpasar', 'Cici', 760000, 1)");
-            TestApp.Exec("insert into transaksiagendetil (Iddetil, Notrans, kapal, tujuan, Nama, Harga, KP_D) values ('AG-T2', '002-T', 'Dharma', 'Banjarmasin', 'Dodi', 300000, 1)");
-            Administrasi.Agen.frmagenpesawat f = new Administrasi.Agen.frmagenpesawat();
-            f.Show();
-            TestApp.Field<DateTimePicker>(f, "dateTimePicker1").Value = Hari;
-            TestApp.Field<DateTimePicker>(f, "dateTimePicker2").Value = Hari;
+            TestApp.Exec("insert into TbAgen (IDAgen, Kode, Nama) values ('AG-J', 'J', 'Jaya')");
+            Form jual = SaleTests.Jalan(null, "menu:buttonItem35_Click", "elButton2_Click", "cboagenpesawat=Jaya", "cbopesawat=Garuda", "cbotujuanpes=Denpasar",
+                "txtnamapenumpangpes=Tono", "txthargapes=960000", "cmdaddpesawat_Click");
+            TestApp.Field<Klik.Windows.Forms.v1.EntryLib.ELRadioButton>(jual, "oAnakPesawat").Value = true;
+            SaleTests.Jalan(jual, "txtnamapenumpangpes=Tini", "txthargapes=760000", "cmdaddpesawat_Click", "elButton4_Click");
+            Index index = (Index)jual.MdiParent;
+            TestApp.Run(() => TestApp.Invoke(index, "btnagenpesawat_Click"));
+            Form f = index.MdiChildren.OfType<Administrasi.Agen.frmagenpesawat>().Single();
 
             TestApp.Run(() => TestApp.Invoke(f, "btncetak_Click"));
 
-            DataRow r = TestApp.Reports.Single().Rows.Cast<DataRow>().Single();
-            Assert.Equal("Cici", r["Nama"]);
-            Assert.Equal(715000m, Convert.ToDecimal(r["NTA"]));
-            Assert.Equal(30000m, Convert.ToDecimal(r["FeeCabang"]));
-            Assert.Equal(15000m, Convert.ToDecimal(r["Laba"]));
-            f.Close();
+            DataRow[] r = TestApp.Reports.Single().Rows.Cast<DataRow>().ToArray();
+            Assert.Equal(new object[] { "Tini", 0m, 1m, 0m, "Tono", 1m, 0m, 0m }, r.SelectMany(x => new[] { x["Nama"], Convert.ToDecimal(x["D"]), Convert.ToDecimal(x["A"]), Convert.ToDecimal(x["B"]) }));
+            Assert.Equal(715000m, Convert.ToDecimal(r[0]["NTA"]));
+            Assert.Equal(30000m, Convert.ToDecimal(r[0]["FeeCabang"]));
+            Assert.Equal(15000m, Convert.ToDecimal(r[0]["Laba"]));
+            index.Close();
         }
     }
 }

@@ -2,7 +2,7 @@ namespace TiketingAPP.Administrasi.Agen
 {
     /// <summary>
     /// The agents' commission on ship tickets: the screen of frmagenpesawat on the ship fares and
-    /// the detail's KP_D/KP_A/KP_B counts.
+    /// the detail's KP_D/KP_A/KP_B prices.
     /// </summary>
     public partial class frmagenkapal : frmagenpesawat
     {

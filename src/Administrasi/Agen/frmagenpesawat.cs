@@ -9,8 +9,9 @@ namespace TiketingAPP.Administrasi.Agen
 {
     /// <summary>
     /// The agents' commission on plane tickets (the columns of DST.admagenpesawat): each plane
-    /// passenger an agent bought (transaksiagendetil rows with a P_D/P_A/P_B count) in a date
-    /// range, optionally of one agent, listed and printed. HargaAgen is what the agent was charged;
+    /// passenger an agent bought (transaksiagendetil rows whose P_D/P_A/P_B holds the price, shown
+    /// as a 1/0 passenger count in D/A/B) in a date range, optionally of one agent, listed and
+    /// printed. HargaAgen is what the agent was charged;
     /// NTA is the carrier's net from the fare of that airline and destination (the fare for the
     /// passenger's age group + Transport + Asuransi); FeeCabang is the fare's KomisiAgen; Laba =
     /// HargaAgen - NTA - FeeCabang. frmagenkapal is this screen for ships.
@@ -27,7 +28,7 @@ namespace TiketingAPP.Administrasi.Agen
         {
         }
 
-        /// <summary>awalan is the prefix of the detail's count columns: P_ (plane) or KP_ (ship).</summary>
+        /// <summary>awalan is the prefix of the detail's price columns by age group: P_ (plane) or KP_ (ship).</summary>
         protected frmagenpesawat(string judul, string tabelHarga, string awalan, string reportKey)
         {
             InitializeComponent();
@@ -51,7 +52,8 @@ namespace TiketingAPP.Administrasi.Agen
         {
             string d = "isnull(d." + awalan + "D,0)", a = "isnull(d." + awalan + "A,0)", b = "isnull(d." + awalan + "B,0)";
             string sql = "select x.tgltrans, x.Nama, x.D, x.A, x.B, x.Tujuan, x.HargaAgen, x.NTA, x.FeeCabang, x.HargaAgen - x.NTA - x.FeeCabang as Laba from (" +
-                " select t.tgltrans, d.Nama, " + d + " as D, " + a + " as A, " + b + " as B, d.tujuan as Tujuan, isnull(d.Harga,0) as HargaAgen," +
+                " select t.tgltrans, d.Nama, case when " + d + " <> 0 then 1 else 0 end as D, case when " + a + " <> 0 then 1 else 0 end as A," +
+                " case when " + b + " <> 0 then 1 else 0 end as B, d.tujuan as Tujuan, isnull(d.Harga,0) as HargaAgen," +
                 " isnull(case when " + a + " > 0 then h.HargaAnak when " + b + " > 0 then h.HargaBayi else h.HargaDewasa end,0) + isnull(h.Transport,0) + isnull(h.Asuransi,0) as NTA," +
                 " isnull(h.KomisiAgen,0) as FeeCabang" +
                 " from transaksiagendetil d inner join transaksiagen t on d.Notrans = t.NoTrans" +
