@@ -8,7 +8,8 @@ using TiketingAPP.Class;
 namespace TiketingAPP
 {
     /// <summary>
-    /// Profit and loss of a month: the income of each sales table less the branch expenses
+    /// Profit and loss of a month: the income of each sales table (what its sales come to after
+    /// their discount) less the branch expenses
     /// (tbpengeluaran), shown and printed through frmreport (report "LabaRugi").
     /// </summary>
     public partial class frmlr : Form
@@ -38,13 +39,13 @@ namespace TiketingAPP
         SqlCommand PerintahLabaRugi()
         {
             DateTime awal = new DateTime((int)txttahun.Value, cbobulan.SelectedIndex + 1, 1);
-            SqlCommand cmd = new SqlCommand(Pendapatan("Tiket Pesawat", "GrandTotal", "TBJualTiketPesawat", "tgltrans")
-                + Pendapatan("Tiket Kapal", "GrandTotal", "TBJualTiketKapal", "tgltrans")
-                + Pendapatan("Tiket Kereta Api", "GrandTotal", "TBJualTiketKA", "tgltrans")
-                + Pendapatan("Tiket Bis", "total", "TBJualTiketBis", "tgltrans")
-                + Pendapatan("Tiket Travel", "total", "TBJualTiketTravel", "tgltrans")
-                + Pendapatan("Paket", "total", "TBjualPaket", "tgltran")
-                + Pendapatan("Cargo", "total", "TBjualcargo", "tgltran")
+            SqlCommand cmd = new SqlCommand(Pendapatan("Tiket Pesawat", "Jumlah", "TBJualTiketPesawat", "tgltrans")
+                + Pendapatan("Tiket Kapal", "Jumlah", "TBJualTiketKapal", "tgltrans")
+                + Pendapatan("Tiket Kereta Api", "Jumlah", "TBJualTiketKA", "tgltrans")
+                + Pendapatan("Tiket Bis", "total - isnull(diskon,0)", "TBJualTiketBis", "tgltrans")
+                + Pendapatan("Tiket Travel", "total - isnull(diskon,0)", "TBJualTiketTravel", "tgltrans")
+                + Pendapatan("Paket", "total - isnull(diskon,0)", "TBjualPaket", "tgltran")
+                + Pendapatan("Cargo", "total - isnull(diskon,0)", "TBjualcargo", "tgltran")
                 + "select 'Pengeluaran Cabang' as Keterangan, 0 as Pendapatan, isnull(sum(Nominal),0) as Pengeluaran from tbpengeluaran"
                 + " where tanggal >= @awal and tanggal < @akhir");
             cmd.Parameters.AddWithValue("@awal", awal);

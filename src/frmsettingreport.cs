@@ -133,19 +133,22 @@ namespace TiketingAPP
             return "(select " + nilai + " from " + tabel + " d where d.NoBooking = a.NoBooking)";
         }
 
-        /// <summary>Every sale of every sales table in the range, as Baris rows (a derived table x).</summary>
+        /// <summary>
+        /// Every sale of every sales table in the range, as Baris rows (a derived table x); jumlah is
+        /// what the sale comes to after its discount (Jumlah, or total - diskon).
+        /// </summary>
         protected static string SqlPenjualan()
         {
             return "(" + string.Join(" union all ", new string[] {
-                Baris("KA", "TBJualTiketKA", "NoBooking", "tgltrans", "a.GrandTotal", "a.Sisa", "ka", Detil("TBJualTiketKADetil", "count(*)")),
-                Baris("Kapal", "TBJualTiketKapal", "NoBooking", "tgltrans", "a.GrandTotal", "a.Sisa",
+                Baris("KA", "TBJualTiketKA", "NoBooking", "tgltrans", "a.Jumlah", "a.Sisa", "ka", Detil("TBJualTiketKADetil", "count(*)")),
+                Baris("Kapal", "TBJualTiketKapal", "NoBooking", "tgltrans", "a.Jumlah", "a.Sisa",
                     "KP_D", Detil("TBJualTiketKapalDetil", "sum(d.D)"), "KP_A", Detil("TBJualTiketKapalDetil", "sum(d.A)"), "KP_B", Detil("TBJualTiketKapalDetil", "sum(d.B)")),
-                Baris("Pesawat", "TBJualTiketPesawat", "NoBooking", "tgltrans", "a.GrandTotal", "a.Sisa",
+                Baris("Pesawat", "TBJualTiketPesawat", "NoBooking", "tgltrans", "a.Jumlah", "a.Sisa",
                     "P_D", Detil("TBJualTiketPesawatDetil", "sum(d.D)"), "P_A", Detil("TBJualTiketPesawatDetil", "sum(d.A)"), "P_B", Detil("TBJualTiketPesawatDetil", "sum(d.B)")),
-                Baris("Bis", "TBJualTiketBis", "nobooking", "tgltrans", "a.total", "a.sisa", "bis", "a.jumlah"),
-                Baris("Travel", "TBJualTiketTravel", "nobooking", "tgltrans", "a.total", "a.sisa", "travel", "a.jumlah"),
-                Baris("Paket", "TBjualPaket", "IDtran", "tgltran", "a.total", "a.bon", "paket", "a.jml"),
-                Baris("Cargo", "TBjualcargo", "IDtran", "tgltran", "a.total", "a.bon", "lain", "a.total") }) + ") x";
+                Baris("Bis", "TBJualTiketBis", "nobooking", "tgltrans", "a.total - isnull(a.diskon,0)", "a.sisa", "bis", "a.jumlah"),
+                Baris("Travel", "TBJualTiketTravel", "nobooking", "tgltrans", "a.total - isnull(a.diskon,0)", "a.sisa", "travel", "a.jumlah"),
+                Baris("Paket", "TBjualPaket", "IDtran", "tgltran", "a.total - isnull(a.diskon,0)", "a.bon", "paket", "a.jml"),
+                Baris("Cargo", "TBjualcargo", "IDtran", "tgltran", "a.total - isnull(a.diskon,0)", "a.bon", "lain", "a.total") }) + ") x";
         }
     }
 }

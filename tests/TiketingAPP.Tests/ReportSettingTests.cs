@@ -2,7 +2,10 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
+using System.Windows.Forms;
 using DBtiket.Data;
+using DBtiket.Entities;
+using DBtiket.Servise;
 using Xunit;
 
 namespace TiketingAPP.Tests
@@ -43,7 +46,7 @@ namespace TiketingAPP.Tests
         public void Daily_report_sums_per_branch_the_sales_of_its_range()
         {
             TestApp.Exec("insert into TbCabang (IDCabang, Nama) values ('Cab-R2', 'Kepanjen')");
-            TestApp.Exec("insert into TBJualTiketKapal (NoBooking, Kodeagen, tgltrans, GrandTotal, Sisa) values ('K-IN', 'Cab-R2', @p0, 300000, 100000)", Awal);
+            TestApp.Exec("insert into TBJualTiketKapal (NoBooking, Kodeagen, tgltrans, GrandTotal, Jumlah, Sisa) values ('K-IN', 'Cab-R2', @p0, 300000, 300000, 100000)", Awal);
             TestApp.Exec("insert into TBJualTiketKapalDetil (IDDetil, NoBooking, D, A, B) values ('K-IN-1', 'K-IN', 1, 0, 0)");
             TestApp.Exec("insert into TBJualTiketKapalDetil (IDDetil, NoBooking, D, A, B) values ('K-IN-2', 'K-IN', 0, 1, 0)");
             TestApp.Exec("insert into TBJualTiketTravel (nobooking, kodeagen, tgltrans, jumlah, total) values ('V-IN', 'Cab-R2', @p0, 3, 90000)", Akhir);
@@ -53,6 +56,28 @@ namespace TiketingAPP.Tests
 
             Assert.Equal(new object[] { 1m, 1m, 3m, 0m, 390000m, 100000m },
                 new[] { "KP_D", "KP_A", "travel", "ka", "jumlah", "sisabon" }.Select(k => (object)Convert.ToDecimal(r[k])));
+        }
+
+        [Fact]
+        public void Daily_and_monthly_figures_count_each_sale_after_its_discount()
+        {
+            TestApp.LoginAdmin();
+            SaleTests.Kota();
+            new TbKapalService().Insert(new TbKapal { IdKapal = "KPL-1", Kode = "DM", Nama = "KM Dharma" });
+            new TbHargaTiketKapalService().Insert(new TbHargaTiketKapal { Kode = "HK-1", Asal = "Surabaya", Tujuan = "Banjarmasin", Nama = "KM Dharma", Kelas = "Ekonomi", KodeKapal = "KPL-1", HargaDewasa = 540000 });
+            new TbTravelService().Insert(new TbTravel { IdTravel = "TRV-1", Kode = "CT", Nama = "Cipaganti" });
+            SaleTests.Jalan(null, "menu:buttonItem28_Click", "footer:headerButton6", "cbokapal=KM Dharma", "cboasal=Surabaya", "cbotujuan=Banjarmasin", "txtkelas2=Ekonomi", "txturaian=A",
+                "txtnama=Budi", "txtumur=30", "txtjk=L", "btnadd_Click", "txtdiskon=40000", "txtbayar=500000", "footer:headerButton4").MdiParent.Close();
+            SaleTests.Jalan(null, "menu:buttonItem33_Click", "footer:headerButton6", "elButton2_Click", "gBis_CellClick@0", "gBis_CellDoubleClick@0",
+                "txtnama=Dodi", "txtdari=Malang", "txttujuan=Surabaya", "txthargatiket=120000", "txtjumlah=2", "txtkomisi=0", "txtdiskon=20000", "txtbayar=220000", "footer:headerButton4").MdiParent.Close();
+
+            // 540000 - 40000 and 240000 - 20000.
+            DataRow harian = Cetak(new frmsettingreporttransaksiharian(), null, DateTime.Today, DateTime.Today).Select("uraian = 'Kantor Pusat'").Single();
+            Assert.Equal(720000m, Convert.ToDecimal(harian["jumlah"]));
+            frmlr lr = frmlr.Instance();
+            lr.Show();
+            Assert.Equal(720000m, ((DataTable)TestApp.Field<DataGridView>(lr, "dataGridViewX1").DataSource).Rows.Cast<DataRow>().Sum(x => Convert.ToDecimal(x["Pendapatan"])));
+            lr.Close();
         }
 
         [Fact]

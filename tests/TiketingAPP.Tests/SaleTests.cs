@@ -54,7 +54,7 @@ namespace TiketingAPP.Tests
                 .Select(v => v is string ? v : (object)Convert.ToDecimal(v)).ToArray();
         }
 
-        static void Kota()
+        internal static void Kota()
         {
             if (new TbKotaService().GetAll().Count > 0) return;
             new TbKotaService().Insert(new TbKota { Idkota = "K-1", Nama = "Surabaya" });
@@ -228,7 +228,7 @@ namespace TiketingAPP.Tests
         {
             Kota();
             new TbAgenService().Insert(new TbAgen { IdAgen = "AG-2", Kode = "A2", Nama = "Agen Lawang" });
-            new TbCargoService().Insert(new TbCargo { Idcargo = "CRG-1", Kode = "HR", Nama = "Herona" });
+            new TbCargoService().Insert(new TbCargo { Idcargo = "CRG-A", Kode = "HR", Nama = "Herona" });
             Form f = Jalan(null, "menu:buttonItem35_Click", "elButton21_Click", "cboagencargo=Agen Lawang", "cbocargo=Herona", "cbotujuancargo=Surabaya",
                 "txtnamapenumpangcar=Budi", "txthargacargo=60000", "cmdaddcargo_Click", "txtnamapenumpangcar=Ani", "txthargacargo=40000", "cmdaddcargo_Click", "elButton22_Click");
             f.MdiParent.Close();
