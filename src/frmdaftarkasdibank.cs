@@ -226,6 +226,7 @@ namespace TiketingAPP
             }
         }
         private long rowCount = 0;
+        private bool importBerhasil = false;
         /// <summary>
         /// Imports the chosen CSV into dbo.Independen (ReadCSV, then one insert per row through
         /// the data layer). The table is dropped and rebuilt each run, so it only ever holds the last
@@ -235,6 +236,7 @@ namespace TiketingAPP
         {
             try
             {
+                importBerhasil = false;
                 if (fileCheck() == true)
                 {
                     Format();
@@ -273,6 +275,7 @@ namespace TiketingAPP
                     // events reported.
                     lblProgress.Text = "Imported: " + rowCount.ToString() + "/" + rowCount.ToString() + " row(s)";
                     lblProgress.Refresh();
+                    importBerhasil = true;
                     MessageBox.Show("ready");
                 }
             }
@@ -526,9 +529,12 @@ namespace TiketingAPP
             if (bulanjooo.Text !="" && txttahun.Text !="")
             {
             SaveToDatabaseDirectly(); 
+            if (importBerhasil)
+            {
             lblProgress.Text = "Update Scema Baru....";
             SimpanData();
             lblProgress.Text = "Done !!!";
+            }
             }
             else
             MessageBox.Show("Pilih Bulan Dan Tahun");
@@ -599,12 +605,10 @@ namespace TiketingAPP
                         dp.Tanggal = FixString(dsImport.Tables[0].Rows[i]["tanggal"].ToString(), "'", "");
                     }
                     else 
-                        if (cbobulan.Text=="MANDIRI")
                     {
-                        // For MANDIRI this literal suffix is cut from the date text. For the other
-                        // banks Tanggal is not set here and keeps whatever the last row left in
-                        // dp.
-                        dp.Tanggal = FixString(dsImport.Tables[0].Rows[i]["tanggal"].ToString(), "/2012 12:00:00 AM", "");
+                        // For every bank other than BCA the chosen year and the time suffix are
+                        // cut from the date text.
+                        dp.Tanggal = FixString(dsImport.Tables[0].Rows[i]["tanggal"].ToString(), "/" + txttahun.Text.Trim() + " 12:00:00 AM", "");
                     }
                     dp.Bulan = bulanjooo.Text;
                     dp.Tahun = txttahun.Text;
@@ -630,8 +634,10 @@ namespace TiketingAPP
                         // Dots are removed first, then ",00", so "1.250.000,00" becomes "1250000".
                         // A value with other decimals keeps its comma and is parsed under the
                         // current culture.
-                        dp.Kredit = decimal.Parse(FixString(FixString(dsImport.Tables[0].Rows[i]["kredit"].ToString(), ".", ""), ",00", ""));
-                        dp.Debet = decimal.Parse(FixString(FixString(dsImport.Tables[0].Rows[i]["Debet"].ToString(), ".", ""), ",00", ""));
+                        string kredit = FixString(FixString(dsImport.Tables[0].Rows[i]["kredit"].ToString(), ".", ""), ",00", "");
+                        string debet = FixString(FixString(dsImport.Tables[0].Rows[i]["Debet"].ToString(), ".", ""), ",00", "");
+                        dp.Kredit = kredit.Trim() == "" ? 0 : decimal.Parse(kredit);
+                        dp.Debet = debet.Trim() == "" ? 0 : decimal.Parse(debet);
                         
                         dp.Keterangan = dsImport.Tables[0].Rows[i]["keterangan transaksi"].ToString(); 
                     }
