@@ -167,6 +167,30 @@ namespace TiketingAPP.Tests
         }
 
         [Fact]
+        public void A_BRI_statement_keeps_one_sided_rows_and_their_dates_and_a_failed_reimport_adds_nothing()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "kasdibank-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            string csv = Path.Combine(dir, "bri.csv");
+            File.WriteAllText(csv, "tanggal,keterangan transaksi,debet,kredit\n04/03/2024 12:00:00 AM,Setoran,\"250.000,00\",\n05/03/2024 12:00:00 AM,Transfer,,\"75.000,00\"\n");
+            Form f = Buka("buttonItem71_Click");
+            Isi(f, "txtFileToImport", csv);
+            Isi(f, "cbobulan", "BRI");
+            Isi(f, "bulanjooo", "Maret");
+            Isi(f, "txttahun", "2024");
+            TestApp.Run(() => TestApp.Invoke(f, "elButton4_Click_1"));
+            DataTable kas = TestApp.Query("select tanggal, Debet, Kredit from TBKasDiBank order by tanggal");
+            Assert.Equal(new[] { "04/03", "05/03" }, kas.Rows.Cast<DataRow>().Select(r => (string)r["tanggal"]));
+            Assert.Equal(new[] { 250000m, 0m, 0m, 75000m }, kas.Rows.Cast<DataRow>().SelectMany(r => new[] { Convert.ToDecimal(r["Debet"]), Convert.ToDecimal(r["Kredit"]) }));
+
+            File.Delete(csv);
+            TestApp.Run(() => TestApp.Invoke(f, "elButton4_Click_1"));
+            Assert.Equal(2, TestApp.Query("select * from TBKasDiBank").Rows.Count);
+            Tutup(f);
+            Directory.Delete(dir, true);
+        }
+
+        [Fact]
         public void A_bank_prive_entry_is_printed_under_its_owner()
         {
             frmentrykasdiBANK entry = new frmentrykasdiBANK();
