@@ -15,7 +15,7 @@ namespace TiketingAPP
             Klik.Windows.Forms.v1.EntryLib.ELListBoxItem elListBoxItem1 = new Klik.Windows.Forms.v1.EntryLib.ELListBoxItem();
             Klik.Windows.Forms.v1.EntryLib.ELListBoxItem elListBoxItem2 = new Klik.Windows.Forms.v1.EntryLib.ELListBoxItem();
             this.elRichPanel1 = new Klik.Windows.Forms.v1.EntryLib.ELRichPanel();
-            this.mmmmm = new Klik.Windows.Forms.v1.EntryLib.ELTab();
+            this.tabjual = new Klik.Windows.Forms.v1.EntryLib.ELTab();
             this.elTabPage1 = new Klik.Windows.Forms.v1.EntryLib.ELTabPage();
             this.gKapal = new DevComponents.DotNetBar.Controls.DataGridViewX();
             this.elContainer2 = new Klik.Windows.Forms.v1.EntryLib.ELContainer();
@@ -180,8 +180,8 @@ namespace TiketingAPP
             this.elLabel21 = new Klik.Windows.Forms.v1.EntryLib.ELLabel();
             ((System.ComponentModel.ISupportInitialize)(this.elRichPanel1)).BeginInit();
             this.elRichPanel1.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.mmmmm)).BeginInit();
-            this.mmmmm.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.tabjual)).BeginInit();
+            this.tabjual.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.elTabPage1)).BeginInit();
             this.elTabPage1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.gKapal)).BeginInit();
@@ -342,7 +342,7 @@ namespace TiketingAPP
             // 
             this.elRichPanel1.ContainerStyle.BackgroundStyle.GradientAngle = 45F;
             this.elRichPanel1.ContainerStyle.BorderStyle.SmoothingMode = Klik.Windows.Forms.v1.Common.SmoothingModes.HighSpeed;
-            this.elRichPanel1.Controls.Add(this.mmmmm);
+            this.elRichPanel1.Controls.Add(this.tabjual);
             this.elRichPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.elRichPanel1.Expanded = true;
             this.elRichPanel1.FooterStyle.BackgroundStyle.GradientAngle = 45F;
@@ -380,24 +380,24 @@ namespace TiketingAPP
             this.elRichPanel1.Size = new System.Drawing.Size(1058, 416);
             this.elRichPanel1.TabIndex = 1;
             // 
-            // mmmmm
+            // tabjual
             // 
-            this.mmmmm.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.mmmmm.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.mmmmm.Location = new System.Drawing.Point(1, 24);
-            this.mmmmm.Name = "mmmmm";
-            this.mmmmm.Office2007Scheme = Klik.Windows.Forms.v1.Common.Office2007Schemes.Blue;
-            this.mmmmm.Size = new System.Drawing.Size(1056, 352);
-            this.mmmmm.TabCaptionStyle.StateStyles.FocusStyle.BackgroundPaintType = Klik.Windows.Forms.v1.Common.PaintTypes.SolidColor;
-            this.mmmmm.TabCaptionStyle.StateStyles.FocusStyle.BackgroundSolidColor = System.Drawing.SystemColors.ActiveCaption;
-            this.mmmmm.TabIndex = 21;
-            this.mmmmm.TabPages.Add(this.elTabPage1);
-            this.mmmmm.TabPages.Add(this.elTabPage2);
-            this.mmmmm.TabPages.Add(this.elTabPage3);
-            this.mmmmm.TabPages.Add(this.elTabPage4);
-            this.mmmmm.TabPages.Add(this.elTabPage5);
-            this.mmmmm.TabPages.Add(this.elTabPage6);
-            this.mmmmm.TabPages.Add(this.elTabPage7);
+            this.tabjual.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabjual.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.tabjual.Location = new System.Drawing.Point(1, 24);
+            this.tabjual.Name = "tabjual";
+            this.tabjual.Office2007Scheme = Klik.Windows.Forms.v1.Common.Office2007Schemes.Blue;
+            this.tabjual.Size = new System.Drawing.Size(1056, 352);
+            this.tabjual.TabCaptionStyle.StateStyles.FocusStyle.BackgroundPaintType = Klik.Windows.Forms.v1.Common.PaintTypes.SolidColor;
+            this.tabjual.TabCaptionStyle.StateStyles.FocusStyle.BackgroundSolidColor = System.Drawing.SystemColors.ActiveCaption;
+            this.tabjual.TabIndex = 21;
+            this.tabjual.TabPages.Add(this.elTabPage1);
+            this.tabjual.TabPages.Add(this.elTabPage2);
+            this.tabjual.TabPages.Add(this.elTabPage3);
+            this.tabjual.TabPages.Add(this.elTabPage4);
+            this.tabjual.TabPages.Add(this.elTabPage5);
+            this.tabjual.TabPages.Add(this.elTabPage6);
+            this.tabjual.TabPages.Add(this.elTabPage7);
             // 
             // elTabPage1
             // 

@@ -43,8 +43,8 @@ namespace TiketingAPP
             this.Resize += new System.EventHandler(this.frmpenjualanagen_Resize);
             ((System.ComponentModel.ISupportInitialize)(this.elRichPanel1)).EndInit();
             this.elRichPanel1.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.mmmmm)).EndInit();
-            this.mmmmm.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.tabjual)).EndInit();
+            this.tabjual.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.elTabPage1)).EndInit();
             this.elTabPage1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.gKapal)).EndInit();

@@ -13,7 +13,7 @@ namespace TiketingAPP
         /// <summary>
         /// Holds the seven tab pages: ship, plane, train, bus, travel, parcel and cargo.
         /// </summary>
-        private ELTab mmmmm;
+        private ELTab tabjual;
         private ELTabPage elTabPage1;
         private ELTabPage elTabPage2;
         private ELTabPage elTabPage3;
