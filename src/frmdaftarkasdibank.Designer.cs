@@ -81,10 +81,10 @@ namespace TiketingAPP
             this.dataGridViewX1 = new DevComponents.DotNetBar.Controls.DataGridViewX();
             this.elContainer2 = new Klik.Windows.Forms.v1.EntryLib.ELContainer();
             this.txtcc = new Klik.Windows.Forms.v1.EntryLib.ELEntryBox();
-            this.cbobulan = new Klik.Windows.Forms.v1.EntryLib.ELComboBox();
+            this.cbobank = new Klik.Windows.Forms.v1.EntryLib.ELComboBox();
             this.txttahun = new Klik.Windows.Forms.v1.EntryLib.ELEntryBox();
             this.lblProgress = new Klik.Windows.Forms.v1.EntryLib.ELLabel();
-            this.bulanjooo = new Klik.Windows.Forms.v1.EntryLib.ELComboBox();
+            this.cbobulan = new Klik.Windows.Forms.v1.EntryLib.ELComboBox();
             this.elButton4 = new Klik.Windows.Forms.v1.EntryLib.ELButton();
             this.elButton3 = new Klik.Windows.Forms.v1.EntryLib.ELButton();
             this.elButton2 = new Klik.Windows.Forms.v1.EntryLib.ELButton();
@@ -120,10 +120,10 @@ namespace TiketingAPP
             ((System.ComponentModel.ISupportInitialize)(this.elContainer2)).BeginInit();
             this.elContainer2.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.txtcc)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cbobulan)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cbobank)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txttahun)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblProgress)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.bulanjooo)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cbobulan)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.elButton4)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.elButton3)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.elButton2)).BeginInit();
@@ -362,10 +362,10 @@ namespace TiketingAPP
             // elContainer2
             // 
             this.elContainer2.Controls.Add(this.txtcc);
-            this.elContainer2.Controls.Add(this.cbobulan);
+            this.elContainer2.Controls.Add(this.cbobank);
             this.elContainer2.Controls.Add(this.txttahun);
             this.elContainer2.Controls.Add(this.lblProgress);
-            this.elContainer2.Controls.Add(this.bulanjooo);
+            this.elContainer2.Controls.Add(this.cbobulan);
             this.elContainer2.Controls.Add(this.elButton4);
             this.elContainer2.Controls.Add(this.elButton3);
             this.elContainer2.Controls.Add(this.elButton2);
@@ -390,35 +390,35 @@ namespace TiketingAPP
             this.txtcc.Value = "";
             this.txtcc.Visible = false;
             // 
-            // cbobulan
+            // cbobank
             // 
-            this.cbobulan.CaptionStyle.CaptionSize = 40;
-            this.cbobulan.CaptionStyle.FlashStyle.PaintType = Klik.Windows.Forms.v1.Common.PaintTypes.Solid;
-            this.cbobulan.CaptionStyle.FlashStyle.SolidColor = System.Drawing.Color.FromArgb(253, 240, 191);
-            this.cbobulan.CaptionStyle.TextStyle.Text = "Bank";
-            this.cbobulan.CheckedDisplaySeparator = ',';
-            this.cbobulan.DropDownBackgroundStyle.GradientAngle = 45F;
-            this.cbobulan.DropDownBackgroundStyle.PaintType = Klik.Windows.Forms.v1.Common.PaintTypes.Solid;
-            this.cbobulan.DropDownBackgroundStyle.SolidColor = System.Drawing.SystemColors.Window;
+            this.cbobank.CaptionStyle.CaptionSize = 40;
+            this.cbobank.CaptionStyle.FlashStyle.PaintType = Klik.Windows.Forms.v1.Common.PaintTypes.Solid;
+            this.cbobank.CaptionStyle.FlashStyle.SolidColor = System.Drawing.Color.FromArgb(253, 240, 191);
+            this.cbobank.CaptionStyle.TextStyle.Text = "Bank";
+            this.cbobank.CheckedDisplaySeparator = ',';
+            this.cbobank.DropDownBackgroundStyle.GradientAngle = 45F;
+            this.cbobank.DropDownBackgroundStyle.PaintType = Klik.Windows.Forms.v1.Common.PaintTypes.Solid;
+            this.cbobank.DropDownBackgroundStyle.SolidColor = System.Drawing.SystemColors.Window;
             elListBoxSelectionStyles1.HotTrackStyle.BorderStyle.EdgeRadius = 4;
             elListBoxSelectionStyles1.SelectedStyle.BorderStyle.EdgeRadius = 4;
-            this.cbobulan.DropDownItemSelectionStyle = elListBoxSelectionStyles1;
+            this.cbobank.DropDownItemSelectionStyle = elListBoxSelectionStyles1;
             elListBoxItem1.Value = "BCA";
             elListBoxItem2.Value = "BRI";
             elListBoxItem3.Value = "BNI";
             elListBoxItem4.Value = "BII";
             elListBoxItem5.Value = "DANAMON";
             elListBoxItem6.Value = "MANDIRI";
-            this.cbobulan.Items.Add(elListBoxItem1);
-            this.cbobulan.Items.Add(elListBoxItem2);
-            this.cbobulan.Items.Add(elListBoxItem3);
-            this.cbobulan.Items.Add(elListBoxItem4);
-            this.cbobulan.Items.Add(elListBoxItem5);
-            this.cbobulan.Items.Add(elListBoxItem6);
-            this.cbobulan.Location = new System.Drawing.Point(343, 40);
-            this.cbobulan.Name = "cbobulan";
-            this.cbobulan.Size = new System.Drawing.Size(148, 25);
-            this.cbobulan.TabIndex = 8;
+            this.cbobank.Items.Add(elListBoxItem1);
+            this.cbobank.Items.Add(elListBoxItem2);
+            this.cbobank.Items.Add(elListBoxItem3);
+            this.cbobank.Items.Add(elListBoxItem4);
+            this.cbobank.Items.Add(elListBoxItem5);
+            this.cbobank.Items.Add(elListBoxItem6);
+            this.cbobank.Location = new System.Drawing.Point(343, 40);
+            this.cbobank.Name = "cbobank";
+            this.cbobank.Size = new System.Drawing.Size(148, 25);
+            this.cbobank.TabIndex = 8;
             // 
             // txttahun
             // 
@@ -447,18 +447,18 @@ namespace TiketingAPP
             this.lblProgress.TextStyle.Text = "..........";
             this.lblProgress.TextStyle.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // bulanjooo
+            // cbobulan
             // 
-            this.bulanjooo.CaptionStyle.FlashStyle.PaintType = Klik.Windows.Forms.v1.Common.PaintTypes.Solid;
-            this.bulanjooo.CaptionStyle.FlashStyle.SolidColor = System.Drawing.Color.FromArgb(253, 240, 191);
-            this.bulanjooo.CaptionStyle.TextStyle.Text = "Bulan";
-            this.bulanjooo.CheckedDisplaySeparator = ',';
-            this.bulanjooo.DropDownBackgroundStyle.GradientAngle = 45F;
-            this.bulanjooo.DropDownBackgroundStyle.PaintType = Klik.Windows.Forms.v1.Common.PaintTypes.Solid;
-            this.bulanjooo.DropDownBackgroundStyle.SolidColor = System.Drawing.SystemColors.Window;
+            this.cbobulan.CaptionStyle.FlashStyle.PaintType = Klik.Windows.Forms.v1.Common.PaintTypes.Solid;
+            this.cbobulan.CaptionStyle.FlashStyle.SolidColor = System.Drawing.Color.FromArgb(253, 240, 191);
+            this.cbobulan.CaptionStyle.TextStyle.Text = "Bulan";
+            this.cbobulan.CheckedDisplaySeparator = ',';
+            this.cbobulan.DropDownBackgroundStyle.GradientAngle = 45F;
+            this.cbobulan.DropDownBackgroundStyle.PaintType = Klik.Windows.Forms.v1.Common.PaintTypes.Solid;
+            this.cbobulan.DropDownBackgroundStyle.SolidColor = System.Drawing.SystemColors.Window;
             elListBoxSelectionStyles2.HotTrackStyle.BorderStyle.EdgeRadius = 4;
             elListBoxSelectionStyles2.SelectedStyle.BorderStyle.EdgeRadius = 4;
-            this.bulanjooo.DropDownItemSelectionStyle = elListBoxSelectionStyles2;
+            this.cbobulan.DropDownItemSelectionStyle = elListBoxSelectionStyles2;
             elListBoxItem7.Value = "Januari";
             elListBoxItem8.Value = "Februari";
             elListBoxItem9.Value = "Maret";
@@ -471,22 +471,22 @@ namespace TiketingAPP
             elListBoxItem16.Value = "Oktober";
             elListBoxItem17.Value = "November";
             elListBoxItem18.Value = "Desember";
-            this.bulanjooo.Items.Add(elListBoxItem7);
-            this.bulanjooo.Items.Add(elListBoxItem8);
-            this.bulanjooo.Items.Add(elListBoxItem9);
-            this.bulanjooo.Items.Add(elListBoxItem10);
-            this.bulanjooo.Items.Add(elListBoxItem11);
-            this.bulanjooo.Items.Add(elListBoxItem12);
-            this.bulanjooo.Items.Add(elListBoxItem13);
-            this.bulanjooo.Items.Add(elListBoxItem14);
-            this.bulanjooo.Items.Add(elListBoxItem15);
-            this.bulanjooo.Items.Add(elListBoxItem16);
-            this.bulanjooo.Items.Add(elListBoxItem17);
-            this.bulanjooo.Items.Add(elListBoxItem18);
-            this.bulanjooo.Location = new System.Drawing.Point(8, 42);
-            this.bulanjooo.Name = "bulanjooo";
-            this.bulanjooo.Size = new System.Drawing.Size(214, 25);
-            this.bulanjooo.TabIndex = 5;
+            this.cbobulan.Items.Add(elListBoxItem7);
+            this.cbobulan.Items.Add(elListBoxItem8);
+            this.cbobulan.Items.Add(elListBoxItem9);
+            this.cbobulan.Items.Add(elListBoxItem10);
+            this.cbobulan.Items.Add(elListBoxItem11);
+            this.cbobulan.Items.Add(elListBoxItem12);
+            this.cbobulan.Items.Add(elListBoxItem13);
+            this.cbobulan.Items.Add(elListBoxItem14);
+            this.cbobulan.Items.Add(elListBoxItem15);
+            this.cbobulan.Items.Add(elListBoxItem16);
+            this.cbobulan.Items.Add(elListBoxItem17);
+            this.cbobulan.Items.Add(elListBoxItem18);
+            this.cbobulan.Location = new System.Drawing.Point(8, 42);
+            this.cbobulan.Name = "cbobulan";
+            this.cbobulan.Size = new System.Drawing.Size(214, 25);
+            this.cbobulan.TabIndex = 5;
             // 
             // elButton4
             // 
@@ -992,10 +992,10 @@ namespace TiketingAPP
             ((System.ComponentModel.ISupportInitialize)(this.elContainer2)).EndInit();
             this.elContainer2.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.txtcc)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cbobulan)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cbobank)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txttahun)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblProgress)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.bulanjooo)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cbobulan)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.elButton4)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.elButton3)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.elButton2)).EndInit();
@@ -1041,10 +1041,10 @@ namespace TiketingAPP
         private Klik.Windows.Forms.v1.EntryLib.ELButton elButton3;
         private DevComponents.DotNetBar.Controls.DataGridViewX dataGridViewX2;
         private Klik.Windows.Forms.v1.EntryLib.ELButton elButton4;
-        private Klik.Windows.Forms.v1.EntryLib.ELComboBox bulanjooo;
+        private Klik.Windows.Forms.v1.EntryLib.ELComboBox cbobulan;
         private Klik.Windows.Forms.v1.EntryLib.ELLabel lblProgress;
         private Klik.Windows.Forms.v1.EntryLib.ELEntryBox txttahun;
-        private Klik.Windows.Forms.v1.EntryLib.ELComboBox cbobulan;
+        private Klik.Windows.Forms.v1.EntryLib.ELComboBox cbobank;
         private Klik.Windows.Forms.v1.EntryLib.ELEntryBox txtcc;
         private Klik.Windows.Forms.v1.EntryLib.ELEntryBox txtsaldobank;
         private Klik.Windows.Forms.v1.EntryLib.ELEntryBox txtsaldo;

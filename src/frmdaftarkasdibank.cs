@@ -526,7 +526,7 @@ namespace TiketingAPP
         /// </summary>
         private void elButton4_Click_1(object sender, EventArgs e)
         {
-            if (bulanjooo.Text !="" && txttahun.Text !="")
+            if (cbobulan.Text !="" && txttahun.Text !="")
             {
             SaveToDatabaseDirectly(); 
             if (importBerhasil)
@@ -578,7 +578,7 @@ namespace TiketingAPP
             // BCA statements carry one amount column plus a marker column; every other bank is
             // read with separate debet and kredit columns. Headers must match these names exactly
             // or the select fails.
-            if (cbobulan.Text == "BCA")
+            if (cbobank.Text == "BCA")
             {
                 sql = "select tanggal,keterangan,jumlah,noname from Independen";
             }
@@ -599,7 +599,7 @@ namespace TiketingAPP
                     // The same dp object is reused across rows; every field is overwritten each
                     // pass, so a field left unset for a bank keeps the previous row's value.
                     dp.Idtransaksi = txtcc.Text;
-                    if (cbobulan.Text == "BCA")
+                    if (cbobank.Text == "BCA")
                     {
                         // BCA dates come with quote characters, which are stripped out.
                         dp.Tanggal = FixString(dsImport.Tables[0].Rows[i]["tanggal"].ToString(), "'", "");
@@ -610,10 +610,10 @@ namespace TiketingAPP
                         // cut from the date text.
                         dp.Tanggal = FixString(dsImport.Tables[0].Rows[i]["tanggal"].ToString(), "/" + txttahun.Text.Trim() + " 12:00:00 AM", "");
                     }
-                    dp.Bulan = bulanjooo.Text;
+                    dp.Bulan = cbobulan.Text;
                     dp.Tahun = txttahun.Text;
-                    dp.Jenis = cbobulan.Text;
-                    if (cbobulan.Text == "BCA")
+                    dp.Jenis = cbobank.Text;
+                    if (cbobank.Text == "BCA")
                     {
                         // A marker of "DB" books the amount as Kredit; anything else books it as
                         // Debet. Exactly one side is nonzero.

@@ -141,8 +141,8 @@ namespace TiketingAPP.Tests
             File.WriteAllText(csv, "tanggal,keterangan transaksi,debet,kredit\n01/03/2024,\"Setoran, tunai\",\"1.250.000,00\",0\n02/03/2024,Biaya admin,0,\"15.000,00\"\n");
             Form f = Buka("buttonItem71_Click");
             Isi(f, "txtFileToImport", csv);
-            Isi(f, "cbobulan", "MANDIRI");
-            Isi(f, "bulanjooo", "Maret");
+            Isi(f, "cbobank", "MANDIRI");
+            Isi(f, "cbobulan", "Maret");
             Isi(f, "txttahun", "2024");
             TestApp.Run(() => TestApp.Invoke(f, "elButton3_Click_1"));
             Assert.Equal(2, ((DataSet)((DataGridView)f.Controls.Find("dataGridViewX2", true)[0]).DataSource).Tables["csv"].Rows.Count);
@@ -175,8 +175,8 @@ namespace TiketingAPP.Tests
             File.WriteAllText(csv, "tanggal,keterangan transaksi,debet,kredit\n04/03/2024 12:00:00 AM,Setoran,\"250.000,00\",\n05/03/2024 12:00:00 AM,Transfer,,\"75.000,00\"\n");
             Form f = Buka("buttonItem71_Click");
             Isi(f, "txtFileToImport", csv);
-            Isi(f, "cbobulan", "BRI");
-            Isi(f, "bulanjooo", "Maret");
+            Isi(f, "cbobank", "BRI");
+            Isi(f, "cbobulan", "Maret");
             Isi(f, "txttahun", "2024");
             TestApp.Run(() => TestApp.Invoke(f, "elButton4_Click_1"));
             DataTable kas = TestApp.Query("select tanggal, Debet, Kredit from TBKasDiBank order by tanggal");
