@@ -375,7 +375,7 @@ namespace TiketingAPP
                 {
                     string N = "update TBcabang set Kode='" + txtkode.Text.Replace("'", "''") + "', nama ='" + txtnama.Text.Replace("'", "''") + "' where Idcabang='" + txtid.Text.Replace("'", "''") + "'";
                     DST ds = new DST();
-                    DataSet dts = ClsSetting.setReport(ds, N);
+                    ClsSetting.setReport(ds, N);
                     MessageBox.Show("Data Telah Di Update", "Ticketing Soft 1.0");
                     LoadData();
                 }

@@ -92,8 +92,7 @@ namespace TiketingAPP
                 SqlUpdate.Parameters.AddWithValue("@NoBukti", elDataGridView1.Rows[x].Cells[0].Value.ToString());
                 SqlUpdate.Parameters.AddWithValue("@NoAkun", elDataGridView1.Rows[x].Cells[1].Value.ToString());
 
-                DataSet DSUpdate = new DataSet();
-                DSUpdate = DataRepository.Provider.ExecuteDataSet(SqlUpdate);
+                DataSet DSUpdate = DataRepository.Provider.ExecuteDataSet(SqlUpdate);
             }
         }
 
@@ -186,8 +185,7 @@ namespace TiketingAPP
                     SqlCommand SqlDelmemo = new SqlCommand("update TB_Piutang set Pembayaran='', TglPelunasan = NULL where NoAkun=@NoAkun and NoBukti=@NoBukti");
                     SqlDelmemo.Parameters.AddWithValue("@NoAkun", Akun ?? string.Empty);
                     SqlDelmemo.Parameters.AddWithValue("@NoBukti", Bukti ?? string.Empty);
-                    DataSet DSDelmemo = new DataSet();
-                    DSDelmemo = DataRepository.Provider.ExecuteDataSet(SqlDelmemo);
+                    DataSet DSDelmemo = DataRepository.Provider.ExecuteDataSet(SqlDelmemo);
                     MessageBox.Show("Proses Pembatalan Sukses", "Expedition Core System");
                     LoadData();
                 }

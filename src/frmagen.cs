@@ -102,7 +102,7 @@ namespace TiketingAPP
                 // with decimal.Parse, so the two paths handle a non-numeric deposit differently.
                 string x = "update tbagen set Kode='" + txtkode.Text.Replace("'", "''") + "', Kota ='" + cbogrup.Text.Replace("'", "''") + "', nama ='" + txtnama.Text.Replace("'", "''") + "', deposit='" + txtdeposit.Text.Replace("'", "''") + "' where IdAgen='" + txtid.Text.Replace("'", "''") + "'";
                 DST y = new DST();
-                DataSet fs = ClsSetting.setReport(y, x);
+                ClsSetting.setReport(y, x);
                 MessageBox.Show("Data Telah Di Update", "Ticketing Soft 1.0");
                 LoadData();
             }

@@ -127,7 +127,7 @@ namespace TiketingAPP
                     // box must hold an existing ID.
                     string sql = "update TBBIS set Kode='" + txtkode.Text.Replace("'", "''") +"', nama ='"+txtnama.Text.Replace("'", "''")+ "' where IdBis='" + txtid.Text.Replace("'", "''") +  "'";
                     DST obj = new DST();
-                    DataSet ds = TiketingAPP.Class.ClsSetting.setReport(obj, sql);
+                    TiketingAPP.Class.ClsSetting.setReport(obj, sql);
                     MessageBox.Show("Data Telah Di Update", "Ticketing Soft 1.0");
                     LoadData();
 

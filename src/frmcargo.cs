@@ -437,7 +437,7 @@ namespace TiketingAPP
                 // or no row.
                 string p = "update TBcargo set Kode='" + SqlText(txtkode.Text) + "', nama ='" + SqlText(txtnama.Text) + "', Perusahaan='" + SqlText(txtrute.Text) + "' where Idcargo='" + SqlText(txtid.Text) + "'";
                 DST rp = new DST();
-                DataSet ds = TiketingAPP.Class.ClsSetting.setReport(rp, p);
+                TiketingAPP.Class.ClsSetting.setReport(rp, p);
                 MessageBox.Show("Data Telah Di Update", "Ticketing Soft 1.0");
                 LoadData();
             }

@@ -673,7 +673,7 @@ namespace TiketingAPP
         private void buttonItem5_Click(object sender, EventArgs e)
         {
                 sql = "delete from tbkasdibank where Idtransaksi='" + SqlText(IDdetil) + "'";              
-                DataSet  d3 = DataRepository.Provider.ExecuteDataSet(CommandType.Text, sql);
+                DataRepository.Provider.ExecuteDataSet(CommandType.Text, sql);
                 MessageBox.Show("Data Terhapus");
                 LoadData();
         }
@@ -687,7 +687,7 @@ namespace TiketingAPP
         private void buttonItem2_Click_1(object sender, EventArgs e)
         {
             sql = "delete from tbkasdibankcsv where Idtransaksi='" + SqlText(IDdetil) + "'";
-            DataSet d3 = DataRepository.Provider.ExecuteDataSet(CommandType.Text, sql);
+            DataRepository.Provider.ExecuteDataSet(CommandType.Text, sql);
             MessageBox.Show("Data Terhapus");
             LoadData();
         }

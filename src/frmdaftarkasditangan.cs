@@ -638,7 +638,7 @@ namespace TiketingAPP
             // yet, IDdetil is null and the empty string is used. The message appears whether or
             // not any row was removed.
             sql = "delete from tbkasditangan where Idtransaksi='" + (IDdetil ?? "").Replace("'", "''") + "'"; 
-            DataSet ds=DataRepository.Provider.ExecuteDataSet(CommandType.Text, sql);
+            DataRepository.Provider.ExecuteDataSet(CommandType.Text, sql);
             MessageBox.Show("Data Terhapus");
             LoadData();
         }

@@ -1238,7 +1238,7 @@ namespace TiketingAPP
         {
             Cek_Ketersediaan_Table();
             sql = "delete from rekappitulasi";
-            DataSet Dc0 = TiketingAPP.Class.ClsSetting.setReport(dt, sql);
+            TiketingAPP.Class.ClsSetting.setReport(dt, sql);
            
             tgl = int.Parse(DateTime.Now.Day.ToString());
             bln = int.Parse(DateTime.Now.Month.ToString());
@@ -1329,7 +1329,7 @@ namespace TiketingAPP
                     }
                     sql = "insert into rekappitulasi(uraian,ka,paket,travel,bis,kp_d,KP_A,KP_B,P_D,P_A,P_B,transaksi,bybon,sisabon)";
                     sql += " values ('" + Kutip(uraian) + "'," + ka + "," + paket + "," + travel + "," + bis + "," + KP_D + "," + KP_A + "," + KP_B + "," + P_D + "," + P_A + "," + P_B + "," + transaksi + "," + bybon + "," + sisabon + ")";
-                    DataSet dc10 = DataRepository.Provider.ExecuteDataSet(CommandType.Text, sql);
+                    DataRepository.Provider.ExecuteDataSet(CommandType.Text, sql);
                 }
                 else
                 {
@@ -1372,7 +1372,7 @@ namespace TiketingAPP
                     }
                     sql = "insert into rekappitulasi(uraian,ka,paket,travel,bis,kp_d,KP_A,KP_B,P_D,P_A,P_B,transaksi,bybon,sisabon)";
                     sql += " values ('" + Kutip(uraian) + "'," + ka + "," + paket + "," + travel + "," + bis + "," + KP_D + "," + KP_A + "," + KP_B + "," + P_D + "," + P_A + "," + P_B + "," + transaksi + "," + bybon + "," + sisabon + ")";
-                    DataSet dc10 = DataRepository.Provider.ExecuteDataSet(CommandType.Text, sql);
+                    DataRepository.Provider.ExecuteDataSet(CommandType.Text, sql);
                 }
 
             }
@@ -1409,7 +1409,7 @@ namespace TiketingAPP
                 sql += " [P_B] [numeric](18, 0) NULL";
                 sql += " ) ON [PRIMARY]";
                
-                DataSet Dc2 = TiketingAPP.Class.ClsSetting.setReport(dt, sql);
+                TiketingAPP.Class.ClsSetting.setReport(dt, sql);
             }
         }
 
@@ -1469,7 +1469,7 @@ namespace TiketingAPP
             sql += " ('"+Kutip(pIDDetil)+"'";
             sql += " ,"+pJumlah.ToString(CultureInfo.InvariantCulture)+"";
             sql += " ,'"+ptglbayar+"')";
-            DataSet dc3 = DataRepository.Provider.ExecuteDataSet(CommandType.Text, sql);
+            DataRepository.Provider.ExecuteDataSet(CommandType.Text, sql);
             
         }
         private void BuatKode()
@@ -1519,7 +1519,7 @@ namespace TiketingAPP
                 {
                     Sisa = Sisa - Hutang;
                     sql = "update transaksiagendetil set status='Lunas',bayar=" + decimal.Parse(dc0.Tables[0].Rows[i]["piutang"].ToString()) + ",tglbayar='" + DateTime.Today.ToString("MM/dd/yyyy") + "',keterangan = '"+Kutip(txtket.Text)+"',jumlah="+total.ToString(CultureInfo.InvariantCulture)+" where iddetil='" + Kutip(iddetil) + "'";
-                    DataSet dc1 = TiketingAPP.Class.ClsSetting.setReport(dt, sql);
+                    TiketingAPP.Class.ClsSetting.setReport(dt, sql);
 
                     SimpanAngka(iddetil, Hutang,DateTime.Parse(DateTime.Today.ToString("MM/dd/yyyy")));
                     
@@ -1530,7 +1530,7 @@ namespace TiketingAPP
                     {
                         transaksi=Sisa+transaksi;
                         sql = "update transaksiagendetil set bayar=" + transaksi + ",tglbayar='" + DateTime.Today.ToString("MM/dd/yyyy") + "',keterangan = '" + Kutip(txtket.Text) + "',jumlah=" + total.ToString(CultureInfo.InvariantCulture) + " where iddetil='" + Kutip(iddetil) + "'";
-                        DataSet dc1 = TiketingAPP.Class.ClsSetting.setReport(dt, sql);
+                        TiketingAPP.Class.ClsSetting.setReport(dt, sql);
 
                         SimpanAngka(iddetil, Sisa, DateTime.Parse(DateTime.Today.ToString("MM/dd/yyyy")));
                         Sisa = 0;
@@ -1543,7 +1543,7 @@ namespace TiketingAPP
                     transaksi = Hutang + transaksi;
 
                     sql = "update transaksiagendetil set status='Lunas',bayar=" + transaksi + ",tglbayar='" + DateTime.Today.ToString("MM/dd/yyyy") + "',keterangan = '" + Kutip(txtket.Text) + "',jumlah=" + total.ToString(CultureInfo.InvariantCulture) + " where iddetil='" + Kutip(iddetil) + "'";
-                    DataSet dc1 = TiketingAPP.Class.ClsSetting.setReport(dt, sql);
+                    TiketingAPP.Class.ClsSetting.setReport(dt, sql);
 
                     SimpanAngka(iddetil, Hutang, DateTime.Parse(DateTime.Today.ToString("MM/dd/yyyy")));
                 }
@@ -1552,7 +1552,7 @@ namespace TiketingAPP
             sql = "INSERT INTO [DBtiket].[dbo].[transaksiagenbayarpenuh]";
             sql += "([Notrans],[KodeAgen],[tgltrans],[Jumlah]) VALUES";
             sql += " ( '"+Kutip(txtid.Text)+"','"+Kutip(cboagen.Text)+"','"+DateTime.Now.ToString("MM/dd/yyy")+"',"+total.ToString(CultureInfo.InvariantCulture)+")";
-            DataSet dc2 = TiketingAPP.Class.ClsSetting.setReport(dt,sql);
+            TiketingAPP.Class.ClsSetting.setReport(dt,sql);
             MessageBox.Show("Data Telah Di Update", TiketingAPP.Class.ClsSetting.sMessageBox);
             cboagen.Text = "";
             txtbayar.Text = "";
@@ -1617,7 +1617,7 @@ namespace TiketingAPP
         private void elButton8_Click(object sender, EventArgs e)
         {
             sql = "delete from rekappitulasi";
-            DataSet Dc0 = TiketingAPP.Class.ClsSetting.setReport(dt, sql);
+            TiketingAPP.Class.ClsSetting.setReport(dt, sql);
             DateTime tanggal_awal=aawal.Value;
             tg=tanggal_awal.AddDays(Convert.ToInt16(-1));
             tg = DateTime.Parse(tg.ToString("MM/dd/yyyy"));
@@ -1680,7 +1680,7 @@ namespace TiketingAPP
                     }
                     sql = "insert into rekappitulasi(uraian,ka,paket,travel,bis,kp_d,KP_A,KP_B,P_D,P_A,P_B,transaksi,bybon,sisabon)";
                     sql += " values ('" + Kutip(uraian) + "'," + ka + "," + paket + "," + travel + "," + bis + "," + KP_D + "," + KP_A + "," + KP_B + "," + P_D + "," + P_A + "," + P_B + "," + transaksi + "," + bybon + "," + sisabon + ")";
-                    DataSet dc10 = DataRepository.Provider.ExecuteDataSet(CommandType.Text, sql);
+                    DataRepository.Provider.ExecuteDataSet(CommandType.Text, sql);
                 }
                 else
                 {
@@ -1727,7 +1727,7 @@ namespace TiketingAPP
                     }
                     sql = "insert into rekappitulasi(uraian,ka,paket,travel,bis,kp_d,KP_A,KP_B,P_D,P_A,P_B,transaksi,bybon,sisabon)";
                     sql += " values ('" + Kutip(uraian) + "'," + ka + "," + paket + "," + travel + "," + bis + "," + KP_D + "," + KP_A + "," + KP_B + "," + P_D + "," + P_A + "," + P_B + "," + transaksi + "," + bybon + "," + sisabon + ")";
-                    DataSet dc10 = DataRepository.Provider.ExecuteDataSet(CommandType.Text, sql);
+                    DataRepository.Provider.ExecuteDataSet(CommandType.Text, sql);
                 }
 
             }
@@ -1748,7 +1748,7 @@ namespace TiketingAPP
         private void Percobaan(string pId)
         {
             sql = "delete from rekappitulasi";
-            DataSet Dc0 = TiketingAPP.Class.ClsSetting.setReport(dt, sql);
+            TiketingAPP.Class.ClsSetting.setReport(dt, sql);
             DateTime tanggal_awal = aawal.Value;
             tg = tanggal_awal.AddDays(Convert.ToInt16(-1));
             sql = "select idagen,nama,deposit from tbagen where idagen ='" + Kutip(pId) + "'";
@@ -1811,7 +1811,7 @@ namespace TiketingAPP
                     }
                     sql = "insert into rekappitulasi(uraian,ka,paket,travel,bis,kp_d,KP_A,KP_B,P_D,P_A,P_B,transaksi,bybon,sisabon)";
                     sql += " values ('" + Kutip(uraian) + "'," + ka + "," + paket + "," + travel + "," + bis + "," + KP_D + "," + KP_A + "," + KP_B + "," + P_D + "," + P_A + "," + P_B + "," + transaksi + "," + bybon + "," + sisabon + ")";
-                    DataSet dc10 = DataRepository.Provider.ExecuteDataSet(CommandType.Text, sql);
+                    DataRepository.Provider.ExecuteDataSet(CommandType.Text, sql);
                 }
                 else
                 {
@@ -1859,7 +1859,7 @@ namespace TiketingAPP
                     }
                     sql = "insert into rekappitulasi(uraian,ka,paket,travel,bis,kp_d,KP_A,KP_B,P_D,P_A,P_B,transaksi,bybon,sisabon)";
                     sql += " values ('" + Kutip(uraian) + "'," + ka + "," + paket + "," + travel + "," + bis + "," + KP_D + "," + KP_A + "," + KP_B + "," + P_D + "," + P_A + "," + P_B + "," + transaksi + "," + bybon + "," + sisabon + ")";
-                    DataSet dc10 = DataRepository.Provider.ExecuteDataSet(CommandType.Text, sql);
+                    DataRepository.Provider.ExecuteDataSet(CommandType.Text, sql);
                 }
 
             }
@@ -1872,7 +1872,7 @@ namespace TiketingAPP
             DataSet dc1 = DataRepository.Provider.ExecuteDataSet(CommandType.Text, sql);
 
             sql = "delete from TBTransaksiagentagihan";
-            DataSet Dc0 = TiketingAPP.Class.ClsSetting.setReport(dt, sql);
+            TiketingAPP.Class.ClsSetting.setReport(dt, sql);
             decimal Sisa;
             sql = "select sisabon from rekappitulasi where uraian like '%" + Kutip(dc1.Tables[0].Rows[0]["nama"].ToString()) + "%'";
             DataSet dc5 = TiketingAPP.Class.ClsSetting.setReport(dt, sql);
@@ -1924,10 +1924,10 @@ namespace TiketingAPP
                     sql += " ,0";
                     sql += " ,'" + Sisa + "'";
                     sql += " ,'" + jumlah + "')";
-                    DataSet dc10 = TiketingAPP.Class.ClsSetting.setReport(dt, sql);
+                    TiketingAPP.Class.ClsSetting.setReport(dt, sql);
 
                     sql = "update transaksiagendetil set transaksiagendetil.posting='Posting' where transaksiagendetil.iddetil='" + Kutip(dc2.Tables[0].Rows[i]["iddetil"].ToString()) + "'";
-                    DataSet dc11 = TiketingAPP.Class.ClsSetting.setReport(dt, sql);
+                    TiketingAPP.Class.ClsSetting.setReport(dt, sql);
                 }
                 sql = "INSERT INTO [DBtiket].[dbo].[TBTransaksiagentagihan]";
                 sql += " ([Nama_agen]";
@@ -1937,7 +1937,7 @@ namespace TiketingAPP
                 sql += " ('" + Kutip(pNamaAgena) + "'";
                 sql += " ,'" + Sisa + "'";
                 sql += " ,'" + jumlah + "')";
-                DataSet dc6 = TiketingAPP.Class.ClsSetting.setReport(dt, sql);
+                TiketingAPP.Class.ClsSetting.setReport(dt, sql);
             }
 
             else
@@ -1950,7 +1950,7 @@ namespace TiketingAPP
                 sql += " ('" + Kutip(pNamaAgena) + "'";
                 sql += " ,'" + Sisa + "'";
                 sql += " ,'" + jumlah + "')";
-                DataSet dc6 = TiketingAPP.Class.ClsSetting.setReport(dt, sql);
+                TiketingAPP.Class.ClsSetting.setReport(dt, sql);
 
             }
         }

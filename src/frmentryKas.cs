@@ -93,8 +93,7 @@ namespace TiketingAPP
             TabelAtas();
             settable();
             String query="select * from TB_AK_Status where Status='1'";
-            DataSet ds = new DataSet();
-            ds =  DataRepository.Provider.ExecuteDataSet(CommandType.Text, query);
+            DataSet ds = DataRepository.Provider.ExecuteDataSet(CommandType.Text, query);
             string bln = ds.Tables[0].Rows[0]["Bulan"].ToString();
             string tahun = ds.Tables[0].Rows[0]["Tahun"].ToString();
             elRichPanel1.HeaderText = "Input Jurnal ( Peroide : " + bln + "  " + tahun + " )";
@@ -813,8 +812,7 @@ namespace TiketingAPP
         {
             dtCoA.Clear();
             string query = "select * from TB_AK_CoA where nama like '%" + elEntryBox1.Text.Replace("'", "''") + "%'";
-            DataSet ds = new DataSet();
-            ds = DataRepository.Provider.ExecuteDataSet(CommandType.Text, query);
+            DataSet ds = DataRepository.Provider.ExecuteDataSet(CommandType.Text, query);
             for (int a = 0; a <= ds.Tables[0].Rows.Count - 1;a++)
             {
                 DataRow jurnal = dtCoA.NewRow();
@@ -837,8 +835,7 @@ namespace TiketingAPP
         {
             dtCoaAtas.Clear();
             string query = "select * from TB_AK_CoA where nama like '%" + elEntryBox2.Text.Replace("'", "''") + "%'";
-            DataSet ds = new DataSet();
-            ds = DataRepository.Provider.ExecuteDataSet(CommandType.Text, query);
+            DataSet ds = DataRepository.Provider.ExecuteDataSet(CommandType.Text, query);
             for (int a = 0; a <= ds.Tables[0].Rows.Count - 1; a++)
             {
                 DataRow jurnal = dtCoaAtas.NewRow();

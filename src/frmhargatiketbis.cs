@@ -291,8 +291,7 @@ namespace TiketingAPP
                     // in txtid. Quotes in the code are doubled so they stay inside the literal.
                     // Other edited fields are not stored.
                     string SQLQuery = "update TbHargaTiketBis set Jual=" + decimal.Parse(txthargajual.Text) + "  where Kode='" + txtid.Text.Replace("'", "''") + "'";
-                    System.Data.DataSet sourceData = new System.Data.DataSet();
-                    sourceData = DataRepository.Provider.ExecuteDataSet(System.Data.CommandType.Text, SQLQuery);
+                    System.Data.DataSet sourceData = DataRepository.Provider.ExecuteDataSet(System.Data.CommandType.Text, SQLQuery);
                     MessageBox.Show("Penyimpanan Sukses", "Ticketing Soft 1.0");
 
                     LoadData();

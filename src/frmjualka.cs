@@ -1808,7 +1808,7 @@ namespace TiketingAPP
             sql += " ('" + EscapeSql(pIDs) + "'";
             sql += " ,'" + EscapeSql(pTgl) + "'";
             sql += " ," + pNominal + ",'" + EscapeSql(pCabang) + "','" + EscapeSql(ClsSetting.sUsername) + "')";
-            DataSet ds1 = ClsSetting.setReport(dt, sql);
+            ClsSetting.setReport(dt, sql);
         }
 
         private void kontrolmati()

@@ -154,7 +154,7 @@ namespace TiketingAPP
                             sql = sql + " [IDtrans] ASC";
                             sql = sql + " )WITH (PAD_INDEX  = OFF, STATISTICS_NORECOMPUTE  = OFF, IGNORE_DUP_KEY = OFF, ALLOW_ROW_LOCKS  = ON, ALLOW_PAGE_LOCKS  = ON) ON [PRIMARY]";
                             sql = sql + " ) ON [PRIMARY]";
-                            DataSet dstrans = ClsSetting.setReport(dt, sql);
+                            ClsSetting.setReport(dt, sql);
 
 
                         }
@@ -191,7 +191,7 @@ namespace TiketingAPP
                             sql = sql + " [IDDetil] ASC";
                             sql = sql + " )WITH (PAD_INDEX  = OFF, STATISTICS_NORECOMPUTE  = OFF, IGNORE_DUP_KEY = OFF, ALLOW_ROW_LOCKS  = ON, ALLOW_PAGE_LOCKS  = ON) ON [PRIMARY]";
                             sql = sql + " ) ON [PRIMARY]";
-                            DataSet dstrans = ClsSetting.setReport(dt, sql);
+                            ClsSetting.setReport(dt, sql);
 
 
                         }
@@ -410,7 +410,7 @@ namespace TiketingAPP
             sql = sql + " ('" + EscapeSql(pIDs) + "'";
             sql = sql + " ,'" + EscapeSql(pTgl) + "'";
             sql = sql + " ," + pNominal + ",'" + EscapeSql(pCabang) + "','" + EscapeSql(ClsSetting.sUsername) + "')";
-            DataSet dsc = ClsSetting.setReport(vDs, sql);
+            ClsSetting.setReport(vDs, sql);
         }
         private void kontrolmati()
         {

@@ -454,7 +454,7 @@ namespace TiketingAPP
             sql += " ('"+EscapeSql(pIDs)+"'";
             sql += " ,'"+EscapeSql(pTgl)+"'";
             sql += " ," + pNominal + ",'" + EscapeSql(pCabang) + "','" + EscapeSql(ClsSetting.sUsername) + "')";
-            DataSet da = ClsSetting.setReport(dts, sql);
+            ClsSetting.setReport(dts, sql);
 
         }
         #endregion

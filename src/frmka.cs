@@ -113,8 +113,7 @@ namespace TiketingAPP
                     // the selected row's ID. Each value goes through SqlAman first.
                     query = "update TBka set Kode='" + SqlAman(txtkode.Text) + "', nama ='" + SqlAman(txtnama.Text) + "', rute='" + SqlAman(txtrute.Text) + "' where Idka='" + SqlAman(txtid.Text) + "'";
                     DST dataset = new DST();
-                    DataSet dt = new DataSet();
-                    dt = Class.ClsSetting.setReport(dataset, query);                 
+                    DataSet dt = Class.ClsSetting.setReport(dataset, query);
                     MessageBox.Show("Data Telah Di Update", "Ticketing Soft 1.0");
            
                     LoadData();

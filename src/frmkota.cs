@@ -122,7 +122,7 @@ namespace TiketingAPP
                         + "', nama ='" + txtnama.Text.Replace("'", "''") + "' where Idkota='" + txtid.Text.Replace("'", "''") + "'";
 
                     DST ds = new DST();
-                    DataSet dset = Class.ClsSetting.setReport(ds, SQL);
+                    Class.ClsSetting.setReport(ds, SQL);
                     MessageBox.Show("Data Telah Di Update", "Rice Factory System 1.0");
                     LoadData();
                 }

@@ -468,7 +468,7 @@ namespace TiketingAPP
                 {
                     string str = "update TBPAKET set Kode='" + txtkode.Text.Replace("'", "''") + "', nama ='" + txtnama.Text.Replace("'", "''") + "', Perusahaan='" + txtrute.Text.Replace("'", "''") + "' where IdPAKET='" + txtid.Text.Replace("'", "''") + "'";
                     DST DS = new DST();
-                    DataSet SDO = Class.ClsSetting.setReport(DS, str);
+                    Class.ClsSetting.setReport(DS, str);
                     MessageBox.Show("Data Telah Di Update", "Ticketing Soft 1.0");
                     LoadData();
                 }

@@ -656,7 +656,7 @@ namespace TiketingAPP
 
             // This is run through the repository provider, which supplies the connection. The
             // command has no connection of its own.
-            DataSet dsData = DataRepository.Provider.ExecuteDataSet(cmd);
+            DataRepository.Provider.ExecuteDataSet(cmd);
         }        
     }
 }

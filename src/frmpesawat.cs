@@ -473,7 +473,7 @@ namespace TiketingAPP
                 string sqlcmd = "update TBpesawat set Kode='" + txtkode.Text.Replace("'", "''") + "', nama ='" + txtnama.Text.Replace("'", "''") + "' where IdPesawat='" + txtid.Text.Replace("'", "''") + "'";
 
                 DST dsr = new DST();
-                System.Data.DataSet ds = Class.ClsSetting.setReport(dsr, sqlcmd);
+                Class.ClsSetting.setReport(dsr, sqlcmd);
                 MessageBox.Show("Data Telah Di Update", "Ticketing Soft 1.0");
                 LoadData();
             }

@@ -445,7 +445,7 @@ namespace TiketingAPP
                 String A = "update TbTravel set Kode='" + Sql(txtkode.Text) + "', nama ='" + Sql(txtnama.Text) + "', Perusahaan='" + Sql(txtrute.Text) + "' " +
                   "where IdTravel='" + Sql(txtid.Text) + "'";
                 DST B = new DST();
-                DataSet DS = ClsSetting.setReport(B, A);
+                ClsSetting.setReport(B, A);
                 MessageBox.Show("Data Telah Di Update", "Ticketing Soft 1.0");
                 LoadData();
             }

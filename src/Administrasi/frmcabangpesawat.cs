@@ -210,7 +210,7 @@ namespace TiketingAPP.Administrasi
             sql += " ," + pFee+"";
             sql += " ,'" + SqlTeks(pIDcabang) + "'";
             sql += " ,'"+SqlTeks(pIDPesawat)+"')";
-            DataSet ds = ClsSetting.setReport(dt, sql);
+            ClsSetting.setReport(dt, sql);
         }
 
         private void btnlihat_Click(object sender, EventArgs e)
@@ -310,7 +310,7 @@ namespace TiketingAPP.Administrasi
             // The row is chosen by the ID text box, which a grid click fills. If no IDDetil
             // matches, the update changes nothing.
             sql += " WHERE IDDetil='" + SqlTeks(txtnotiket.Text) + "'";
-            DataSet ds = ClsSetting.setReport(dt, sql);
+            ClsSetting.setReport(dt, sql);
             LoadData();
         }
 

@@ -124,7 +124,7 @@ namespace TiketingAPP.Administrasi
             // Deletes whatever row was last clicked in the grid; pIDDetilGrid keeps its value
             // after LoadData reloads the grid.
             this.sql = "delete from TBKomisitravel where IDDetil='" + EscapeSql(this.pIDDetilGrid) + "'";
-            DataSet set = ClsSetting.setReport(this.dt, this.sql);
+            ClsSetting.setReport(this.dt, this.sql);
             MessageBox.Show("Data Telah Dihapus", "", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             this.LoadData();
         }
@@ -240,7 +240,7 @@ namespace TiketingAPP.Administrasi
             this.sql = this.sql + " SET [Setor] = '" + EscapeSql(this.txtsetor.Text) + "'";
             this.sql = this.sql + " ,[Fee] = '" + EscapeSql(this.txtkomisi.Text) + "'";
             this.sql = this.sql + " WHERE IDDetil='" + EscapeSql(this.txtnotiket.Text) + "'";
-            DataSet set = ClsSetting.setReport(this.dt, this.sql);
+            ClsSetting.setReport(this.dt, this.sql);
             this.LoadData();
         }
 
@@ -791,7 +791,7 @@ namespace TiketingAPP.Administrasi
             // would add extra values to the list.
             this.sql = string.Concat(new object[] { obj4, " ,", this.pHarga, " ,", this.pSetor, " ,", this.pFee, "" });
             this.sql = this.sql + " ,'" + EscapeSql(this.pIDcabang) + "')";
-            DataSet set = ClsSetting.setReport(this.dt, this.sql);
+            ClsSetting.setReport(this.dt, this.sql);
         }
 
         /// <summary>

@@ -162,7 +162,7 @@ namespace TiketingAPP.CetakTiket
             sql = sql + " ,[User_Update] = '" + EscapeSql(ClsSetting.sUserFullname)+"'";
             // This updates every row carrying this booking number.
             sql = sql + " WHERE nobooking='" + EscapeSql(txtnobukti.Text)+"'";
-            System.Data.DataSet ss = ClsSetting.setReport(dt, sql);
+            ClsSetting.setReport(dt, sql);
             ClsSetting.setMessageBox("Perubahan Data Telah Disimpan", 1);
         }
         private void UpdateDataBatal()
@@ -182,7 +182,7 @@ namespace TiketingAPP.CetakTiket
             sql = sql + " WHERE nobooking='" + EscapeSql(txtnobukti2.Text) + "'";
             // The booking update is already saved before the refund is logged. If Pengeluaran
             // fails, the booking keeps its cancelled state and no cash entry exists.
-            System.Data.DataSet ss = ClsSetting.setReport(dt, sql);
+            ClsSetting.setReport(dt, sql);
             ClsSetting.setMessageBox("Perubahan Data Telah Disimpan", 1);
             Pengeluaran();
         }

@@ -108,7 +108,7 @@ namespace TiketingAPP.CetakTiket
             sql += " dbo.TBJualTiketPesawatDetil.KeteranganLanjut, dbo.TBJualTiketPesawatDetil.NoTiket, dbo.TBJualTiketPesawatDetil.Cash, dbo.TBJualTiketPesawatDetil.Update_Last,  dbo.TBJualTiketPesawatDetil.User_Update";
             sql += " FROM dbo.TBJualTiketPesawat INNER JOIN dbo.TBJualTiketPesawatDetil ON dbo.TBJualTiketPesawat.NoBooking = dbo.TBJualTiketPesawatDetil.NoBooking";
             sql = sql + " where dbo.TBJualTiketPesawat.NoBooking like '%" + SqlText(IDdetil) + "%'";
-            DataSet data = ClsSetting.setReport(dt, sql);
+            ClsSetting.setReport(dt, sql);
         }
 
         void UpdateData()
@@ -126,7 +126,7 @@ namespace TiketingAPP.CetakTiket
             // The row to update is chosen by the text in txtnobukti, which buttonItem2_Click fills
             // from the last clicked IDDetil.
             sql = sql + " WHERE IDDetil='" + SqlText(txtnobukti.Text) + "'";
-            DataSet data = ClsSetting.setReport(dt, sql);
+            ClsSetting.setReport(dt, sql);
             ClsSetting.setMessageBox("Perubahan Data Telah Disimpan", 1);
         }
 

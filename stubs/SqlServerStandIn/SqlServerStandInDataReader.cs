@@ -165,7 +165,7 @@ namespace SqlServerStandIn
             {
                 string text = value as string;
                 if (type == typeof(string)) return text ?? (value is byte[] ? BitConverter.ToString((byte[])value) : Convert.ToString(value, inv));
-                if (type == typeof(DateTime)) return text == null ? (object)DBNull.Value : ParseDate(text);
+                if (type == typeof(DateTime)) return text == null ? DBNull.Value : ParseDate(text);
                 if (type == typeof(byte[])) return value is byte[] ? value : System.Text.Encoding.UTF8.GetBytes(Convert.ToString(value, inv));
                 if (type == typeof(bool))
                     return text == null ? Convert.ToDouble(value, inv) != 0 : text == "1" || text.Equals("true", StringComparison.OrdinalIgnoreCase);

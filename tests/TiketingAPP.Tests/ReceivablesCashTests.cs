@@ -151,7 +151,7 @@ namespace TiketingAPP.Tests
 
             DataTable kas = TestApp.Query("select tanggal, Keterangan, Debet, Kredit, Bulan, Tahun, Jenis from TBKasDiBank order by tanggal");
             Assert.Equal(new object[] { "01/03/2024", "Setoran, tunai", 1250000m, 0m, "Maret", "2024", "MANDIRI" },
-                kas.Rows[0].ItemArray.Select(v => v is double ? (object)Convert.ToDecimal(v) : v));
+                kas.Rows[0].ItemArray.Select(v => v is double ? Convert.ToDecimal(v) : v));
             Assert.Equal(15000m, Convert.ToDecimal(kas.Rows[1]["Kredit"]));
 
             Isi(f, "cbobulanatas", "Maret");

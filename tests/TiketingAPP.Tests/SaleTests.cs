@@ -51,7 +51,7 @@ namespace TiketingAPP.Tests
             SqlCommand cmd = new SqlCommand(sql);
             cmd.Parameters.AddWithValue("@nb", nb);
             return DataRepository.Provider.ExecuteDataSet(cmd).Tables[0].Rows.Cast<DataRow>().SelectMany(r => r.ItemArray)
-                .Select(v => v is string ? v : (object)Convert.ToDecimal(v)).ToArray();
+                .Select(v => v is string ? v : Convert.ToDecimal(v)).ToArray();
         }
 
         internal static void Kota()

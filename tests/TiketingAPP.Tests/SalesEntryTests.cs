@@ -45,7 +45,7 @@ namespace TiketingAPP.Tests
             DataRow r = TestApp.Query("select * from TBJualTiketBis").Rows[0];
             Assert.Equal("004-00001", booking);
             Assert.Equal(new object[] { booking, "MLSBBUS-1", "Cab-00001", 200000m, 10000m, 150000m, 40000m, 10000m },
-                new[] { "nobooking", "kodetiket", "kodeagen", "total", "diskon", "bayar", "sisa", "komisi" }.Select(k => r[k] is string ? r[k] : (object)Convert.ToDecimal(r[k])));
+                new[] { "nobooking", "kodetiket", "kodeagen", "total", "diskon", "bayar", "sisa", "komisi" }.Select(k => r[k] is string ? r[k] : Convert.ToDecimal(r[k])));
             Assert.Equal(150000m, Convert.ToDecimal(TestApp.Query("select Nominal from TBTransCabang").Rows[0][0]));
             Assert.Equal(190000m, Convert.ToDecimal(TestApp.Query("select Nominal from TBTranscabangbon").Rows[0][0]));
             Assert.Equal(40000m, Convert.ToDecimal(TestApp.Query("select Nominal from TB_Hutang where KodeDetailHutang='004-00001'").Rows[0][0]));
