@@ -81,11 +81,11 @@ namespace TiketingAPP
                 string str4 = "CharacterSet=" + strEncoding;
 
                 sw.WriteLine(
-                    str0.ToString() + "\r\n" +
-                    str1.ToString() + "\r\n" +
-                    str2.ToString() + "\r\n" +
-                    str3.ToString() + "\r\n" +
-                    str4.ToString()
+                    str0 + "\r\n" +
+                    str1 + "\r\n" +
+                    str2 + "\r\n" +
+                    str3 + "\r\n" +
+                    str4
                     );
 
                 sw.Close();
@@ -487,13 +487,13 @@ namespace TiketingAPP
         private void elButton2_Click_1(object sender, EventArgs e)
         {
            OpenFileDialog openFileDialog1 = new OpenFileDialog();
-           openFileDialog1.InitialDirectory = Application.ExecutablePath.ToString();
+           openFileDialog1.InitialDirectory = Application.ExecutablePath;
             openFileDialog1.Filter = "CSV files (*.csv)|*.csv|All files (*.*)|*.*";
             openFileDialog1.FilterIndex = 1;
             openFileDialog1.RestoreDirectory = true; 
             if (openFileDialog1.ShowDialog() == DialogResult.OK)
             {  
-                txtFileToImport.Text = openFileDialog1.FileName.ToString(); 
+                txtFileToImport.Text = openFileDialog1.FileName; 
                
             }  
         }
@@ -516,7 +516,7 @@ namespace TiketingAPP
                }
                FileInfo fi = new FileInfo(fileCSV);
                dirCSV = fi.DirectoryName.ToString();
-               FileNevCSV = fi.Name.ToString();
+               FileNevCSV = fi.Name;
               
         }
 

@@ -898,7 +898,7 @@ namespace TiketingAPP
         /// </summary>
         void CariKapal()
         {
-            sql = "select * from tbhargatiketkapal where Asal='" + EscapeSql(cboasal.Text.ToString()) + "' and Tujuan='" + EscapeSql(cbotujuan.Text.ToString()) + "' and Nama='" + EscapeSql(cbokapal.Text.ToString()) + "' and kelas='" + EscapeSql(txtkelas2.Text.ToString()) + "'";
+            sql = "select * from tbhargatiketkapal where Asal='" + EscapeSql(cboasal.Text) + "' and Tujuan='" + EscapeSql(cbotujuan.Text) + "' and Nama='" + EscapeSql(cbokapal.Text) + "' and kelas='" + EscapeSql(txtkelas2.Text) + "'";
             DataSet dsa = DBtiket.Data.DataRepository.Provider.ExecuteDataSet(CommandType.Text, sql);
             if (dsa.Tables[0].Rows.Count < 0)
             {
