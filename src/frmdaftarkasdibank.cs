@@ -515,7 +515,7 @@ namespace TiketingAPP
                    return;
                }
                FileInfo fi = new FileInfo(fileCSV);
-               dirCSV = fi.DirectoryName.ToString();
+               dirCSV = fi.DirectoryName;
                FileNevCSV = fi.Name;
               
         }
