@@ -226,17 +226,15 @@ namespace TiketingAPP
             }
         }
         private long rowCount = 0;
-        private bool importBerhasil = false;
         /// <summary>
         /// Imports the chosen CSV into dbo.Independen (ReadCSV, then one insert per row through
         /// the data layer). The table is dropped and rebuilt each run, so it only ever holds the last
-        /// file imported.
+        /// file imported. Returns whether the whole file went in.
         /// </summary>
-        private void SaveToDatabaseDirectly()
+        private bool SaveToDatabaseDirectly()
         {
             try
             {
-                importBerhasil = false;
                 if (fileCheck() == true)
                 {
                     Format();
@@ -275,14 +273,15 @@ namespace TiketingAPP
                     // events reported.
                     lblProgress.Text = "Imported: " + rowCount.ToString() + "/" + rowCount.ToString() + " row(s)";
                     lblProgress.Refresh();
-                    importBerhasil = true;
                     MessageBox.Show("ready");
+                    return true;
                 }
             }
             catch (Exception e)
             {
                 MessageBox.Show(e.Message, "Error - SaveToDatabaseDirectly", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
+            return false;
         }
 
         private void OnSqlRowsCopied(object sender, SqlRowsCopiedEventArgs e)
@@ -528,8 +527,7 @@ namespace TiketingAPP
         {
             if (cbobulan.Text !="" && txttahun.Text !="")
             {
-            SaveToDatabaseDirectly(); 
-            if (importBerhasil)
+            if (SaveToDatabaseDirectly())
             {
             lblProgress.Text = "Update Scema Baru....";
             SimpanData();
