@@ -135,15 +135,8 @@ namespace TiketingAPP.Tests
         [Fact]
         public void A_bank_csv_import_lands_in_TBKasDiBank_and_is_filtered_printed_and_deleted()
         {
-            string dir = Path.Combine(Path.GetTempPath(), "kasdibank-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(dir);
-            string csv = Path.Combine(dir, "mandiri.csv");
-            File.WriteAllText(csv, "tanggal,keterangan transaksi,debet,kredit\n01/03/2024,\"Setoran, tunai\",\"1.250.000,00\",0\n02/03/2024,Biaya admin,0,\"15.000,00\"\n");
-            Form f = Buka("buttonItem71_Click");
-            Isi(f, "txtFileToImport", csv);
-            Isi(f, "cbobank", "MANDIRI");
-            Isi(f, "cbobulan", "Maret");
-            Isi(f, "txttahun", "2024");
+            string csv;
+            Form f = BukaImpor("MANDIRI", "01/03/2024,\"Setoran, tunai\",\"1.250.000,00\",0\n02/03/2024,Biaya admin,0,\"15.000,00\"\n", out csv);
             TestApp.Run(() => TestApp.Invoke(f, "elButton3_Click_1"));
             Assert.Equal(2, ((DataSet)((DataGridView)f.Controls.Find("dataGridViewX2", true)[0]).DataSource).Tables["csv"].Rows.Count);
             TestApp.Run(() => TestApp.Invoke(f, "elButton4_Click_1"));
@@ -163,21 +156,29 @@ namespace TiketingAPP.Tests
             TestApp.Run(() => { TestApp.Invoke(f, "buttonItem5_Click"); TestApp.Invoke(f, "buttonItem6_Click"); });
             Assert.Single(TestApp.Reports.Single().Rows);
             Tutup(f);
-            Directory.Delete(dir, true);
+            Directory.Delete(Path.GetDirectoryName(csv), true);
+        }
+
+        /// <summary>Opens Kas Dibank with a statement file of the given rows under the CSV header, for March 2024 at the given bank.</summary>
+        static Form BukaImpor(string bank, string baris, out string csv)
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "kasdibank-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            csv = Path.Combine(dir, bank.ToLowerInvariant() + ".csv");
+            File.WriteAllText(csv, "tanggal,keterangan transaksi,debet,kredit\n" + baris);
+            Form f = Buka("buttonItem71_Click");
+            Isi(f, "txtFileToImport", csv);
+            Isi(f, "cbobank", bank);
+            Isi(f, "cbobulan", "Maret");
+            Isi(f, "txttahun", "2024");
+            return f;
         }
 
         [Fact]
         public void A_BRI_statement_keeps_one_sided_rows_and_their_dates_and_a_failed_reimport_adds_nothing()
         {
-            string dir = Path.Combine(Path.GetTempPath(), "kasdibank-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(dir);
-            string csv = Path.Combine(dir, "bri.csv");
-            File.WriteAllText(csv, "tanggal,keterangan transaksi,debet,kredit\n04/03/2024 12:00:00 AM,Setoran,\"250.000,00\",\n05/03/2024 12:00:00 AM,Transfer,,\"75.000,00\"\n");
-            Form f = Buka("buttonItem71_Click");
-            Isi(f, "txtFileToImport", csv);
-            Isi(f, "cbobank", "BRI");
-            Isi(f, "cbobulan", "Maret");
-            Isi(f, "txttahun", "2024");
+            string csv;
+            Form f = BukaImpor("BRI", "04/03/2024 12:00:00 AM,Setoran,\"250.000,00\",\n05/03/2024 12:00:00 AM,Transfer,,\"75.000,00\"\n", out csv);
             TestApp.Run(() => TestApp.Invoke(f, "elButton4_Click_1"));
             DataTable kas = TestApp.Query("select tanggal, Debet, Kredit from TBKasDiBank order by tanggal");
             Assert.Equal(new[] { "04/03", "05/03" }, kas.Rows.Cast<DataRow>().Select(r => (string)r["tanggal"]));
@@ -187,7 +188,7 @@ namespace TiketingAPP.Tests
             TestApp.Run(() => TestApp.Invoke(f, "elButton4_Click_1"));
             Assert.Equal(2, TestApp.Query("select * from TBKasDiBank").Rows.Count);
             Tutup(f);
-            Directory.Delete(dir, true);
+            Directory.Delete(Path.GetDirectoryName(csv), true);
         }
 
         [Fact]
