@@ -199,15 +199,15 @@ namespace TiketingAPP.Administrasi
             sql += " ,[IDPesawat])";
             sql += " VALUES";
             sql += " ('"+SqlTeks(pIDDetil)+"'";
-            sql += " ,'" + ptanggal + "'";
+            sql += " ,'" + ptanggal.ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture) + "'";
             sql += " ,'"+SqlTeks(pNama)+"'";
             sql += " ," + pD+"";
             sql += " ," + pA+"";
             sql += " ," + pB+"";
             sql += " ,'" + SqlTeks(pTujuan) + "'";
-            sql += " ," + pHarga +"";
-            sql += " ," + pSetor+"";
-            sql += " ," + pFee+"";
+            sql += " ," + pHarga.ToString(CultureInfo.InvariantCulture) +"";
+            sql += " ," + pSetor.ToString(CultureInfo.InvariantCulture)+"";
+            sql += " ," + pFee.ToString(CultureInfo.InvariantCulture)+"";
             sql += " ,'" + SqlTeks(pIDcabang) + "'";
             sql += " ,'"+SqlTeks(pIDPesawat)+"')";
             ClsSetting.setReport(dt, sql);
@@ -435,8 +435,8 @@ namespace TiketingAPP.Administrasi
         private void SimpanSemua(string pIDDETil,  string pJenis, decimal pD, decimal pA, decimal pB, decimal pHargaJual, decimal pHargaSetor, decimal Pkomisi, string ppIDCabang)
         {
             sql = "INSERT INTO [DBtiket].[dbo].[TBKomisiSemua]([IDDetil],[Jenis],[D],[A],[B],[HargaJual],[HargaSetor],[Komisi],[IDCabang])";
-            sql += " VALUES('" + SqlTeks(pIDDETil) + "' ,'" + SqlTeks(pJenis) + "'," + pD + "," + pA + "," + pB +"," + pHargaJual + "," +
-            pHargaSetor + "," + Pkomisi + ",'" + SqlTeks(ppIDCabang) + "')";
+            sql += " VALUES('" + SqlTeks(pIDDETil) + "' ,'" + SqlTeks(pJenis) + "'," + pD.ToString(CultureInfo.InvariantCulture) + "," + pA.ToString(CultureInfo.InvariantCulture) + "," + pB.ToString(CultureInfo.InvariantCulture) +"," + pHargaJual.ToString(CultureInfo.InvariantCulture) + "," +
+            pHargaSetor.ToString(CultureInfo.InvariantCulture) + "," + Pkomisi.ToString(CultureInfo.InvariantCulture) + ",'" + SqlTeks(ppIDCabang) + "')";
             DataSet ds = DataRepository.Provider.ExecuteDataSet
                             (CommandType.Text, sql);
         }
