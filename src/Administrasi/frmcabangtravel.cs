@@ -10,6 +10,7 @@ namespace TiketingAPP.Administrasi
     using System.Data;
     using System.Data.SqlClient;
     using System.Drawing;
+    using System.Globalization;
     using System.Windows.Forms;
     using TiketingAPP.Class;
     using Klik.Windows.Forms.v1.Common;
@@ -106,7 +107,16 @@ namespace TiketingAPP.Administrasi
         {
             // Throws when the combo text names no branch, so typed or blank text stops the search
             // before any query runs.
-            string str = CariCabang(this.cboidagen.Text).IdCabang.ToString();
+            TbCabang cabang;
+            try
+            {
+                cabang = CariCabang(this.cboidagen.Text);
+            }
+            catch (ArgumentOutOfRangeException)
+            {
+                return;
+            }
+            string str = cabang.IdCabang.ToString();
             this.sql = "SELECT * FROM [DBtiket].[dbo].[TBKomisitravel]";
             // Dates go out as MM/dd/yyyy regardless of the dd/MM/yyyy shown in the picker, and
             // tanggal is compared with '=' to that single day.
@@ -216,7 +226,16 @@ namespace TiketingAPP.Administrasi
 
         private void elButton2_Click(object sender, EventArgs e)
         {
-            string str = CariCabang(this.cboidagen.Text).IdCabang.ToString();
+            TbCabang cabang;
+            try
+            {
+                cabang = CariCabang(this.cboidagen.Text);
+            }
+            catch (ArgumentOutOfRangeException)
+            {
+                return;
+            }
+            string str = cabang.IdCabang.ToString();
             this.sql = "SELECT [IDDetil],[tanggal],[Nama],[JML],[Tujuan],[Harga],[Setor],[Fee],[IDcabang]";
             // Both ends of the between are date-only values, in the same MM/dd/yyyy form as the
             // other queries.
@@ -781,15 +800,15 @@ namespace TiketingAPP.Administrasi
             this.sql = this.sql + " ,[IDcabang])";
             this.sql = this.sql + " VALUES (";
             object sql = this.sql;
-            // ptanggal is written using the current culture's DateTime text inside quotes.
-            this.sql = string.Concat(new object[] { sql, " '", EscapeSql(this.pIDDetil), "'", " ,'", this.ptanggal, "'" });
+            // ptanggal is written as ISO 8601 text inside quotes.
+            this.sql = string.Concat(new object[] { sql, " '", EscapeSql(this.pIDDetil), "'", " ,'", this.ptanggal.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture), "'" });
             object obj4 = this.sql;
             this.sql = string.Concat(new object[] { obj4, " ,'", EscapeSql(this.pNama), "'", " ,", this.pJumlah, "" });
             this.sql = this.sql + " ,'" + EscapeSql(this.pTujuan) + "'";
             obj4 = this.sql;
-            // Decimals are written unquoted with the current culture, so a comma decimal separator
-            // would add extra values to the list.
-            this.sql = string.Concat(new object[] { obj4, " ,", this.pHarga, " ,", this.pSetor, " ,", this.pFee, "" });
+            // Decimals are written unquoted with the invariant culture, so the separator is always
+            // a dot.
+            this.sql = string.Concat(new object[] { obj4, " ,", this.pHarga.ToString(CultureInfo.InvariantCulture), " ,", this.pSetor.ToString(CultureInfo.InvariantCulture), " ,", this.pFee.ToString(CultureInfo.InvariantCulture), "" });
             this.sql = this.sql + " ,'" + EscapeSql(this.pIDcabang) + "')";
             ClsSetting.setReport(this.dt, this.sql);
         }
