@@ -156,9 +156,9 @@ namespace TiketingAPP.CetakTiket
             sql = sql+" ,[KeteranganLanjut] = '" + EscapeSql(txtketerangan.Text) + "'";
             sql = sql + " ,[Notiket] = '" + EscapeSql(txtnotiket.Text) + "'";
             sql = sql + " ,[Cash] = " + SqlNumber(txtcash.Text);
-            // The timestamp is written as a current-culture string. How the server reads it
-            // depends on that culture.
-            sql = sql + " ,[Update_Last] = '" + System.DateTime.Parse(System.DateTime.Now.ToString() )+ "'";
+            // The timestamp is written in the unseparated yyyyMMdd form, which the server reads
+            // the same way whatever the client culture.
+            sql = sql + " ,[Update_Last] = '" + System.DateTime.Now.ToString("yyyyMMdd HH:mm:ss", CultureInfo.InvariantCulture) + "'";
             sql = sql + " ,[User_Update] = '" + EscapeSql(ClsSetting.sUserFullname)+"'";
             // This updates every row carrying this booking number.
             sql = sql + " WHERE nobooking='" + EscapeSql(txtnobukti.Text)+"'";
@@ -177,7 +177,7 @@ namespace TiketingAPP.CetakTiket
             // The cash amount is stored on the booking as well as logged as outgoing cash in
             // Pengeluaran.
             sql = sql + " ,[Cash] = " + SqlNumber(txtcash.Text);
-            sql = sql + " ,[Update_Last] = '" + System.DateTime.Parse(System.DateTime.Now.ToString()) + "'";
+            sql = sql + " ,[Update_Last] = '" + System.DateTime.Now.ToString("yyyyMMdd HH:mm:ss", CultureInfo.InvariantCulture) + "'";
             sql = sql + " ,[User_Update] = '" + EscapeSql(ClsSetting.sUserFullname) + "'";
             sql = sql + " WHERE nobooking='" + EscapeSql(txtnobukti2.Text) + "'";
             // The booking update is already saved before the refund is logged. If Pengeluaran
@@ -236,13 +236,12 @@ namespace TiketingAPP.CetakTiket
 
                     tbs.Idtransaksi = txtnobukti2.Text;
                     tbs.Jenis = "Kas Keluar";
-                    // This uses the current culture, while SqlNumber uses the invariant one. The
-                    // same text can parse differently here than in the booking update.
-                    tbs.Nominal = decimal.Parse(txtcash.Text);
+                    // This uses the invariant culture, as SqlNumber does, so the same text parses
+                    // the same way here as in the booking update.
+                    tbs.Nominal = decimal.Parse(txtcash.Text, NumberStyles.Float, CultureInfo.InvariantCulture);
                     tbs.Ket = txtketerangan.Text + "-" + UserPosting;
-                    // Only the date is kept; the time of day is dropped by the round trip through
-                    // a date-only string.
-                    tbs.Tanggal = System.DateTime.Parse(System.DateTime.Now.ToString("MM/dd/yyyy"));
+                    // Only the date is kept; the time of day is dropped.
+                    tbs.Tanggal = System.DateTime.Now.Date;
                     tbs.Nama = "Cancel Tiket Bus - " + txtnobukti2.Text;
                     tbs.NamaUser = ClsSetting.sUserFullname;
                     Tbtransaksilains.Insert(tbs);
