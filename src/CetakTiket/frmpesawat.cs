@@ -121,7 +121,7 @@ namespace TiketingAPP.CetakTiket
             // the SQL always gets a dot separator. For example, "1500,5" under a comma culture is
             // written as 1500.5. Empty or non-numeric text throws here, before any SQL is sent.
             sql = sql + " ,[Cash] = " + decimal.Parse(txtcash.Text).ToString(CultureInfo.InvariantCulture) + "";
-            sql = sql + " ,[Update_Last] = '" + DateTime.Parse(DateTime.Now.ToString()) + "'";
+            sql = sql + " ,[Update_Last] = '" + DateTime.Now.ToString("yyyy-MM-dd'T'HH:mm:ss", CultureInfo.InvariantCulture) + "'";
             sql = sql + " ,[User_Update] = '" + SqlText(ClsSetting.sUserFullname) + "'";
             // The row to update is chosen by the text in txtnobukti, which buttonItem2_Click fills
             // from the last clicked IDDetil.
@@ -146,9 +146,9 @@ namespace TiketingAPP.CetakTiket
                     dataGet.Jenis = "Kas Keluar";
                     dataGet.Nominal = decimal.Parse(txtcash.Text);
                     dataGet.Ket = txtketerangan.Text + "-" + cabang;
-                    // Formatting and then parsing again drops the time of day, so the transaction
+                    // DateTime.Today has no time of day, so the transaction
                     // carries only today's date.
-                    dataGet.Tanggal = DateTime.Parse(DateTime.Now.ToString("MM/dd/yyyy"));
+                    dataGet.Tanggal = DateTime.Today;
                     dataGet.Nama = "Cancel Tiket Pesawat - " + txtnobukti.Text;
                     dataGet.NamaUser = ClsSetting.sUserFullname;
                     serviceTL.Insert(dataGet);
