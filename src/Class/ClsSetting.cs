@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.Runtime.InteropServices;
 using System.Data;
+using System.Globalization;
 using TiketingAPP;
 using DBtiket.Servise;
 using DBtiket.Data;
@@ -486,12 +487,12 @@ namespace TiketingAPP.Class
 
         public static void SimpanBON(string IDCabang, string IDTransaksi, decimal Nominal, decimal Bayar, decimal Sisa, decimal Pelunasan, string Keterangan, string Pnama, DateTime TanggalBerangkat)
         {
-            DateTime date = DateTime.Parse(DateTime.Now.ToString("MM/dd/yyyy"));
+            DateTime date = DateTime.Today;
                 DST ds = new DST();
                 sSQL = "INSERT INTO [DBtiket].[dbo].[TBTranscabangbon]([IDCabang],[IDTransaksi],[Nama],[Tanggal],[Nominal],";
                 sSQL += " [Bayar],[Sisa],[Pelunasan],[Keterangan],[TanggalBerangkat])";
-                sSQL += " VALUES('" + (IDCabang ?? "").Replace("'", "''") + "','" + (IDTransaksi ?? "").Replace("'", "''") + "','" + (Pnama ?? "").Replace("'", "''") + "','" + date + "'," ; 
-                sSQL += " " + Nominal + "," + Bayar + "," + Sisa + "," + Pelunasan + ",'" + (Keterangan ?? "").Replace("'", "''") + "','" + TanggalBerangkat + "')";
+                sSQL += " VALUES('" + (IDCabang ?? "").Replace("'", "''") + "','" + (IDTransaksi ?? "").Replace("'", "''") + "','" + (Pnama ?? "").Replace("'", "''") + "','" + date.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "'," ; 
+                sSQL += " " + Nominal.ToString(CultureInfo.InvariantCulture) + "," + Bayar.ToString(CultureInfo.InvariantCulture) + "," + Sisa.ToString(CultureInfo.InvariantCulture) + "," + Pelunasan.ToString(CultureInfo.InvariantCulture) + ",'" + (Keterangan ?? "").Replace("'", "''") + "','" + TanggalBerangkat.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture) + "')";
                 DataSet dts = setReport(ds, sSQL);
         }
 
