@@ -403,29 +403,28 @@ namespace TiketingAPP.Copy
                 item.Desa = txtdesa.Text;
                 item.KodeKapal = KodeKapal;
                 item.Perusahaan = txtperusahaan.Text;
-                // Formatting to "MM/dd/yyyy" and parsing back drops the time of day. The time
-                // pickers are handled the same way with "HH : mm", which keeps only hour and
-                // minute.
-                item.TglBerangkat = DateTime.Parse(txttglberangkat.Value.ToString("MM/dd/yyyy"));
+                // Taking the Date part drops the time of day. The time pickers are formatted
+                // with "HH : mm" and parsed back, which keeps only hour and minute.
+                item.TglBerangkat = txttglberangkat.Value.Date;
                 item.Jam = DateTime.Parse(txtjamawal.Value.ToString("HH : mm"));
                 item.BerangkatDari = txtberangkatdari.Text;
-                item.Tanggal = DateTime.Parse(txttglberangkatdari.Value.ToString("MM/dd/yyyy"));
+                item.Tanggal = txttglberangkatdari.Value.Date;
                 item.JamDari = DateTime.Parse(txtjamberangkatdari.Value.ToString("HH : mm"));
-                item.Tgltrans = DateTime.Parse(System.DateTime.Now.ToString("MM/dd/yyyy"));
+                item.Tgltrans = System.DateTime.Now.Date;
                 item.Diskon = decimal.Parse(txtdiskon.Text);
                 item.Jumlah = decimal.Parse(txtjumlah.Text);
                 item.Bayar = decimal.Parse(txtbayar.Text);
                 item.Sisa = decimal.Parse(txtsisa.Text);
 
-                item.Kodeagen = ClsSetting.pNamaAgen;
+                item.Kodeagen = dp.Kodeagen;
                 item.GrandTotal = decimal.Parse(txtgt.Text);
-                dp.Peg = ClsSetting.sUserFullname;
-                dp.Tt = DateTime.Parse(System.DateTime.Now.ToString());
+                item.Peg = ClsSetting.sUserFullname;
+                item.Tt = System.DateTime.Now;
                 item.Rombongan = "";
                 DBtiket.Data.DataRepository.TbJualTiketKapalProvider.Save(item);
                 // The branch transaction records the amount actually paid (Bayar), not the total.
                 Simpantrans(gg, System.DateTime.Now.ToString(), decimal.Parse(txtbayar.Text), pKodeagen);
-                ClsSetting.SimpanBON(pKodeagen, txtid.Text, decimal.Parse(txtjumlah.Text), decimal.Parse(txtbayar.Text), decimal.Parse(txtsisa.Text), 0, "", txturaian.Text, DateTime.Parse(txttglberangkat.Value.ToString("MM/dd/yyyy")));
+                ClsSetting.SimpanBON(pKodeagen, txtid.Text, decimal.Parse(txtjumlah.Text), decimal.Parse(txtbayar.Text), decimal.Parse(txtsisa.Text), 0, "", txturaian.Text, txttglberangkat.Value.Date);
 
                 // Creates the piutang table on first use, so that the insert below finds it on a
                 // fresh database.
@@ -676,11 +675,15 @@ namespace TiketingAPP.Copy
             {
                 Harga = decimal.Parse(txthargakhusus.Text);
             }
+            int jumlahBaris = dt.TbJualKapal.Rows.Count;
             AddDTTable();
             // Jumlah is the running grand total of all passenger rows. txtgt shows it, and DelRow
             // subtracts from it.
-            Jumlah += Harga;
-            txtgt.Text = Jumlah.ToString();
+            if (dt.TbJualKapal.Rows.Count > jumlahBaris)
+            {
+                Jumlah += Harga;
+                txtgt.Text = Jumlah.ToString();
+            }
         }
         decimal HargaDewasa;
 
