@@ -5,6 +5,7 @@ using Klik.Windows.Forms.v1.Common;
 using Klik.Windows.Forms.v1.EntryLib;
 using System.Data.SqlClient;
 using System.Data;
+using System.Globalization;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using TiketingAPP.Class;
@@ -88,9 +89,13 @@ namespace TiketingAPP.Copy
                 if (elCheckBox2.Checked == false)
                 { HitungHarga(); }
                 else { Harga = decimal.Parse(txthargakhusus.Text); }
+                int jmlBaris = dt.TbJualKapal.Rows.Count;
                 AddDTTable();
+                if (dt.TbJualKapal.Rows.Count > jmlBaris)
+                {
                  Jumlah= Jumlah + Harga;
                  this.txtgt.Text = Jumlah.ToString();
+                }
             }
             catch
             { }
@@ -173,7 +178,7 @@ namespace TiketingAPP.Copy
             ht.NoBukti = IdTransaksi2;
             ht.NoAkun = "21100000";
             ht.KodeDetailHutang = txtid.Text;
-            ht.TglTransaksi = DateTime.Parse(DateTime.Now.ToString("MM/dd/yyyy"));
+            ht.TglTransaksi = DateTime.Now.Date;
             ht.Nominal = decimal.Parse(txtgt.Text);
             ht.Pembayaran = "Belum Lunas";
             ht.Perusahaan = this.txtperusahaan.Text;
@@ -187,7 +192,7 @@ namespace TiketingAPP.Copy
             pt.NoBukti = IdTransaksi2;
             pt.NoAkun = "11300000";
 			pt.IdTransaksi = txtid.Text;
-			pt.TglTransaksi = DateTime.Parse(DateTime.Now.ToString("MM/dd/yyyy"));
+			pt.TglTransaksi = DateTime.Now.Date;
 			pt.Nominal = decimal.Parse(txtgt.Text);
 			pt.Pembayaran = "Belum Lunas";
 			pt.Agen = ClsSetting.pNamaAgen;
@@ -280,12 +285,12 @@ namespace TiketingAPP.Copy
 				dp.Desa = txtdesa.Text;
 				dp.KodePesawat = txtkodekapal.Text;
 				dp.Perusahaan = txtperusahaan.Text;
-				dp.TglBerangkat = DateTime.Parse(txttglberangkat.Value.ToString("MM/dd/yyyy"));
+				dp.TglBerangkat = txttglberangkat.Value.Date;
 				dp.Jam = DateTime.Parse(txtjamawal.Value.ToString("HH : mm"));
 				dp.BerangkatDari = txtberangkatdari.Text;
-				dp.Tanggal = DateTime.Parse(txttglberangkatdari.Value.ToString("MM/dd/yyyy"));
+				dp.Tanggal = txttglberangkatdari.Value.Date;
 				dp.JamDari = DateTime.Parse(txtjamberangkatdari.Value.ToString("HH : mm"));
-				dp.Tgltrans = DateTime.Parse(System.DateTime.Now.ToString("MM/dd/yyyy"));
+				dp.Tgltrans = System.DateTime.Now.Date;
 				dp.Diskon = decimal.Parse(txtdiskon.Text);
 				dp.Jumlah = decimal.Parse(txtjumlah.Text);
 				dp.Bayar = decimal.Parse(txtbayar.Text);
@@ -296,8 +301,8 @@ namespace TiketingAPP.Copy
 				dp.Tt = DateTime.Parse(DateTime.Now.ToString());
 				ds.Insert(dp);
 				Simpantrans(gg, System.DateTime.Now.ToString(), decimal.Parse(txtbayar.Text), pKodeagen);
-				ClsSetting.SimpanBON(pKodeagen, txtid.Text, decimal.Parse(txtjumlah.Text), decimal.Parse(txtbayar.Text), decimal.Parse(txtsisa.Text), 0, "", txturaian.Text, DateTime.Parse(txttglberangkat.Value.ToString("MM/dd/yyyy")));
-				sql = ("insert into piutang (idtrans,tgltrans,IDAgen,nominal)values('" + SqlValue(gg) + "','" + DateTime.Parse(System.DateTime.Now.ToString("MM/dd/yyyy")) + "','" + SqlValue(pKodeagen) + "'," + decimal.Parse(txtgt.Text) + ")");
+				ClsSetting.SimpanBON(pKodeagen, txtid.Text, decimal.Parse(txtjumlah.Text), decimal.Parse(txtbayar.Text), decimal.Parse(txtsisa.Text), 0, "", txturaian.Text, txttglberangkat.Value.Date);
+				sql = ("insert into piutang (idtrans,tgltrans,IDAgen,nominal)values('" + SqlValue(gg) + "','" + System.DateTime.Now.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "','" + SqlValue(pKodeagen) + "'," + decimal.Parse(txtgt.Text).ToString(CultureInfo.InvariantCulture) + ")");
 				DataSet ds2 = ClsSetting.setReport(dt, sql);
 				foreach (DataRow dr7 in dt.TbJualKapal.Rows)
 				{
@@ -453,6 +458,7 @@ namespace TiketingAPP.Copy
 			DataKosong();
 			isi_agen();
             lblxx.Text = "";
+            Jumlah = 0;
 		}
         void BuatKode()
         {
