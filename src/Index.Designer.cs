@@ -2144,6 +2144,7 @@ namespace TiketingAPP
             this.ribbonPanel2.ResumeLayout(false);
             this.ribbonPanel5.ResumeLayout(false);
             this.ribbonPanel4.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.kFormManager1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.elRichPanel1)).EndInit();
             this.elRichPanel1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.elButton2)).EndInit();
