@@ -431,6 +431,7 @@ namespace TiketingAPP
             }
             else if (e.HeaderButton == headerButton6)
             {
+                Edit = false;
                 txtid.Enabled = true;
                 txtkode.Enabled = true;
                 txtnama.Enabled = true;
@@ -463,6 +464,7 @@ namespace TiketingAPP
                 txtid.Enabled = true;
                 txtkode.Enabled = true;
                 txtnama.Enabled = true;
+                Edit = false;
                 BuatKode();
                 txtkode.Focus();
                 e.Handled = true;
@@ -483,7 +485,7 @@ namespace TiketingAPP
                 Edit = true;
                 e.Handled = true;
             }
-            else if (e.KeyCode == Keys.Delete)
+            else if (e.KeyCode == Keys.Delete && !groupBox1.ContainsFocus)
             {
                 HapusData(ID);
                 e.Handled = true;
