@@ -38,9 +38,9 @@ namespace TiketingAPP
                 noKode = "BM";
             }
 
-            DateTime Date1 = DateTime.Parse(DateTime.Now.ToString());
+            DateTime Date1 = DateTime.Now;
             // Tgl is today at midnight. TglS is the form used to match the Tanggal column.
-            DateTime Tgl = DateTime.Parse(Date1.ToString("MM/dd/yyyy"));
+            DateTime Tgl = Date1.Date;
 
             string TglS = Tgl.ToString("MM/dd/yyyy");
             string tgla = Tgl.ToString("ddMMyy");
@@ -80,13 +80,13 @@ namespace TiketingAPP
 
         /// <summary>
         /// Writes the journal header and its balanced debit and credit lines, all under NoBukti
-        /// from textBox1. Each block is wrapped separately, so a failure in one does not stop the
-        /// next.
+        /// from textBox1. A header failure goes to the caller and no lines are written. Each detail
+        /// block is wrapped separately, so a failure in one does not stop the next.
         /// </summary>
         private void SimpanSmua()
         {
-            DateTime Date1 = DateTime.Parse(DateTime.Now.ToString());
-            DateTime Tgl = DateTime.Parse(Date1.ToString("MM/dd/yyyy"));
+            DateTime Date1 = DateTime.Now;
+            DateTime Tgl = Date1.Date;
 
             string TglS = Tgl.ToString("MM/dd/yyyy");
 
@@ -126,7 +126,7 @@ namespace TiketingAPP
             try
             {
                 // Only the first row with status 1 supplies EntryNum. With no such row the header
-                // is not saved, but the detail lines still are.
+                // is not saved and the error goes to the caller, so no detail lines are written.
                 string strSqlCari = "SELECT EntryNum FROM TB_AK_Status where status = '1'";
                 DataSet dataSet = DataRepository.Provider.ExecuteDataSet(CommandType.Text, strSqlCari);
                 int entry = int.Parse(dataSet.Tables[0].Rows[0]["EntryNum"].ToString());
@@ -139,7 +139,7 @@ namespace TiketingAPP
                 tAks.JournalNum = idAccs;
                 DataRepository.TbAkTransaksiProvider.Save(tAks);
             }
-            catch { }
+            catch { throw; }
 
             //Simpan Detailnya Akun Debet
             try
@@ -274,7 +274,7 @@ namespace TiketingAPP
 
         /// <summary>
         /// Saves the settlement row. Empty amount boxes count as zero, but txtKurangBay must hold a
-        /// number or nothing is saved.
+        /// number or nothing is saved and the error goes to the caller.
         /// </summary>
         private void simpanpiut()
         {
@@ -402,7 +402,7 @@ namespace TiketingAPP
                     catch { }
                 }
             }
-            catch { }
+            catch { throw; }
         }
 
         /// <summary>
@@ -412,7 +412,6 @@ namespace TiketingAPP
         /// </summary>
         private void elButton3_Click(object sender, EventArgs e)
         {
-            decimal op = decimal.Parse(txtDoor.Text);
             decimal dp;
             if (elEntryBox7.Text == "")
             {
