@@ -185,8 +185,8 @@ namespace TiketingAPP
 
             else if (e.HeaderButton == headerButton6)
             {
-                // This matches F2 but does not change Edit. Saving therefore inserts unless edit
-                // mode was turned on earlier.
+                // This matches F2: Edit is turned off, so saving inserts.
+                Edit = false;
                 txtid.Enabled = true;
                 txtkode.Enabled = true;
                 txtnama.Enabled = true;
@@ -219,6 +219,7 @@ namespace TiketingAPP
                 txtid.Enabled = true;
                 txtkode.Enabled = true;
                 txtnama.Enabled = true;   
+                Edit = false;
                 BuatKode(); 
                 txtkode.Focus();
                 e.Handled = true;
@@ -235,11 +236,11 @@ namespace TiketingAPP
             }
             else if (e.KeyCode == Keys.F3)
             {
-                kontrolhidup();
+                kontrolhidup2();
                 Edit = true;
                 e.Handled = true;
             }
-            else if (e.KeyCode == Keys.Delete)
+            else if (e.KeyCode == Keys.Delete && !groupBox1.ContainsFocus)
             {
                 HapusData(ID);
                 e.Handled = true;
