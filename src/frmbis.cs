@@ -171,7 +171,7 @@ namespace TiketingAPP
 		}
 
         /// <summary>
-        /// This enters edit mode: fields are enabled and Edit is set before the ID is regenerated.
+        /// This enters edit mode: fields are enabled and Edit is set; the ID of the selected row is kept.
         /// </summary>
         private void kontrolhidup()
         {
@@ -180,7 +180,6 @@ namespace TiketingAPP
             txtnama.Enabled = true;
 
             Edit = true;
-            BuatKode();
         }
         private void frmbis_Load(object sender, EventArgs e)
         {
@@ -227,8 +226,9 @@ namespace TiketingAPP
                     }
                     else if (e.HeaderButton == headerButton6)
                     {
-                        // This starts a new entry. Fields are enabled but Edit stays as it was, so
-                        // after a reload a save inserts.
+                        // This starts a new entry. Fields are enabled and Edit is turned off, so
+                        // a save inserts.
+                        Edit = false;
                         txtid.Enabled = true;
                         txtkode.Enabled = true;
                         txtnama.Enabled = true;
@@ -262,13 +262,14 @@ namespace TiketingAPP
         }
 
         /// <summary>
-        /// F2 starts a new entry, F3 edits, F5 saves, F4 and F6 reload, and Delete removes the
-        /// selected bus. Handled stops the key from reaching the focused control.
+        /// F2 starts a new entry, F3 edits, F5 saves, F4 and F6 reload, and Delete, outside the entry
+        /// boxes, removes the selected bus. Handled stops the key from reaching the focused control.
         /// </summary>
         private void frmbis_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.F2)
             {
+                Edit = false;
                 txtid.Enabled = true;
                 txtkode.Enabled = true;
                 txtnama.Enabled = true;
@@ -296,7 +297,7 @@ namespace TiketingAPP
                 Edit = true;
                 e.Handled = true;
             }
-            else if (e.KeyCode == Keys.Delete)
+            else if (e.KeyCode == Keys.Delete && !groupBox1.ContainsFocus)
             {
                 HapusData(ID);
                 e.Handled = true;
@@ -344,6 +345,7 @@ namespace TiketingAPP
                     }
                     else if (e.HeaderButton == headerButton6)
                     {
+                        Edit = false;
                         txtid.Enabled = true;
                         txtkode.Enabled = true;
                         txtnama.Enabled = true;
