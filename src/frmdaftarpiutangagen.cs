@@ -1315,7 +1315,7 @@ namespace TiketingAPP
                     sql = "select isnull(sum(a.jumlah),0) As Jumlah ";
                     sql += " from transaksiagendetil_bayar a,transaksiagendetil b,transaksiagen c";
                     sql += " where a.iddetil=b.iddetil and b.notrans=c.notrans and c.KodeAgen='" + dc1.Tables[0].Rows[i]["idagen"].ToString() + "'";
-                    sql += " and a.tglbayar between '1/1/2013' and '" + tg + "'";
+                    sql += " and a.tglbayar between '1/1/2011' and '" + tg + "'";
 
                     DataSet dc5 = DataRepository.Provider.ExecuteDataSet(CommandType.Text, sql);
 
@@ -1358,7 +1358,7 @@ namespace TiketingAPP
                     sql = "select isnull(sum(a.jumlah),0) As Jumlah ";
                     sql += " from transaksiagendetil_bayar a,transaksiagendetil b,transaksiagen c";
                     sql += " where a.iddetil=b.iddetil and b.notrans=c.notrans and c.KodeAgen='" + dc1.Tables[0].Rows[i]["idagen"].ToString() + "'";
-                    sql += " and a.tglbayar between '1/1/2013' and '" + tg + "'";
+                    sql += " and a.tglbayar between '1/1/2011' and '" + tg + "'";
 
                     DataSet dc5 = DataRepository.Provider.ExecuteDataSet(CommandType.Text, sql);
 
@@ -1449,7 +1449,12 @@ namespace TiketingAPP
 
         private void elButton4_Click(object sender, EventArgs e)
         {
-            if (decimal.Parse(txtbayar.Text) > decimal.Parse(txttotalpiutang.Text))
+            decimal nBayar, nPiutang;
+            if (!decimal.TryParse(txtbayar.Text, out nBayar) || !decimal.TryParse(txttotalpiutang.Text, out nPiutang))
+            {
+                MessageBox.Show("Nominal Bayar Tidak Valid", TiketingAPP.Class.ClsSetting.sMessageBox);
+            }
+            else if (nBayar > nPiutang)
             {
                 MessageBox.Show("Pembayaran Lebih Besar Dari Total Piutang", TiketingAPP.Class.ClsSetting.sMessageBox);
             }
@@ -1978,6 +1983,11 @@ namespace TiketingAPP
 
         private void elButton11_Click(object sender, EventArgs e)
         {
+            if (string.IsNullOrEmpty(ID))
+            {
+                MessageBox.Show("Pilih Data Agen Terlebih Dahulu", TiketingAPP.Class.ClsSetting.sMessageBox);
+                return;
+            }
             gcta.Visible = false;
             
             Cekbon();

@@ -68,6 +68,9 @@ namespace TiketingAPP.Tests
             TestApp.Invoke(f, "dataGridViewX1_CellClick", new DataGridViewCellEventArgs(0, 0));
             TestApp.Invoke(f, "buttonItem3_Click");
             Assert.Equal("200000", f.Controls.Find("txttotalpiutang", true)[0].Text);
+            Isi(f, "txtbayar", "");
+            TestApp.Run(() => TestApp.Invoke(f, "elButton4_Click"));
+            Assert.Equal("Nominal Bayar Tidak Valid", TestApp.Messages.Single());
             Isi(f, "txtbayar", "150000");
             TestApp.Run(() => TestApp.Invoke(f, "elButton4_Click"));
 
