@@ -291,13 +291,14 @@ namespace TiketingAPP
             }
             catch
             {
-                MessageBox.Show("Gagal", ClsSetting.sMessageBox);
+                throw;
             }
 
             // Detail lines are saved one per grid row after the header and use the same NoBukti. A
-            // row that throws is skipped on its own, so the other rows are still saved.
+            // row that throws stops the save and the error is passed on to the caller.
             for (int z = 0; z <= elDataGridView1.Rows.Count - 1; z++)
             {
+                if (elDataGridView1.Rows[z].IsNewRow) continue;
                 try
                 {
                     TbAkDetailTransaksi dt = new TbAkDetailTransaksi();
@@ -337,7 +338,7 @@ namespace TiketingAPP
                     DataRepository.TbAkDetailTransaksiProvider.Save(dt);
 
                 }
-                catch { }
+                catch { throw; }
 
             }
         }
@@ -503,6 +504,7 @@ namespace TiketingAPP
         /// </summary>
         private void elDataGridView1_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0) return;
             set = elDataGridView1["NoAkun", e.RowIndex].Value.ToString();
             key = elDataGridView1["NoAkun", e.RowIndex].Value.ToString();
             index = e.RowIndex;
