@@ -67,6 +67,7 @@ namespace TiketingAPP
             else if (e.HeaderButton == headerButton6)
             {
                 kontrolhidup();
+                Edit = false;
             }
         }
 
@@ -206,6 +207,7 @@ namespace TiketingAPP
             {
                 this.kontrolhidup();
                 this.BuatKode();
+                Edit = false;
                 e.Handled = true;
             }
             else if (e.KeyCode == Keys.F4)
@@ -224,10 +226,10 @@ namespace TiketingAPP
                 Edit = true;
                 e.Handled = true;
             }
-            else if (e.KeyCode == Keys.Delete)
+            else if (e.KeyCode == Keys.Delete && !groupBox1.ContainsFocus && !grbis.ContainsFocus && !grkota.ContainsFocus)
             {
-                // The Delete key is handled at form level. Pressing it while typing in a box also
-                // deletes the selected fare.
+                // The Delete key is handled at form level. It deletes the selected fare only while
+                // no entry or search box has focus.
                 HapusData(IDHarga);
                 e.Handled = true;
             }
@@ -430,8 +432,10 @@ namespace TiketingAPP
                 }
                 else
                 {
-                    // This branch has no try/catch. An empty or non-numeric price field makes
-                    // decimal.Parse throw out of SimpanData, and Edit stays true.
+                    // An empty or non-numeric price field makes decimal.Parse throw. The error is
+                    // reported, and Edit stays true.
+                    try
+                    {
                     dp.Kode = txtid.Text;
                     dp.Asal = txtasal.Text;
                     dp.Tujuan = txttujuan.Text;
@@ -457,6 +461,11 @@ namespace TiketingAPP
                     KodeBis = "";
                     KodeKotaAsal = "";
                     KodeKotaTujuan = "";
+                    }
+                    catch (Exception Err)
+                    {
+                        ClsSetting.setMessageBox(Err.ToString(), 0);
+                    }
                 }
             }
             else
