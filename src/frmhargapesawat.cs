@@ -77,7 +77,8 @@ namespace TiketingAPP
                 }
                 else
                 {
-
+                    try
+                    {
                     dp.Kode = txtid.Text;
                     dp.Asal = txtasal.Text;
                     dp.Tujuan = txttujuan.Text;
@@ -106,6 +107,11 @@ namespace TiketingAPP
                     KodeBis = "";
                     KodeKotaAsal = "";
                     KodeKotaTujuan = "";
+                    }
+                    catch (Exception ae)
+                    {
+                        ClsSetting.setMessageBox(ae.ToString(), 0);
+                    }
                 }
                
             }
@@ -319,7 +325,7 @@ namespace TiketingAPP
                 SimpanData();
                
             }
-            // Edit is set only by this button and F3. The add button leaves Edit as it is.
+            // Edit is set only by this button and F3. The add button resets Edit.
             if (e.HeaderButton == headerButton5)
             {
               
@@ -331,6 +337,7 @@ namespace TiketingAPP
             if (e.HeaderButton == headerButton6)
             {
                 kontrolhidup();
+                Edit = false;
 
             }
         }
@@ -485,6 +492,7 @@ namespace TiketingAPP
             if (e.KeyCode == Keys.F2)
             {
                 kontrolhidup();
+                Edit = false;
                 BuatKode();
                 e.Handled = true; 
             }
@@ -506,7 +514,7 @@ namespace TiketingAPP
             }
             // Delete removes the row last clicked in the main grid. IDHarga stays set after the
             // deletion until another row is clicked.
-            if (e.KeyCode == Keys.Delete)
+            if (e.KeyCode == Keys.Delete && !groupBox1.ContainsFocus && !grbis.ContainsFocus && !grkota.ContainsFocus)
             {
                 HapusData(IDHarga);
                 e.Handled = true; 
