@@ -1036,9 +1036,9 @@ namespace TiketingAPP
 
 
 
-            // The check also passes for zero rows. Reading Rows[0] then throws, and the catch
-            // keeps the previously loaded prices and company.
-            if (dscon.Tables[0].Rows.Count >= 0)
+            // With no matching row the prices and plane code are cleared so that an earlier
+            // route's values are not used.
+            if (dscon.Tables[0].Rows.Count > 0)
             {
 
                 try
@@ -1062,6 +1062,14 @@ namespace TiketingAPP
                 catch
                 {
                 }
+            }
+            else
+            {
+                Transportasi = 0; Asuransi = 0; Komisi = 0; KomisiAgen = 0;
+                HargaDewasa = 0; HargaAnak = 0; HargaBayi = 0; Harga = 0;
+                KodeKapal = null;
+                txtharga.Text = "";
+                lbll.Text = "";
             }
 
         }

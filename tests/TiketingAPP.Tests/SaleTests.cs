@@ -113,8 +113,11 @@ namespace TiketingAPP.Tests
             Jalan(f, "txtcetak=" + form[0], "buttonX4_Click");
             Assert.Equal("Resi Tiket Pesawat", TestApp.ReportTitles.Single());
             Assert.Equal(2, TestApp.Reports[0].Rows.Count);
-            // The next sale starts from 0, not from this one's total.
+            // The reload shows the first cities again, a route with no fare, so no old price is used.
             Jalan(f, "footer:headerButton6", "txtnama=Dodi", "txtumur=30", "btnadd_Click");
+            Assert.Equal(new[] { "Surabaya", "Surabaya", "0" }, Tampil(f, "cboasal", "cbotujuan", "txtgt"));
+            // The next sale starts from 0, not from this one's total.
+            Jalan(f, "cbotujuan=Banjarmasin", "dataGridViewX1_CellClick@0", "btndelete_Click", "txtnama=Dodi", "txtumur=30", "btnadd_Click");
             Assert.Equal("920000", Tampil(f, "txtgt")[0]);
             f.MdiParent.Close();
         }
