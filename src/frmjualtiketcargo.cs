@@ -3,6 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Data.OleDb;
+using System.Globalization;
 using TiketingAPP.Class;
 using DBtiket.Entities;
 using DBtiket.Data;
@@ -220,7 +221,7 @@ namespace TiketingAPP
                 dp.Idtran = txtnobooking.Text;
                
                 dp.Nohp = txtnohp.Text;
-                dp.Tgltran = DateTime.Parse(DateTime.Now.ToString("MM/dd/yyyy"));
+                dp.Tgltran = DateTime.Today;
                 // With no agent picked, the logged-in agent setting is stored as the agent code.
                 if (txtkodeagen.Text == "")
                 {
@@ -238,7 +239,7 @@ namespace TiketingAPP
                 // ends up in the catch below.
                 dp.Harga = decimal.Parse(txthargatiket.Text);
                 dp.Jml = int.Parse(txtjumlah.Text);
-                dp.Tglkirim = DateTime.Parse(txttglberangkat.Value.ToString("MM/dd/yyyy"));
+                dp.Tglkirim = txttglberangkat.Value.Date;
                 // The time is rebuilt from an "HH : mm" string. DateTime.Parse then fills in
                 // today's date, so only the hour and minute carry meaning.
                 dp.Jam = DateTime.Parse(txtjam.Value.ToString("HH : mm"));
@@ -277,7 +278,7 @@ namespace TiketingAPP
                 // The receivable header records the pre-discount total (txttotal), not
                 // txtjumlahuang or txtsisa. IDtrans is the primary key, so a booking number can
                 // appear only once.
-                sql = "insert into piutang (idtrans,tgltrans,IDAgen,nominal)values('" + Kutip(txtnobooking.Text) + "','" + DateTime.Parse(DateTime.Now.ToString("MM/dd/yyyy")) + "','" + Kutip(ClsSetting.pNamaAgen) + "'," + decimal.Parse(txttotal.Text) + ")";
+                sql = "insert into piutang (idtrans,tgltrans,IDAgen,nominal)values('" + Kutip(txtnobooking.Text) + "','" + DateTime.Today.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "','" + Kutip(ClsSetting.pNamaAgen) + "'," + decimal.Parse(txttotal.Text) + ")";
                 DataSet os = ClsSetting.setReport(dt, sql);
 
 
@@ -740,7 +741,7 @@ namespace TiketingAPP
 
         private void elEntryBox2_TextChanged(object sender, EventArgs e)
         {
-            string sql = "select * from TbPaket where Nama like '" + Kutip(elEntryBox2.Text) + "%'";
+            string sql = "select * from Tbcargo where Nama like '" + Kutip(elEntryBox2.Text) + "%'";
             DST dt = new DST();
             DataSet ds = ClsSetting.setReport(dt, sql);
             gBis.DataSource = ds.Tables[0];

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Globalization;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
@@ -51,7 +52,7 @@ namespace TiketingAPP.Tests
             SqlCommand cmd = new SqlCommand(sql);
             cmd.Parameters.AddWithValue("@nb", nb);
             return DataRepository.Provider.ExecuteDataSet(cmd).Tables[0].Rows.Cast<DataRow>().SelectMany(r => r.ItemArray)
-                .Select(v => v is string ? v : Convert.ToDecimal(v)).ToArray();
+                .Select(v => v is string || v is DateTime ? v : Convert.ToDecimal(v)).ToArray();
         }
 
         internal static void Kota()
@@ -165,15 +166,21 @@ namespace TiketingAPP.Tests
         [Fact]
         public void A_cargo_sale_of_two_pieces_writes_the_sale_and_the_receivable()
         {
+            // On a day-first, comma-decimal machine the dates are still today's.
+            CultureInfo culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("id-ID");
             new TbCargoService().Insert(new TbCargo { Idcargo = "CRG-1", Kode = "DK", Nama = "Dakota" });
-            Form f = Jalan(null, "menu:buttonItem5_Click", "footer:headerButton6", "elButton2_Click", "gBis_CellClick@0", "gBis_CellDoubleClick@0",
+            // The carrier is picked from the list filtered by the search box.
+            Form f = Jalan(null, "menu:buttonItem5_Click", "footer:headerButton6", "elButton2_Click", "elEntryBox2=Dak", "gBis_CellClick@0", "gBis_CellDoubleClick@0",
                 "txtnama=Budi", "txttujuan=Malang", "txthargatiket=30000", "txtjumlah=2", "txtdiskon=5000", "txtbayar=20000");
             string[] form = Tampil(f, "txtnobooking", "txttotal", "txtjumlahuang", "txtsisa");
             Jalan(f, "footer:headerButton4");
 
             Assert.Equal(new[] { "60000", "55000", "35000" }, form.Skip(1));
             Assert.Equal(new object[] { "CRG-1", 60000m, 20000m, 35000m }, Baris("select kodecargo, total, bayar, bon from TBjualcargo where IDtran=@nb", form[0]));
+            CultureInfo.CurrentCulture = culture;
             Assert.Equal(new object[] { 60000m, 30000m, 2m }, Baris("select p.Nominal, d.HargaTiket, d.paket from piutang p join piutangdetil d on d.IDtrans = p.IDtrans where p.IDtrans=@nb", form[0]));
+            Assert.Equal(new object[] { DateTime.Today, DateTime.Today }, Baris("select p.tgltrans, c.tgltran from piutang p join TBjualcargo c on c.IDtran = p.IDtrans where p.IDtrans=@nb", form[0]));
             Assert.Equal("Dakota", TestApp.Reports.Single().Rows[0]["Kapal"]);
             Jalan(f, "txtcetak=" + form[0], "buttonX4_Click");
             Assert.Equal("Resi Cargo", TestApp.ReportTitles.Single());
