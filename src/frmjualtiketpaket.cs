@@ -249,7 +249,7 @@ namespace TiketingAPP
                 }
                 dp.Harga = decimal.Parse(txthargatiket.Text);
                 dp.Jml = int.Parse(txtjumlah.Text);
-                dp.Tglkirim = DateTime.Parse(txttglberangkat.Value.ToString("MM/dd/yyyy"));
+                dp.Tglkirim = txttglberangkat.Value.Date;
                 // Only the hour and minute matter. The parsed value takes today's date with the
                 // picked time, in 24-hour form.
                 dp.Jam = DateTime.Parse(txtjam.Value.ToString("HH : mm"));
@@ -328,7 +328,7 @@ namespace TiketingAPP
                 // iddetil reuses the booking number, and that column is the primary key. Saving
                 // the same booking twice fails here, after the TbjualPaket and piutang rows have
                 // already been inserted.
-                sql = "insert into piutangdetil (iddetil,idtrans,nama,hargatiket,tujuan,PAKET,status)values('" + EscapeSql(txtnobooking.Text) + "','" + EscapeSql(txtnobooking.Text) + "','" + EscapeSql(txtnama.Text) + "'," + decimal.Parse(txthargatiket.Text) + ",'" + EscapeSql(txttujuan.Text) + "'," + int.Parse(txtjumlah.Text) + ",'Piutang')";
+                sql = "insert into piutangdetil (iddetil,idtrans,nama,hargatiket,tujuan,PAKET,status)values('" + EscapeSql(txtnobooking.Text) + "','" + EscapeSql(txtnobooking.Text) + "','" + EscapeSql(txtnama.Text) + "'," + decimal.Parse(txthargatiket.Text) + ",'" + EscapeSql(dp.Tujuan) + "'," + int.Parse(txtjumlah.Text) + ",'Piutang')";
                 DataSet dss3 = ClsSetting.setReport(dt, sql);
                 // When pAgen is "0" only the payable is written. Otherwise Simpan_piutang runs,
                 // and because it calls simpan_hutang first, both a payable and a receivable are
