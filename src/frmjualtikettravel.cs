@@ -355,7 +355,7 @@ namespace TiketingAPP
             try
             {
                 dp.Nobooking = txtnobooking.Text;
-                dp.Tgltrans = Convert.ToDateTime(DateTime.Now.ToString("MM/dd/yyyy"));
+                dp.Tgltrans = DateTime.Now.Date;
                 pKodeagen = txtkodeagen.Text;
                 if (pKodeagen == "")
                 {
@@ -377,7 +377,7 @@ namespace TiketingAPP
                 dp.Jam =Convert.ToDateTime(txtjam.Value.ToString("HH : mm"));
                 KET="("+"T"+ ClsSetting.setLeftStr(txtdari.Text,1)+ClsSetting.setLeftStr(txttujuan.Text,1)+")";
                 dp.Ket = txtketeranga.Text+" "+KET;
-                dp.Tgltrans =Convert.ToDateTime(DateTime.Now.ToString("MM/dd/yyyy"));
+                dp.Tgltrans = DateTime.Now.Date;
                 dp.Diskon = decimal.Parse(txtdiskon.Text);
                 dp.Total = decimal.Parse(txttotal.Text);
                 dp.Bayar = decimal.Parse(txtbayar.Text);
