@@ -30,7 +30,7 @@ namespace TiketingAPP
         {
             InitializeComponent();
             // Lets the form see F2 to F6 and Delete before the focused entry box does, so the
-            // shortcuts work from any field.
+            // shortcuts work from any field (Delete only outside the entry boxes).
             this.KeyPreview = true; 
         }
 
@@ -169,7 +169,8 @@ namespace TiketingAPP
             }
             else if (e.HeaderButton == headerButton6)
             {
-                // Edit is not set here; it stays false from the last LoadData, so saving inserts.
+                // Edit is cleared here, so saving a new entry inserts.
+                Edit = false;
                 txtid.Enabled = true;
                 txtkode.Enabled = true;
                 txtnama.Enabled = true;
@@ -239,6 +240,7 @@ namespace TiketingAPP
                 txtkode.Enabled = true;
                 txtnama.Enabled = true;
                 txtrute.Enabled = true;
+                Edit = false;
                 BuatKode();
                 txtkode.Focus();
                 e.Handled = true;
@@ -263,7 +265,7 @@ namespace TiketingAPP
                 e.Handled = true;
             }
 
-            else if (e.KeyCode == Keys.Delete)
+            else if (e.KeyCode == Keys.Delete && !groupBox1.ContainsFocus)
             {
                 HapusData(ID);
                 e.Handled = true;
