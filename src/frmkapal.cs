@@ -61,7 +61,7 @@ namespace TiketingAPP
             // A save is attempted when either the ID or the code is filled. The name may be empty.
             if (txtid.Text != "" || txtkode.Text != "")
             {              
-                // Edit is false after every LoadData. Only kontrolhidup sets it to true, so the
+                // Edit is false after every LoadData and BuatKode. Only kontrolhidup sets it to true, so the
                 // add path (F2 or headerButton6) always inserts.
                 if (Edit == false)
                 {       
@@ -171,6 +171,7 @@ kn = ClsSetting.setReport(m, con);
 
         void BuatKode()
         {
+            Edit = false;
             TbidGeneratorService tbid = new TbidGeneratorService();
             TList<TbidGenerator> f = tbid.Find("Table Nama=Kapal");
 
@@ -241,7 +242,7 @@ kn = ClsSetting.setReport(m, con);
                 Edit = true;
                 e.Handled = true;
             }
-            else if (e.KeyCode == Keys.Delete)
+            else if (e.KeyCode == Keys.Delete && !groupBox1.ContainsFocus)
             {
                 HapusData(this.ID);
                 e.Handled = true;
