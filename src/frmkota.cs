@@ -185,6 +185,7 @@ namespace TiketingAPP
             }
             else if (e.HeaderButton == headerButton6)
             {
+                Edit = false;
                 txtid.Enabled = true;
                 txtkode.Enabled = true;
                 txtnama.Enabled = true;
@@ -199,6 +200,7 @@ namespace TiketingAPP
                 txtid.Enabled = true;
                 txtkode.Enabled = true;
                 txtnama.Enabled = true;
+                Edit = false;
                 BuatKode();
                 txtkode.Focus();
                 e.Handled = true;
@@ -220,7 +222,7 @@ namespace TiketingAPP
                 Edit = true;
                 e.Handled = true;
             }
-            else if (e.KeyCode == Keys.Delete)
+            else if (e.KeyCode == Keys.Delete && !groupBox1.ContainsFocus)
             {
                 HapusData(ID);
                 e.Handled = true;
