@@ -564,6 +564,7 @@ namespace TiketingAPP
             }
             if (e.HeaderButton == headerButton6)
             {
+                Edit = false;
                 txtid.Enabled = true;
                 txtkode.Enabled = true;
                 txtnama.Enabled = true;
@@ -593,6 +594,7 @@ namespace TiketingAPP
                 txtkode.Enabled = true;
                 txtnama.Enabled = true;
                 txtrute.Enabled = true;
+                Edit = false;
                 BuatKode();
                 txtkode.Focus();
                 e.Handled = true;
@@ -614,7 +616,7 @@ namespace TiketingAPP
                 Edit = true;
                 e.Handled = true;
             }
-            else if (e.KeyCode == Keys.Delete)//delet
+            else if (e.KeyCode == Keys.Delete && !groupBox1.ContainsFocus)//delet
             {
                 HapusData(ID);
                 e.Handled = true;
