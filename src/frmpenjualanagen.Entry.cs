@@ -477,13 +477,13 @@ namespace TiketingAPP
         /// </summary>
         private void Save_Kapal()
         {
-            // Formatting to MM/dd/yyyy and parsing back drops the time of day. A departure picked
+            // Taking the Date part drops the time of day. A departure picked
             // at 14:30 on 3 May is stored as 3 May 00:00.
-            Simpan_master(txtnobookingkapal.Text, cboagenkapal.Text, DateTime.Parse(DateTime.Now.ToString("MM/dd/yyyy")), txtnamaagenkapal.Text, DateTime.Parse(txttglberangkatkapal.Value.ToString("MM/dd/yyyy")));       
+            if (!Simpan_master(txtnobookingkapal.Text, cboagenkapal.Text, DateTime.Now.Date, txtnamaagenkapal.Text, txttglberangkatkapal.Value.Date)) return;       
             Simpan_detil();
 
-            // The confirmation is shown whether or not the saves above succeeded. Both save
-            // methods catch their own errors, show a message and return normally.
+            // A failed header stops the save here, with its own message. Simpan_detil catches its
+            // own errors, shows a message and returns normally, so the confirmation still shows.
             MessageBox.Show("Data Telah Disimpan", "", MessageBoxButtons.OK, MessageBoxIcon.Information);
             // After a save, the group is cleared and locked again, the same state as at load. The
             // next sale needs New_Kapal.
@@ -492,7 +492,7 @@ namespace TiketingAPP
         }
         private void Save_Pesawat()
         {
-            Simpan_master(txtnobookingpesawat.Text, cboagenpesawat.Text, DateTime.Parse(DateTime.Now.ToString("MM/dd/yyyy")), txtnamaagenpesawat.Text, DateTime.Parse(txttglberangkatpesawat.Value.ToString("MM/dd/yyyy")));
+            if (!Simpan_master(txtnobookingpesawat.Text, cboagenpesawat.Text, DateTime.Now.Date, txtnamaagenpesawat.Text, txttglberangkatpesawat.Value.Date)) return;
             Simpan_detil();
 
             MessageBox.Show("Data Telah Disimpan", "", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -501,7 +501,7 @@ namespace TiketingAPP
         }
         private void Save_KA()
         {
-            Simpan_master(txtnobookingka.Text, cboagenka.Text, DateTime.Parse(DateTime.Now.ToString("MM/dd/yyyy")), txtnamaagenka.Text, DateTime.Parse(txttglberangkatka.Value.ToString("MM/dd/yyyy")));
+            if (!Simpan_master(txtnobookingka.Text, cboagenka.Text, DateTime.Now.Date, txtnamaagenka.Text, txttglberangkatka.Value.Date)) return;
             Simpan_detil();
 
             MessageBox.Show("Data Telah Disimpan", "", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -510,7 +510,7 @@ namespace TiketingAPP
         }
         private void Save_Bus()
         {
-            Simpan_master(txtnobookingbus.Text, cboagenbus.Text, DateTime.Parse(DateTime.Now.ToString("MM/dd/yyyy")), txtnamaagenbus.Text, (DateTime.Parse(txttglberangkatbus.Value.ToString("MM/dd/yyyy"))));
+            if (!Simpan_master(txtnobookingbus.Text, cboagenbus.Text, DateTime.Now.Date, txtnamaagenbus.Text, txttglberangkatbus.Value.Date)) return;
             Simpan_detil();
 
             MessageBox.Show("Data Telah Disimpan", "", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -519,7 +519,7 @@ namespace TiketingAPP
         }
         private void Save_Travel()
         {
-            Simpan_master(txtnobookingtravel.Text, cboagentravel.Text, DateTime.Parse(DateTime.Now.ToString("MM/dd/yyyy")), txtnamaagentravel.Text, (DateTime.Parse(txttglberangkattravel.Value.ToString("MM/dd/yyyy"))));
+            if (!Simpan_master(txtnobookingtravel.Text, cboagentravel.Text, DateTime.Now.Date, txtnamaagentravel.Text, txttglberangkattravel.Value.Date)) return;
             Simpan_detil();
 
             MessageBox.Show("Data Telah Disimpan", "", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -528,7 +528,7 @@ namespace TiketingAPP
         }
         private void Save_Paket()
         {
-            Simpan_master(txtnobookingpaket.Text, cboagenpaket.Text, DateTime.Parse(DateTime.Now.ToString("MM/dd/yyyy")), txtnamaagenpaket.Text, (DateTime.Parse(txttglberangkatpaket.Value.ToString("MM/dd/yyyy"))));
+            if (!Simpan_master(txtnobookingpaket.Text, cboagenpaket.Text, DateTime.Now.Date, txtnamaagenpaket.Text, txttglberangkatpaket.Value.Date)) return;
             Simpan_detil();
 
             MessageBox.Show("Data Telah Disimpan", "", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -537,7 +537,7 @@ namespace TiketingAPP
         }
         private void Save_cargo()
         {
-            Simpan_master(txtnobookingcargo.Text, cboagencargo.Text, DateTime.Parse(DateTime.Now.ToString("MM/dd/yyyy")), txtnamaagencargo.Text, (DateTime.Parse(txttglberangkatcargo.Value.ToString("MM/dd/yyyy"))));
+            if (!Simpan_master(txtnobookingcargo.Text, cboagencargo.Text, DateTime.Now.Date, txtnamaagencargo.Text, txttglberangkatcargo.Value.Date)) return;
             Simpan_detil();
 
             MessageBox.Show("Data Telah Disimpan", "", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -547,9 +547,10 @@ namespace TiketingAPP
 
         /// <summary>
         /// The fourth argument becomes KodeAgen and the ledger agent id. In every Save_* caller it
-        /// comes from the agent-name textbox, while NamaAgen comes from the agent combo text.
+        /// comes from the agent-name textbox, while NamaAgen comes from the agent combo text. It
+        /// returns false, after its message, when the header insert fails.
         /// </summary>
-        private void Simpan_master(String pNotrans, String pAgen, DateTime pTgl, String pKodeAgen, DateTime pTanggalBerangkat)
+        private bool Simpan_master(String pNotrans, String pAgen, DateTime pTgl, String pKodeAgen, DateTime pTanggalBerangkat)
         {
             try
             {
@@ -561,10 +562,12 @@ namespace TiketingAPP
                 tA.Tgltrans = pTgl;
                 tA.Tglberangkat = pTanggalBerangkat;
                 tAs.Insert(tA);
+                return true;
             }
             catch
             {
                 MessageBox.Show("Simpan Master Gagal", "", MessageBoxButtons.OK, MessageBoxIcon.Information); 
+                return false;
             }
         }
         /// <summary>
@@ -612,7 +615,7 @@ namespace TiketingAPP
                     // The ledger debit equals the line price Harga. Kredit is fixed at 0 in the
                     // SQL and the status at "-". A line priced 150000 adds Debet 150000, Kredit 0
                     // for this agent. Each ledger row is tied to the detail line by Iddetil.
-                    SimpanBukuPiutang(row["Iddetil"].ToString(), pPerlubantuanAgen, DateTime.Parse(DateTime.Now.ToString("MM/dd/yyyy")), decimal.Parse(row["Harga"].ToString()),"-");
+                    SimpanBukuPiutang(row["Iddetil"].ToString(), pPerlubantuanAgen, DateTime.Now.Date, decimal.Parse(row["Harga"].ToString()),"-");
                 }
                 // Clearing after the loop keeps the next sale from re-saving these rows. Rebinding
                 // refreshes the ship grid only; the other grids keep their own bindings.

@@ -230,6 +230,12 @@ namespace TiketingAPP.Tests
             Assert.Equal(new object[] { "Budi", "KM Dalas", "Banjarmasin", 300000m, "Ani", "KM Dalas", "Banjarmasin", 200000m },
                 Baris("select Nama, kapal, tujuan, Harga from transaksiagendetil where Notrans=@nb order by Iddetil", nb));
             Assert.Equal(new object[] { "AG-1", 300000m, "AG-1", 200000m }, Baris("select b.IDAgen, b.Debet from TBBukuPiutang b join transaksiagendetil d on d.Iddetil = b.IDDetil where d.Notrans=@nb order by b.ID", nb));
+
+            // A booking number already saved stops the save before any line is written.
+            Jalan(f, "cmdnewkapal_Click", "cboagenkapal=Agen Batu", "cbokapal=KM Dalas", "cbotujuankapal=Banjarmasin", "txtnobookingkapal=" + nb,
+                "txtnamapenumpangkapal=Cici", "txtumurkapal=20", "txtjkkapal=P", "txthargakapal=250000", "cmdaddkapal_Click", "cmdsavekapal_Click");
+            Assert.Equal("Simpan Master Gagal", TestApp.Messages.Single());
+            Assert.Equal(0, TestApp.Query("select count(*) as n from transaksiagendetil where Nama = 'Cici'").Rows[0]["n"]);
             f.MdiParent.Close();
         }
 
