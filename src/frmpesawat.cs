@@ -547,8 +547,8 @@ namespace TiketingAPP
             }
             else if (e.HeaderButton == headerButton6)
             {
-                // The add button does not reset Edit, so pressing it right after edit makes the
-                // save an update.
+                // The add button leaves edit mode, so the next save is an insert.
+                Edit = false;
                 this.txtid.Enabled = true;
                 this.txtkode.Enabled = true;
                 this.txtnama.Enabled = true;
@@ -563,6 +563,7 @@ namespace TiketingAPP
                 this.txtid.Enabled = true;
                 this.txtkode.Enabled = true;
                 this.txtnama.Enabled = true;
+                Edit = false;
                 BuatKode();
                 this.txtkode.Focus();
                 e.Handled = true;
@@ -584,7 +585,7 @@ namespace TiketingAPP
                 Edit = true;
                 e.Handled = true;
             }
-            else if (e.KeyCode == Keys.Delete)
+            else if (e.KeyCode == Keys.Delete && !groupBox1.ContainsFocus)
             {
                 HapusData(this.ID);
                 e.Handled = true;
