@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Globalization;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using DBtiket.Servise;
@@ -112,7 +113,7 @@ namespace TiketingAPP
         private void elButton1_Click(object sender, EventArgs e)
         {
             // IdTransaksi holds the IDCabang of the clicked row, not its transaction id.
-            ClsSetting.SimpanBON(IdTransaksi, ID + System.DateTime.Now.ToString("ddMMyyyy"), 0, 0, 0, decimal.Parse(elEntryBox1.Text), ID, "", DateTime.Parse(DateTime.Now.ToString("MM/dd/yyyy")));
+            ClsSetting.SimpanBON(IdTransaksi, ID + System.DateTime.Now.ToString("ddMMyyyy"), 0, 0, 0, decimal.Parse(elEntryBox1.Text), ID, "", DateTime.Now.Date);
             groupBox1.Visible = false;
             LoadData();
         }
@@ -201,7 +202,7 @@ namespace TiketingAPP
                 // Column mapping: Nominal gets the day's credit, Sisa gets the earlier outstanding
                 // amount, Pelunasan gets the day's payments, and ByBon gets the day's sisa.
                 SQLq = "INSERT INTO [DBtiket].[dbo].[TBTransaksiCabangBON]([IDCabang] ,[Nama],[Nominal],[Sisa],[Pelunasan],[ByBon])";
-                SQLq = SQLq + " VALUES('" + dsw.Tables[0].Rows[i]["IDCabang"].ToString().Replace("'", "''") + "','" + nama.Replace("'", "''") + "'," + pendapatan + "," + belum + "," + plunas + "," + terima + ")";
+                SQLq = SQLq + " VALUES('" + dsw.Tables[0].Rows[i]["IDCabang"].ToString().Replace("'", "''") + "','" + nama.Replace("'", "''") + "'," + pendapatan.ToString(CultureInfo.InvariantCulture) + "," + belum.ToString(CultureInfo.InvariantCulture) + "," + plunas.ToString(CultureInfo.InvariantCulture) + "," + terima.ToString(CultureInfo.InvariantCulture) + ")";
                 dsq = ClsSetting.setReport(dsBon, SQLq);
             }
 
