@@ -40,6 +40,7 @@ namespace SqlServerStandIn
         static readonly Regex MonthFirstDate = new Regex(@"^\s*(\d{1,2})/(\d{1,2})/(\d{4})(?:\s+(\d{1,2}):(\d{2})(?::(\d{2})(?:\.(\d{1,7}))?)?\s*([AP]M)?)?\s*$", Opt);
         static readonly Regex GroupedNumber = new Regex(@"^\s*-?\d{1,3}(?:,\d{3})+(?:\.\d+)?\s*$", Opt);
         static readonly Regex IsoDate = new Regex(@"^(\d{4})-(\d{2})-(\d{2})(?:[ T](\d{2}):(\d{2})(?::(\d{2})(?:\.(\d{1,7}))?)?)?$", Opt);
+        static readonly Regex UnseparatedDate = new Regex(@"^((?:19|20)\d{2})(\d{2})(\d{2})(?:\s+(\d{1,2}):(\d{2})(?::(\d{2})(?:\.(\d{1,7}))?)?)?$", Opt);
 
         static readonly HashSet<string> TextTypes = new HashSet<string>(StringComparer.OrdinalIgnoreCase)
             { "char", "varchar", "nchar", "nvarchar", "text", "ntext", "sysname" };
@@ -172,7 +173,7 @@ namespace SqlServerStandIn
 
         /// <summary>
         /// A date or date-time as the program writes it (M/d/yyyy with an optional time, 12- or
-        /// 24-hour; or ISO) in the stored form yyyy-MM-dd HH:mm:ss; null for any other text.
+        /// 24-hour; ISO; or yyyyMMdd with an optional time) in the stored form yyyy-MM-dd HH:mm:ss; null for any other text.
         /// </summary>
         internal static string NormalizeDate(string text)
         {
@@ -187,6 +188,7 @@ namespace SqlServerStandIn
             else
             {
                 m = IsoDate.Match(text);
+                if (!m.Success) m = UnseparatedDate.Match(text);
                 if (!m.Success) return null;
                 year = int.Parse(m.Groups[1].Value, CultureInfo.InvariantCulture);
                 month = int.Parse(m.Groups[2].Value, CultureInfo.InvariantCulture);
