@@ -516,7 +516,7 @@ namespace TiketingAPP
             }
             else if (e.HeaderButton == headerButton6)
             {
-              
+                Edit = false;
                 txtid.Enabled = true;
                 txtkode.Enabled = true;
                 txtnama.Enabled = true;
@@ -547,6 +547,7 @@ namespace TiketingAPP
         {
             if (e.KeyCode == Keys.F2)
             {
+                Edit = false;
                 txtid.Enabled = true;
                 txtkode.Enabled = true;
                 txtnama.Enabled = true;
@@ -576,7 +577,7 @@ namespace TiketingAPP
                 Edit = true;
                 e.Handled = true; 
             }
-            else if (e.KeyCode == Keys.Delete)
+            else if (e.KeyCode == Keys.Delete && !groupBox1.ContainsFocus)
             {
              
                 HapusData(ID);

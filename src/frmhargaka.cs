@@ -261,6 +261,7 @@ namespace TiketingAPP
             else if (e.HeaderButton == headerButton6)
             {
                 kontrolhidup();
+                Edit = false;
             }
         }
 
@@ -443,7 +444,7 @@ namespace TiketingAPP
             {
                 // F2 starts a new entry and regenerates the code. F3 enters edit mode, F4 and F6
                 // reload, F5 saves and Delete removes the selected row.
-                kontrolhidup(); BuatKode(); e.Handled = true;
+                kontrolhidup(); Edit = false; BuatKode(); e.Handled = true;
             }
             else if (e.KeyCode == Keys.F4)
             {
@@ -457,9 +458,9 @@ namespace TiketingAPP
             {
                 kontrolhidup(); Edit = true; e.Handled = true;
             }
-            else if (e.KeyCode == Keys.Delete)
+            else if (e.KeyCode == Keys.Delete && !groupBox1.ContainsFocus && !grbis.ContainsFocus && !grkota.ContainsFocus)
             {
-                // The delete target is the last clicked grid row, not the focused control.
+                // Not while typing in a box; the target is the last clicked grid row.
                 HapusData(IDHarga);
                 e.Handled = true;
             }

@@ -237,6 +237,7 @@ namespace TiketingAPP
             else if (e.HeaderButton == this.headerButton6)
             {
                 kontrolhidup();
+                Edit = false;
             }
 
 
@@ -431,6 +432,7 @@ namespace TiketingAPP
             if (e.KeyCode == Keys.F2)
             {
                 kontrolhidup();
+                Edit = false;
                 BuatKode();
                 e.Handled = true;
             }
@@ -452,10 +454,10 @@ namespace TiketingAPP
                 Edit = true;
                 e.Handled = true;
             }
-            else if (e.KeyCode == Keys.Delete)
+            else if (e.KeyCode == Keys.Delete && !groupBox1.ContainsFocus && !grbis.ContainsFocus && !grkota.ContainsFocus)
             {
-                // Delete is caught at form level, so it fires even while a text box has focus. It
-                // acts on the last row clicked in the price grid.
+                // Delete is caught at form level. Outside the entry and search boxes it acts on
+                // the last row clicked in the price grid.
                 HapusData(IDHarga);
                 e.Handled = true;
             }

@@ -516,6 +516,7 @@ namespace TiketingAPP
             }
             else if (e.HeaderButton == headerButton6)
             {
+                Edit = false;
                 this.txtid.Enabled = true;
                 this.txtkode.Enabled = true;
                 this.txtnama.Enabled = true;
@@ -555,6 +556,7 @@ namespace TiketingAPP
         {
             if (e.KeyCode == Keys.F2)
             {
+                Edit = false;
                 this.txtid.Enabled = true;
                 this.txtkode.Enabled = true;
                 this.txtnama.Enabled = true;
@@ -579,9 +581,9 @@ namespace TiketingAPP
                 Edit = true;
                 e.Handled = true;
             }
-            else if (e.KeyCode == Keys.Delete)
+            else if (e.KeyCode == Keys.Delete && !groupBox1.ContainsFocus)
             {
-                 // Because KeyPreview is on, this also runs while an entry box has focus.
+                 // KeyPreview is on, so the entry boxes are left out here.
                  HapusData(ID);
                  e.Handled = true;
             }
