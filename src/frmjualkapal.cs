@@ -893,15 +893,20 @@ namespace TiketingAPP
 
         /// <summary>
         /// Runs on every change of ship, origin, destination or class, so it also fires while the
-        /// user is still typing. When no fare row matches, the exception from Rows[0] is swallowed
-        /// and the earlier prices stay in use.
+        /// user is still typing. When no fare row matches, the prices and ship code are cleared so
+        /// that an earlier route's values are not used.
         /// </summary>
         void CariKapal()
         {
             sql = "select * from tbhargatiketkapal where Asal='" + EscapeSql(cboasal.Text) + "' and Tujuan='" + EscapeSql(cbotujuan.Text) + "' and Nama='" + EscapeSql(cbokapal.Text) + "' and kelas='" + EscapeSql(txtkelas2.Text) + "'";
             DataSet dsa = DBtiket.Data.DataRepository.Provider.ExecuteDataSet(CommandType.Text, sql);
-            if (dsa.Tables[0].Rows.Count < 0)
+            if (dsa.Tables[0].Rows.Count < 1)
             {
+                Transportasi = 0; Asuransi = 0; Komisi = 0; KomisiAgen = 0;
+                HargaDewasa = 0; HargaAnak = 0; HargaBayi = 0; Harga = 0;
+                kodekapal = null;
+                txtharga.Text = "";
+                lbll.Text = "";
                 return;
             }
             else
