@@ -440,7 +440,7 @@ namespace TiketingAPP
         }
         private void cariTgl(DateTime Tanggl)
         {
-            DateTime Tddl = DateTime.Parse(Tanggl.ToString("MM/dd/yyyy"));
+            DateTime Tddl = Tanggl.Date;
             string Tanggal1 = Tddl.ToString("MM/dd/yyyy");
             Piutang.Clear();
 

@@ -1258,7 +1258,7 @@ namespace TiketingAPP
                 tgl--;
             }
             
-            tg = DateTime.Parse(bln.ToString() + "/" + tgl.ToString() + "/" + thn.ToString());
+            tg = new DateTime(thn, bln, tgl);
            
 
             sql = "select idagen,nama from tbagen where status='Aktif' order by nama";
@@ -1308,14 +1308,14 @@ namespace TiketingAPP
 
                     sql = "select isnull(sum(harga),0) as [Sisa Bon]";
                     sql += " from transaksiagen a, transaksiagendetil b";
-                    sql += " where a.notrans=b.notrans and a.tgltrans between '1/1/2011' and '"+tg+"'";
+                    sql += " where a.notrans=b.notrans and a.tgltrans between '1/1/2011' and '"+tg.ToString("yyyyMMdd HH:mm:ss", CultureInfo.InvariantCulture)+"'";
                     sql += " and kodeagen = '" + dc1.Tables[0].Rows[i]["idagen"].ToString() + "'";
                     DataSet dc4 = DataRepository.Provider.ExecuteDataSet(CommandType.Text, sql);
 
                     sql = "select isnull(sum(a.jumlah),0) As Jumlah ";
                     sql += " from transaksiagendetil_bayar a,transaksiagendetil b,transaksiagen c";
                     sql += " where a.iddetil=b.iddetil and b.notrans=c.notrans and c.KodeAgen='" + dc1.Tables[0].Rows[i]["idagen"].ToString() + "'";
-                    sql += " and a.tglbayar between '1/1/2011' and '" + tg + "'";
+                    sql += " and a.tglbayar between '1/1/2011' and '" + tg.ToString("yyyyMMdd HH:mm:ss", CultureInfo.InvariantCulture) + "'";
 
                     DataSet dc5 = DataRepository.Provider.ExecuteDataSet(CommandType.Text, sql);
 
@@ -1328,7 +1328,7 @@ namespace TiketingAPP
                         sisabon = 0;
                     }
                     sql = "insert into rekappitulasi(uraian,ka,paket,travel,bis,kp_d,KP_A,KP_B,P_D,P_A,P_B,transaksi,bybon,sisabon)";
-                    sql += " values ('" + Kutip(uraian) + "'," + ka + "," + paket + "," + travel + "," + bis + "," + KP_D + "," + KP_A + "," + KP_B + "," + P_D + "," + P_A + "," + P_B + "," + transaksi + "," + bybon + "," + sisabon + ")";
+                    sql += " values ('" + Kutip(uraian) + "'," + ka.ToString(CultureInfo.InvariantCulture) + "," + paket.ToString(CultureInfo.InvariantCulture) + "," + travel.ToString(CultureInfo.InvariantCulture) + "," + bis.ToString(CultureInfo.InvariantCulture) + "," + KP_D.ToString(CultureInfo.InvariantCulture) + "," + KP_A.ToString(CultureInfo.InvariantCulture) + "," + KP_B.ToString(CultureInfo.InvariantCulture) + "," + P_D.ToString(CultureInfo.InvariantCulture) + "," + P_A.ToString(CultureInfo.InvariantCulture) + "," + P_B.ToString(CultureInfo.InvariantCulture) + "," + transaksi.ToString(CultureInfo.InvariantCulture) + "," + bybon.ToString(CultureInfo.InvariantCulture) + "," + sisabon.ToString(CultureInfo.InvariantCulture) + ")";
                     DataRepository.Provider.ExecuteDataSet(CommandType.Text, sql);
                 }
                 else
@@ -1351,14 +1351,14 @@ namespace TiketingAPP
 
                     sql = "select isnull(sum(harga),0) as [Sisa Bon]";
                     sql += " from transaksiagen a, transaksiagendetil b";
-                    sql += " where a.notrans=b.notrans and a.tgltrans between '1/1/2011' and '" + tg + "'";
+                    sql += " where a.notrans=b.notrans and a.tgltrans between '1/1/2011' and '" + tg.ToString("yyyyMMdd HH:mm:ss", CultureInfo.InvariantCulture) + "'";
                     sql += " and kodeagen = '" + dc1.Tables[0].Rows[i]["idagen"].ToString() + "'";
                     DataSet dc4 = DataRepository.Provider.ExecuteDataSet(CommandType.Text, sql);
 
                     sql = "select isnull(sum(a.jumlah),0) As Jumlah ";
                     sql += " from transaksiagendetil_bayar a,transaksiagendetil b,transaksiagen c";
                     sql += " where a.iddetil=b.iddetil and b.notrans=c.notrans and c.KodeAgen='" + dc1.Tables[0].Rows[i]["idagen"].ToString() + "'";
-                    sql += " and a.tglbayar between '1/1/2011' and '" + tg + "'";
+                    sql += " and a.tglbayar between '1/1/2011' and '" + tg.ToString("yyyyMMdd HH:mm:ss", CultureInfo.InvariantCulture) + "'";
 
                     DataSet dc5 = DataRepository.Provider.ExecuteDataSet(CommandType.Text, sql);
 
@@ -1371,7 +1371,7 @@ namespace TiketingAPP
                         sisabon = 0;
                     }
                     sql = "insert into rekappitulasi(uraian,ka,paket,travel,bis,kp_d,KP_A,KP_B,P_D,P_A,P_B,transaksi,bybon,sisabon)";
-                    sql += " values ('" + Kutip(uraian) + "'," + ka + "," + paket + "," + travel + "," + bis + "," + KP_D + "," + KP_A + "," + KP_B + "," + P_D + "," + P_A + "," + P_B + "," + transaksi + "," + bybon + "," + sisabon + ")";
+                    sql += " values ('" + Kutip(uraian) + "'," + ka.ToString(CultureInfo.InvariantCulture) + "," + paket.ToString(CultureInfo.InvariantCulture) + "," + travel.ToString(CultureInfo.InvariantCulture) + "," + bis.ToString(CultureInfo.InvariantCulture) + "," + KP_D.ToString(CultureInfo.InvariantCulture) + "," + KP_A.ToString(CultureInfo.InvariantCulture) + "," + KP_B.ToString(CultureInfo.InvariantCulture) + "," + P_D.ToString(CultureInfo.InvariantCulture) + "," + P_A.ToString(CultureInfo.InvariantCulture) + "," + P_B.ToString(CultureInfo.InvariantCulture) + "," + transaksi.ToString(CultureInfo.InvariantCulture) + "," + bybon.ToString(CultureInfo.InvariantCulture) + "," + sisabon.ToString(CultureInfo.InvariantCulture) + ")";
                     DataRepository.Provider.ExecuteDataSet(CommandType.Text, sql);
                 }
 
@@ -1424,7 +1424,7 @@ namespace TiketingAPP
             {
                 if (IDdetil != "" && Harga_Tiket != "")
                 {
-                    sql = "update piutangdetil set bayar=" + decimal.Parse(Harga_Tiket) + " ,tglbayar='" + DateTime.Now.ToString("MM/dd/yyyy") + "',status='Lunas' where IDdetil='" + Kutip(IDdetil) + "'";
+                    sql = "update piutangdetil set bayar=" + decimal.Parse(Harga_Tiket).ToString(CultureInfo.InvariantCulture) + " ,tglbayar='" + DateTime.Now.ToString("MM/dd/yyyy") + "',status='Lunas' where IDdetil='" + Kutip(IDdetil) + "'";
                     DataSet dc0 = TiketingAPP.Class.ClsSetting.setReport(dt, sql);
                     MessageBox.Show("Data Telah Di Update", TiketingAPP.Class.ClsSetting.sMessageBox);
                     LoadData();
@@ -1473,7 +1473,7 @@ namespace TiketingAPP
             sql += " VALUES";
             sql += " ('"+Kutip(pIDDetil)+"'";
             sql += " ,"+pJumlah.ToString(CultureInfo.InvariantCulture)+"";
-            sql += " ,'"+ptglbayar+"')";
+            sql += " ,'"+ptglbayar.ToString("yyyyMMdd HH:mm:ss", CultureInfo.InvariantCulture)+"')";
             DataRepository.Provider.ExecuteDataSet(CommandType.Text, sql);
             
         }
@@ -1523,10 +1523,10 @@ namespace TiketingAPP
                 if (Sisa == Hutang)
                 {
                     Sisa = Sisa - Hutang;
-                    sql = "update transaksiagendetil set status='Lunas',bayar=" + decimal.Parse(dc0.Tables[0].Rows[i]["piutang"].ToString()) + ",tglbayar='" + DateTime.Today.ToString("MM/dd/yyyy") + "',keterangan = '"+Kutip(txtket.Text)+"',jumlah="+total.ToString(CultureInfo.InvariantCulture)+" where iddetil='" + Kutip(iddetil) + "'";
+                    sql = "update transaksiagendetil set status='Lunas',bayar=" + decimal.Parse(dc0.Tables[0].Rows[i]["piutang"].ToString()).ToString(CultureInfo.InvariantCulture) + ",tglbayar='" + DateTime.Today.ToString("MM/dd/yyyy") + "',keterangan = '"+Kutip(txtket.Text)+"',jumlah="+total.ToString(CultureInfo.InvariantCulture)+" where iddetil='" + Kutip(iddetil) + "'";
                     TiketingAPP.Class.ClsSetting.setReport(dt, sql);
 
-                    SimpanAngka(iddetil, Hutang,DateTime.Parse(DateTime.Today.ToString("MM/dd/yyyy")));
+                    SimpanAngka(iddetil, Hutang,DateTime.Today);
                     
                 }
                 if (Sisa < Hutang)
@@ -1534,10 +1534,10 @@ namespace TiketingAPP
                     if (Sisa != 0)
                     {
                         transaksi=Sisa+transaksi;
-                        sql = "update transaksiagendetil set bayar=" + transaksi + ",tglbayar='" + DateTime.Today.ToString("MM/dd/yyyy") + "',keterangan = '" + Kutip(txtket.Text) + "',jumlah=" + total.ToString(CultureInfo.InvariantCulture) + " where iddetil='" + Kutip(iddetil) + "'";
+                        sql = "update transaksiagendetil set bayar=" + transaksi.ToString(CultureInfo.InvariantCulture) + ",tglbayar='" + DateTime.Today.ToString("MM/dd/yyyy") + "',keterangan = '" + Kutip(txtket.Text) + "',jumlah=" + total.ToString(CultureInfo.InvariantCulture) + " where iddetil='" + Kutip(iddetil) + "'";
                         TiketingAPP.Class.ClsSetting.setReport(dt, sql);
 
-                        SimpanAngka(iddetil, Sisa, DateTime.Parse(DateTime.Today.ToString("MM/dd/yyyy")));
+                        SimpanAngka(iddetil, Sisa, DateTime.Today);
                         Sisa = 0;
                     }
                    
@@ -1547,10 +1547,10 @@ namespace TiketingAPP
                     Sisa = Sisa - Hutang;
                     transaksi = Hutang + transaksi;
 
-                    sql = "update transaksiagendetil set status='Lunas',bayar=" + transaksi + ",tglbayar='" + DateTime.Today.ToString("MM/dd/yyyy") + "',keterangan = '" + Kutip(txtket.Text) + "',jumlah=" + total.ToString(CultureInfo.InvariantCulture) + " where iddetil='" + Kutip(iddetil) + "'";
+                    sql = "update transaksiagendetil set status='Lunas',bayar=" + transaksi.ToString(CultureInfo.InvariantCulture) + ",tglbayar='" + DateTime.Today.ToString("MM/dd/yyyy") + "',keterangan = '" + Kutip(txtket.Text) + "',jumlah=" + total.ToString(CultureInfo.InvariantCulture) + " where iddetil='" + Kutip(iddetil) + "'";
                     TiketingAPP.Class.ClsSetting.setReport(dt, sql);
 
-                    SimpanAngka(iddetil, Hutang, DateTime.Parse(DateTime.Today.ToString("MM/dd/yyyy")));
+                    SimpanAngka(iddetil, Hutang, DateTime.Today);
                 }
             }
             BuatKode();
@@ -1602,7 +1602,7 @@ namespace TiketingAPP
                    
                 sql = "SELECT     dbo.transaksiagen.NamaAgen AS Nama_Agen, dbo.transaksiagendetil.Nama, dbo.transaksiagendetil.Umur, dbo.transaksiagendetil.tujuan,dbo.transaksiagendetil.keterangan,dbo.transaksiagendetil.jumlah, dbo.transaksiagen.tgltrans as tgl,";
                 sql += " (dbo.transaksiagendetil.bayar) AS Harga, dbo.transaksiagendetil.kapal AS Armada, dbo.transaksiagendetil.Nobooking FROM         dbo.transaksiagen INNER JOIN";
-                sql += " dbo.transaksiagendetil ON dbo.transaksiagen.NoTrans = dbo.transaksiagendetil.Notrans where dbo.transaksiagendetil.tglbayar='" + DateTime.Parse(tglbayar.Value.ToString("MM/dd/yyyy")) + "' and dbo.transaksiagen.kodeagen='" + Kutip(ID) + "'";
+                sql += " dbo.transaksiagendetil ON dbo.transaksiagen.NoTrans = dbo.transaksiagendetil.Notrans where dbo.transaksiagendetil.tglbayar='" + tglbayar.Value.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "' and dbo.transaksiagen.kodeagen='" + Kutip(ID) + "'";
                 frmreport.lembar = TiketingAPP.Class.ClsSetting.sUserFullname;
                 TiketingAPP.Class.ClsSetting.setReportViewer(false, "Setentut2", sql);
 
@@ -1625,7 +1625,7 @@ namespace TiketingAPP
             TiketingAPP.Class.ClsSetting.setReport(dt, sql);
             DateTime tanggal_awal=aawal.Value;
             tg=tanggal_awal.AddDays(Convert.ToInt16(-1));
-            tg = DateTime.Parse(tg.ToString("MM/dd/yyyy"));
+            tg = tg.Date;
             sql = "select idagen,nama,deposit from tbagen where status = 'Aktif' and Kota ='" + Kutip(cbogrup.Text) + "' order by nama";
             DataSet dc1 = DataRepository.Provider.ExecuteDataSet(CommandType.Text, sql);
             for (int i = 0; i <= dc1.Tables[0].Rows.Count - 1; i++)
@@ -1665,14 +1665,14 @@ namespace TiketingAPP
 
                     sql = "select isnull(sum(harga),0) as [Sisa Bon]";
                     sql += " from transaksiagen a, transaksiagendetil b";
-                    sql += " where a.notrans=b.notrans and a.tgltrans between '02/01/2013' and '" + tg + "'";
+                    sql += " where a.notrans=b.notrans and a.tgltrans between '02/01/2013' and '" + tg.ToString("yyyyMMdd HH:mm:ss", CultureInfo.InvariantCulture) + "'";
                     sql += " and kodeagen = '" + dc1.Tables[0].Rows[i]["idagen"].ToString() + "'";
                     DataSet dc4 = DataRepository.Provider.ExecuteDataSet(CommandType.Text, sql);
 
                     sql = "select isnull(sum(a.jumlah),0) As Jumlah ";
                     sql += " from transaksiagendetil_bayar a,transaksiagendetil b,transaksiagen c";
                     sql += " where a.iddetil=b.iddetil and b.notrans=c.notrans and c.KodeAgen='" + dc1.Tables[0].Rows[i]["idagen"].ToString() + "'";
-                    sql += " and a.tglbayar between '02/01/2013' and '" + tg + "'";
+                    sql += " and a.tglbayar between '02/01/2013' and '" + tg.ToString("yyyyMMdd HH:mm:ss", CultureInfo.InvariantCulture) + "'";
                     DataSet dc5 = DataRepository.Provider.ExecuteDataSet(CommandType.Text, sql);
 
                     if (dc4.Tables[0].Rows.Count >= 1)
@@ -1684,7 +1684,7 @@ namespace TiketingAPP
                         sisabon = 0;
                     }
                     sql = "insert into rekappitulasi(uraian,ka,paket,travel,bis,kp_d,KP_A,KP_B,P_D,P_A,P_B,transaksi,bybon,sisabon)";
-                    sql += " values ('" + Kutip(uraian) + "'," + ka + "," + paket + "," + travel + "," + bis + "," + KP_D + "," + KP_A + "," + KP_B + "," + P_D + "," + P_A + "," + P_B + "," + transaksi + "," + bybon + "," + sisabon + ")";
+                    sql += " values ('" + Kutip(uraian) + "'," + ka.ToString(CultureInfo.InvariantCulture) + "," + paket.ToString(CultureInfo.InvariantCulture) + "," + travel.ToString(CultureInfo.InvariantCulture) + "," + bis.ToString(CultureInfo.InvariantCulture) + "," + KP_D.ToString(CultureInfo.InvariantCulture) + "," + KP_A.ToString(CultureInfo.InvariantCulture) + "," + KP_B.ToString(CultureInfo.InvariantCulture) + "," + P_D.ToString(CultureInfo.InvariantCulture) + "," + P_A.ToString(CultureInfo.InvariantCulture) + "," + P_B.ToString(CultureInfo.InvariantCulture) + "," + transaksi.ToString(CultureInfo.InvariantCulture) + "," + bybon.ToString(CultureInfo.InvariantCulture) + "," + sisabon.ToString(CultureInfo.InvariantCulture) + ")";
                     DataRepository.Provider.ExecuteDataSet(CommandType.Text, sql);
                 }
                 else
@@ -1706,14 +1706,14 @@ namespace TiketingAPP
                     sisabon = 0;
                     sql = "select isnull(sum(harga),0) as [Sisa Bon]";
                     sql += " from transaksiagen a, transaksiagendetil b";
-                    sql += " where a.notrans=b.notrans and a.tgltrans between '02/01/2013' and '" + tg + "'";
+                    sql += " where a.notrans=b.notrans and a.tgltrans between '02/01/2013' and '" + tg.ToString("yyyyMMdd HH:mm:ss", CultureInfo.InvariantCulture) + "'";
                     sql += " and kodeagen = '" + dc1.Tables[0].Rows[i]["idagen"].ToString() + "'";
                     DataSet dc4 = DataRepository.Provider.ExecuteDataSet(CommandType.Text, sql);
 
                     sql = "select isnull(sum(a.jumlah),0) As Jumlah ";
                     sql += " from transaksiagendetil_bayar a,transaksiagendetil b,transaksiagen c";
                     sql += " where a.iddetil=b.iddetil and b.notrans=c.notrans and c.KodeAgen='" + dc1.Tables[0].Rows[i]["idagen"].ToString() + "'";
-                    sql += " and a.tglbayar between '02/01/2013' and '" + tg + "'";
+                    sql += " and a.tglbayar between '02/01/2013' and '" + tg.ToString("yyyyMMdd HH:mm:ss", CultureInfo.InvariantCulture) + "'";
                     DataSet dc5 = DataRepository.Provider.ExecuteDataSet(CommandType.Text, sql);
 
                     sql = "select isnull(sum(a.jumlah),0) As Jumlah ";
@@ -1731,7 +1731,7 @@ namespace TiketingAPP
                         sisabon = 0;
                     }
                     sql = "insert into rekappitulasi(uraian,ka,paket,travel,bis,kp_d,KP_A,KP_B,P_D,P_A,P_B,transaksi,bybon,sisabon)";
-                    sql += " values ('" + Kutip(uraian) + "'," + ka + "," + paket + "," + travel + "," + bis + "," + KP_D + "," + KP_A + "," + KP_B + "," + P_D + "," + P_A + "," + P_B + "," + transaksi + "," + bybon + "," + sisabon + ")";
+                    sql += " values ('" + Kutip(uraian) + "'," + ka.ToString(CultureInfo.InvariantCulture) + "," + paket.ToString(CultureInfo.InvariantCulture) + "," + travel.ToString(CultureInfo.InvariantCulture) + "," + bis.ToString(CultureInfo.InvariantCulture) + "," + KP_D.ToString(CultureInfo.InvariantCulture) + "," + KP_A.ToString(CultureInfo.InvariantCulture) + "," + KP_B.ToString(CultureInfo.InvariantCulture) + "," + P_D.ToString(CultureInfo.InvariantCulture) + "," + P_A.ToString(CultureInfo.InvariantCulture) + "," + P_B.ToString(CultureInfo.InvariantCulture) + "," + transaksi.ToString(CultureInfo.InvariantCulture) + "," + bybon.ToString(CultureInfo.InvariantCulture) + "," + sisabon.ToString(CultureInfo.InvariantCulture) + ")";
                     DataRepository.Provider.ExecuteDataSet(CommandType.Text, sql);
                 }
 
@@ -1795,7 +1795,7 @@ namespace TiketingAPP
 
                     sql = "select a.kodeagen,a.namaagen,isnull(sum(harga),0) as [Sisa Bon]";
                     sql += " from transaksiagen a, transaksiagendetil b";
-                    sql += " where a.notrans=b.notrans and a.tgltrans between '02/01/2013' and '" + tg + "'";
+                    sql += " where a.notrans=b.notrans and a.tgltrans between '02/01/2013' and '" + tg.ToString("yyyyMMdd HH:mm:ss", CultureInfo.InvariantCulture) + "'";
                     sql += " and kodeagen = '" + dc1.Tables[0].Rows[i]["idagen"].ToString() + "'";
                     sql += " group by kodeagen,namaagen";
                     DataSet dc4 = DataRepository.Provider.ExecuteDataSet(CommandType.Text, sql);
@@ -1803,7 +1803,7 @@ namespace TiketingAPP
                     sql = "select isnull(sum(a.jumlah),0) As Jumlah ";
                     sql += " from transaksiagendetil_bayar a,transaksiagendetil b,transaksiagen c";
                     sql += " where a.iddetil=b.iddetil and b.notrans=c.notrans and c.KodeAgen='" + dc1.Tables[0].Rows[i]["idagen"].ToString() + "'";
-                    sql += " and a.tglbayar between '02/01/2013' and '" + tg + "'";
+                    sql += " and a.tglbayar between '02/01/2013' and '" + tg.ToString("yyyyMMdd HH:mm:ss", CultureInfo.InvariantCulture) + "'";
                     DataSet dc5 = DataRepository.Provider.ExecuteDataSet(CommandType.Text, sql);
 
                     if (dc4.Tables[0].Rows.Count >= 1)
@@ -1815,7 +1815,7 @@ namespace TiketingAPP
                         sisabon = 0;
                     }
                     sql = "insert into rekappitulasi(uraian,ka,paket,travel,bis,kp_d,KP_A,KP_B,P_D,P_A,P_B,transaksi,bybon,sisabon)";
-                    sql += " values ('" + Kutip(uraian) + "'," + ka + "," + paket + "," + travel + "," + bis + "," + KP_D + "," + KP_A + "," + KP_B + "," + P_D + "," + P_A + "," + P_B + "," + transaksi + "," + bybon + "," + sisabon + ")";
+                    sql += " values ('" + Kutip(uraian) + "'," + ka.ToString(CultureInfo.InvariantCulture) + "," + paket.ToString(CultureInfo.InvariantCulture) + "," + travel.ToString(CultureInfo.InvariantCulture) + "," + bis.ToString(CultureInfo.InvariantCulture) + "," + KP_D.ToString(CultureInfo.InvariantCulture) + "," + KP_A.ToString(CultureInfo.InvariantCulture) + "," + KP_B.ToString(CultureInfo.InvariantCulture) + "," + P_D.ToString(CultureInfo.InvariantCulture) + "," + P_A.ToString(CultureInfo.InvariantCulture) + "," + P_B.ToString(CultureInfo.InvariantCulture) + "," + transaksi.ToString(CultureInfo.InvariantCulture) + "," + bybon.ToString(CultureInfo.InvariantCulture) + "," + sisabon.ToString(CultureInfo.InvariantCulture) + ")";
                     DataRepository.Provider.ExecuteDataSet(CommandType.Text, sql);
                 }
                 else
@@ -1837,7 +1837,7 @@ namespace TiketingAPP
                     sisabon = 0;
                     sql = "select a.kodeagen,a.namaagen,isnull(sum(harga),0) as [Sisa Bon]";
                     sql += " from transaksiagen a, transaksiagendetil b";
-                    sql += " where a.notrans=b.notrans and a.tgltrans between '02/01/2013' and '" + tg + "'";
+                    sql += " where a.notrans=b.notrans and a.tgltrans between '02/01/2013' and '" + tg.ToString("yyyyMMdd HH:mm:ss", CultureInfo.InvariantCulture) + "'";
                     sql += " and kodeagen = '" + dc1.Tables[0].Rows[i]["idagen"].ToString() + "'";
                     sql += " group by kodeagen,namaagen";
                     DataSet dc4 = DataRepository.Provider.ExecuteDataSet(CommandType.Text, sql);
@@ -1845,7 +1845,7 @@ namespace TiketingAPP
                     sql = "select isnull(sum(a.jumlah),0) As Jumlah ";
                     sql += " from transaksiagendetil_bayar a,transaksiagendetil b,transaksiagen c";
                     sql += " where a.iddetil=b.iddetil and b.notrans=c.notrans and c.KodeAgen='" + dc1.Tables[0].Rows[i]["idagen"].ToString() + "'";
-                    sql += " and a.tglbayar between '02/01/2013' and '" + tg + "'";
+                    sql += " and a.tglbayar between '02/01/2013' and '" + tg.ToString("yyyyMMdd HH:mm:ss", CultureInfo.InvariantCulture) + "'";
                     DataSet dc5 = DataRepository.Provider.ExecuteDataSet(CommandType.Text, sql);
 
                     sql = "select isnull(sum(a.jumlah),0) As Jumlah ";
@@ -1863,7 +1863,7 @@ namespace TiketingAPP
                         sisabon = 0;
                     }
                     sql = "insert into rekappitulasi(uraian,ka,paket,travel,bis,kp_d,KP_A,KP_B,P_D,P_A,P_B,transaksi,bybon,sisabon)";
-                    sql += " values ('" + Kutip(uraian) + "'," + ka + "," + paket + "," + travel + "," + bis + "," + KP_D + "," + KP_A + "," + KP_B + "," + P_D + "," + P_A + "," + P_B + "," + transaksi + "," + bybon + "," + sisabon + ")";
+                    sql += " values ('" + Kutip(uraian) + "'," + ka.ToString(CultureInfo.InvariantCulture) + "," + paket.ToString(CultureInfo.InvariantCulture) + "," + travel.ToString(CultureInfo.InvariantCulture) + "," + bis.ToString(CultureInfo.InvariantCulture) + "," + KP_D.ToString(CultureInfo.InvariantCulture) + "," + KP_A.ToString(CultureInfo.InvariantCulture) + "," + KP_B.ToString(CultureInfo.InvariantCulture) + "," + P_D.ToString(CultureInfo.InvariantCulture) + "," + P_A.ToString(CultureInfo.InvariantCulture) + "," + P_B.ToString(CultureInfo.InvariantCulture) + "," + transaksi.ToString(CultureInfo.InvariantCulture) + "," + bybon.ToString(CultureInfo.InvariantCulture) + "," + sisabon.ToString(CultureInfo.InvariantCulture) + ")";
                     DataRepository.Provider.ExecuteDataSet(CommandType.Text, sql);
                 }
 
@@ -1927,8 +1927,8 @@ namespace TiketingAPP
                     sql += " ,'" + Kutip(dc2.Tables[0].Rows[i]["NoBooking"].ToString()) + "'";
                     sql += " ,''";
                     sql += " ,0";
-                    sql += " ,'" + Sisa + "'";
-                    sql += " ,'" + jumlah + "')";
+                    sql += " ,'" + Sisa.ToString(CultureInfo.InvariantCulture) + "'";
+                    sql += " ,'" + jumlah.ToString(CultureInfo.InvariantCulture) + "')";
                     TiketingAPP.Class.ClsSetting.setReport(dt, sql);
 
                     sql = "update transaksiagendetil set transaksiagendetil.posting='Posting' where transaksiagendetil.iddetil='" + Kutip(dc2.Tables[0].Rows[i]["iddetil"].ToString()) + "'";
@@ -1940,8 +1940,8 @@ namespace TiketingAPP
                 sql += " ,[Bayar])";
                 sql += " VALUES";
                 sql += " ('" + Kutip(pNamaAgena) + "'";
-                sql += " ,'" + Sisa + "'";
-                sql += " ,'" + jumlah + "')";
+                sql += " ,'" + Sisa.ToString(CultureInfo.InvariantCulture) + "'";
+                sql += " ,'" + jumlah.ToString(CultureInfo.InvariantCulture) + "')";
                 TiketingAPP.Class.ClsSetting.setReport(dt, sql);
             }
 
@@ -1953,8 +1953,8 @@ namespace TiketingAPP
                 sql += " ,[Bayar])";
                 sql += " VALUES";
                 sql += " ('" + Kutip(pNamaAgena) + "'";
-                sql += " ,'" + Sisa + "'";
-                sql += " ,'" + jumlah + "')";
+                sql += " ,'" + Sisa.ToString(CultureInfo.InvariantCulture) + "'";
+                sql += " ,'" + jumlah.ToString(CultureInfo.InvariantCulture) + "')";
                 TiketingAPP.Class.ClsSetting.setReport(dt, sql);
 
             }
@@ -1968,7 +1968,7 @@ namespace TiketingAPP
             sql += " dbo.transaksiagendetil.Jumlah, dbo.transaksiagen.tgltrans AS tgl, dbo.transaksiagendetil_bayar.Jumlah AS Harga, dbo.transaksiagendetil.kapal AS Armada,";
             sql += " dbo.transaksiagendetil.Nobooking FROM dbo.transaksiagen INNER JOIN dbo.transaksiagendetil ON dbo.transaksiagen.NoTrans = dbo.transaksiagendetil.Notrans";
              sql += " INNER JOIN dbo.transaksiagendetil_bayar ON dbo.transaksiagendetil.Iddetil = dbo.transaksiagendetil_bayar.Iddetil ";
-                sql += " where dbo.transaksiagendetil_bayar.tglbayar='" + DateTime.Parse(tglbayar.Value.ToString("MM/dd/yyyy")) + "' and dbo.transaksiagen.kodeagen='" + Kutip(ID) + "'";
+                sql += " where dbo.transaksiagendetil_bayar.tglbayar='" + tglbayar.Value.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "' and dbo.transaksiagen.kodeagen='" + Kutip(ID) + "'";
                 frmreport.lembar = TiketingAPP.Class.ClsSetting.sUserFullname;
                 TiketingAPP.Class.ClsSetting.setReportViewer(false, "Setentut2", sql);
 
@@ -1995,7 +1995,7 @@ namespace TiketingAPP
                 
                 sql = "SELECT     dbo.transaksiagen.NamaAgen AS Nama_Agen, dbo.transaksiagendetil.Nama, dbo.transaksiagendetil.Umur, dbo.transaksiagendetil.tujuan,dbo.transaksiagendetil.keterangan,dbo.transaksiagendetil.jumlah, dbo.transaksiagen.tgltrans as tgl,";
                 sql += " (dbo.transaksiagendetil.bayar) AS Harga, dbo.transaksiagendetil.kapal AS Armada, dbo.transaksiagendetil.Nobooking FROM         dbo.transaksiagen INNER JOIN";
-                sql += " dbo.transaksiagendetil ON dbo.transaksiagen.NoTrans = dbo.transaksiagendetil.Notrans where dbo.transaksiagendetil.tglbayar='" + DateTime.Parse(dateTimePicker2.Value.ToString("MM/dd/yyyy")) + "' and dbo.transaksiagen.kodeagen='" + Kutip(ID) + "'";
+                sql += " dbo.transaksiagendetil ON dbo.transaksiagen.NoTrans = dbo.transaksiagendetil.Notrans where dbo.transaksiagendetil.tglbayar='" + dateTimePicker2.Value.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "' and dbo.transaksiagen.kodeagen='" + Kutip(ID) + "'";
                 DataSet dc5 = DataRepository.Provider.ExecuteDataSet(CommandType.Text, sql);
                 if(dc5.Tables[0].Rows.Count<1)
                 {

@@ -245,7 +245,7 @@ namespace TiketingAPP
             String tgglip = fd1.ToString("ddMMyy");
             // The date is sent to SQL as MM/dd/yyyy text and compared with Tanggal, so a match
             // depends on the time part being dropped here.
-            DateTime fd = DateTime.Parse(tanggal.Value.ToString("MM/dd/yyyy"));
+            DateTime fd = tanggal.Value.Date;
             String d1 = fd.ToString("MM/dd/yyyy");
             String tbltrans = "SELECT (JournalNum) AS max FROM TB_AK_Transaksi where Tanggal = '"+ d1 +"'";
             DataSet dstbltrans = DataRepository.Provider.ExecuteDataSet(CommandType.Text, tbltrans);
@@ -274,7 +274,7 @@ namespace TiketingAPP
             }
             try
             {
-                DateTime tgl = DateTime.Parse(tanggal.Value.ToString("MM/dd/yyyy"));
+                DateTime tgl = tanggal.Value.Date;
                 String strt = "SELECT EntryNum FROM TB_AK_Status where status = '1'";
                 DataSet dst = DataRepository.Provider.ExecuteDataSet(CommandType.Text, strt);
                 // EntryNum comes from the single TB_AK_Status row with status '1', which is the
@@ -570,7 +570,7 @@ namespace TiketingAPP
             DateTime fd1 = DateTime.Parse(tanggal.Value.ToString() );
             String booss = fd1.ToString("MMddyy");
             String booss1 = fd1.ToString("ddMMyy");
-            DateTime fd = DateTime.Parse(tanggal.Value.ToString("MM/dd/yyyy"));
+            DateTime fd = tanggal.Value.Date;
             String fd11 = fd.ToString("MM/dd/yyyy");
             // The sequence is the number of TB_AK_Transaksi rows already on this date plus one, so
             // it only moves on after the header row of the previous voucher has been saved.

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Linq;
 using Klik.Windows.Forms.v1.EntryLib;
 using Klik.Windows.Forms.v1.Common;
@@ -291,7 +292,7 @@ namespace TiketingAPP
                     // Edit mode writes only the sale price, and only for the row matching the code
                     // in txtid. Quotes in the code are doubled so they stay inside the literal.
                     // Other edited fields are not stored.
-                    string SQLQuery = "update TbHargaTiketBis set Jual=" + decimal.Parse(txthargajual.Text) + "  where Kode='" + txtid.Text.Replace("'", "''") + "'";
+                    string SQLQuery = "update TbHargaTiketBis set Jual=" + decimal.Parse(txthargajual.Text).ToString(CultureInfo.InvariantCulture) + "  where Kode='" + txtid.Text.Replace("'", "''") + "'";
                     System.Data.DataSet sourceData = DataRepository.Provider.ExecuteDataSet(System.Data.CommandType.Text, SQLQuery);
                     MessageBox.Show("Penyimpanan Sukses", "Ticketing Soft 1.0");
 

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
+using System.Globalization;
 using System.Drawing;
 using System.Windows.Forms;
 using Klik.Windows.Forms.v1.Common;
@@ -1697,15 +1698,14 @@ namespace TiketingAPP
                 dp.Desa = txtdesa.Text;
                 dp.KodePesawat = txtkodekapal.Text;
                 dp.Perusahaan = txtperusahaan.Text;
-                // Date and time are round-tripped through strings to drop the time part or the
-                // date part; DateTime.Parse reads them with the current culture, so the MM/dd
-                // order must match the machine's date settings.
-                dp.TglBerangkat = DateTime.Parse(txttglberangkat.Value.ToString("MM/dd/yyyy"));
+                // The dates keep only their date part. The times are round-tripped through
+                // "HH : mm" strings to keep only hour and minute.
+                dp.TglBerangkat = txttglberangkat.Value.Date;
                 dp.Jam = DateTime.Parse(txtjamawal.Value.ToString("HH : mm"));
                 dp.BerangkatDari = txtberangkatdari.Text;
-                dp.Tanggal = DateTime.Parse(txttglberangkatdari.Value.ToString("MM/dd/yyyy"));
+                dp.Tanggal = txttglberangkatdari.Value.Date;
                 dp.JamDari = DateTime.Parse(txtjamberangkatdari.Value.ToString("HH : mm"));
-                dp.Tgltrans = DateTime.Parse(DateTime.Now.ToString("MM/dd/yyyy"));
+                dp.Tgltrans = DateTime.Now.Date;
                 // All five totals are parsed from text, so an empty discount or payment field
                 // throws and the whole save falls to the catch; the header insert runs first, so a
                 // later failure leaves a saved header without its detail rows.
@@ -1719,8 +1719,8 @@ namespace TiketingAPP
                 ds.Insert(dp);
 
                 // The branch transaction records only the amount paid now, not the grand total.
-                Simpantrans(txtid.Text, DateTime.Now.ToString(), decimal.Parse(txtbayar.Text),pKodeagen);
-                ClsSetting.SimpanBON(pKodeagen, txtid.Text, decimal.Parse(txtjumlah.Text), decimal.Parse(txtbayar.Text), decimal.Parse(txtsisa.Text), 0, "", txtid.Text, DateTime.Parse(txttglberangkat.Value.ToString("MM/dd/yyyy")));
+                Simpantrans(txtid.Text, DateTime.Now.ToString("yyyyMMdd HH:mm:ss", CultureInfo.InvariantCulture), decimal.Parse(txtbayar.Text),pKodeagen);
+                ClsSetting.SimpanBON(pKodeagen, txtid.Text, decimal.Parse(txtjumlah.Text), decimal.Parse(txtbayar.Text), decimal.Parse(txtsisa.Text), 0, "", txtid.Text, txttglberangkat.Value.Date);
 
                 // The piutang table is created on first use if the database does not have it yet;
                 // the check runs on every save.
@@ -1807,7 +1807,7 @@ namespace TiketingAPP
             sql += " VALUES";
             sql += " ('" + EscapeSql(pIDs) + "'";
             sql += " ,'" + EscapeSql(pTgl) + "'";
-            sql += " ," + pNominal + ",'" + EscapeSql(pCabang) + "','" + EscapeSql(ClsSetting.sUsername) + "')";
+            sql += " ," + pNominal.ToString(CultureInfo.InvariantCulture) + ",'" + EscapeSql(pCabang) + "','" + EscapeSql(ClsSetting.sUsername) + "')";
             ClsSetting.setReport(dt, sql);
         }
 
@@ -2184,7 +2184,7 @@ namespace TiketingAPP
             ht.NoBukti = IdTransaksi2;
             ht.NoAkun = "21100000";
             ht.KodeDetailHutang = txtid.Text;
-            ht.TglTransaksi = DateTime.Parse(DateTime.Now.ToString("MM/dd/yyyy"));
+            ht.TglTransaksi = DateTime.Now.Date;
             ht.Nominal = decimal.Parse(txtgt.Text);
             ht.Pembayaran = "Belum Lunas";
             ht.Perusahaan = txtperusahaan.Text;
@@ -2201,7 +2201,7 @@ namespace TiketingAPP
             pt.NoBukti = IdTransaksi2;
             pt.NoAkun = "11300000";
             pt.IdTransaksi = txtid.Text;
-            pt.TglTransaksi = DateTime.Parse(DateTime.Now.ToString("MM/dd/yyyy"));
+            pt.TglTransaksi = DateTime.Now.Date;
             pt.Nominal = decimal.Parse(txtgt.Text);
             pt.Pembayaran = "Belum Lunas";
             pt.Agen = ClsSetting.pNamaAgen;

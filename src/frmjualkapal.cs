@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Globalization;
 using System.Windows.Forms;
 using Klik.Windows.Forms.v1.Common;
 using TiketingAPP.Class;
@@ -160,7 +161,7 @@ namespace TiketingAPP
             sql += " VALUES";
             sql = sql + " ('" + EscapeSql(pIDs) + "'";
             sql = sql + " ,'" + EscapeSql(pTgl) + "'";
-            sql = sql + " ," + pNominal + ",'" + EscapeSql(pCabang) + "','" + EscapeSql(ClsSetting.sUsername) + "')";
+            sql = sql + " ," + pNominal.ToString(CultureInfo.InvariantCulture) + ",'" + EscapeSql(pCabang) + "','" + EscapeSql(ClsSetting.sUsername) + "')";
             ClsSetting.setReport(dst, sql);
         }
 
@@ -184,17 +185,15 @@ namespace TiketingAPP
                         dat.Desa  = txtdesa.Text  ;
                         dat.KodeKapal = kodekapal;
                         dat.Perusahaan = txtperusahaan.Text;
-                        // Formatting to "MM/dd/yyyy" and parsing back drops the time of day. The
-                        // parse reads the text with the current culture, so it only gives the same
-                        // date where that culture reads month first.
-                        dat.TglBerangkat = DateTime.Parse(txttglberangkat.Value.ToString("MM/dd/yyyy")); 
+                        // Taking the Date part drops the time of day.
+                        dat.TglBerangkat = txttglberangkat.Value.Date; 
                         // Keeps only hour and minute of the picker. The date part comes from
                         // whatever DateTime.Parse fills in.
                         dat.Jam = DateTime.Parse(txtjamawal.Value.ToString("HH : mm"));
                         dat.BerangkatDari = txtberangkatdari.Text  ;
-                        dat.Tanggal = DateTime.Parse(txttglberangkatdari.Value.ToString("MM/dd/yyyy"));
+                        dat.Tanggal = txttglberangkatdari.Value.Date;
                         dat.JamDari = DateTime.Parse(txtjamberangkatdari.Value.ToString("HH : mm"));
-                        dat.Tgltrans = DateTime.Parse(DateTime.Now.ToString("MM/dd/yyyy"));
+                        dat.Tgltrans = DateTime.Now.Date;
                         dat.Diskon = decimal.Parse(txtdiskon.Text);
                         dat.Jumlah = decimal.Parse(txtjumlah.Text);
                         dat.Bayar = decimal.Parse(txtbayar.Text);
@@ -212,8 +211,8 @@ namespace TiketingAPP
 
                 // The branch record takes the paid amount (Bayar), not the total. It is stamped
                 // with the agent name from the settings.
-                Simpantrans(gg, DateTime.Now.ToString(), decimal.Parse(txtbayar.Text), pKodeagen);
-                ClsSetting.SimpanBON(pKodeagen, txtid.Text, decimal.Parse(txtjumlah.Text), decimal.Parse(txtbayar.Text),decimal.Parse(txtsisa.Text),0,"",txturaian.Text,DateTime.Parse(txttglberangkat.Value.ToString("MM/dd/yyyy")));
+                Simpantrans(gg, DateTime.Now.ToString("yyyyMMdd HH:mm:ss", CultureInfo.InvariantCulture), decimal.Parse(txtbayar.Text), pKodeagen);
+                ClsSetting.SimpanBON(pKodeagen, txtid.Text, decimal.Parse(txtjumlah.Text), decimal.Parse(txtbayar.Text),decimal.Parse(txtsisa.Text),0,"",txturaian.Text,txttglberangkat.Value.Date);
                 // One detail row is written per passenger row, and piutangdetil gets a mirror row
                 // with status 'Piutang'. The single dps instance is reused, so every field must be
                 // set on each pass or the previous passenger's value stays.
@@ -233,7 +232,7 @@ namespace TiketingAPP
                         dps.NoHp = DR["NoHp"].ToString();
                         dss.Insert(dps);
                         sql = "insert into piutangdetil (iddetil,idtrans,nama,hargatiket,tujuan,kp_D,kp_A,kp_B,status,JenisKelamin,umur)";
-                        sql = sql + " values('" +  EscapeSql(DR["ID"].ToString()) + "','" + EscapeSql(gg) + "','" + EscapeSql(DR["Nama"].ToString()) + "'," + decimal.Parse(DR["Harga"].ToString()) + ",'" + EscapeSql(tujuan) + "'," + decimal.Parse(DR["d"].ToString()) + "," + decimal.Parse(DR["a"].ToString()) + "," + decimal.Parse(DR["b"].ToString()) + ",'Piutang','"+ EscapeSql(DR["Jenis_Kelamin"].ToString()) + "'," + int.Parse(DR["Umur"].ToString() ) + ")";
+                        sql = sql + " values('" +  EscapeSql(DR["ID"].ToString()) + "','" + EscapeSql(gg) + "','" + EscapeSql(DR["Nama"].ToString()) + "'," + decimal.Parse(DR["Harga"].ToString()).ToString(CultureInfo.InvariantCulture) + ",'" + EscapeSql(tujuan) + "'," + decimal.Parse(DR["d"].ToString()).ToString(CultureInfo.InvariantCulture) + "," + decimal.Parse(DR["a"].ToString()).ToString(CultureInfo.InvariantCulture) + "," + decimal.Parse(DR["b"].ToString()).ToString(CultureInfo.InvariantCulture) + ",'Piutang','"+ EscapeSql(DR["Jenis_Kelamin"].ToString()) + "'," + int.Parse(DR["Umur"].ToString() ) + ")";
                     ClsSetting.setReport(dt, sql);
                 }
 
@@ -654,7 +653,7 @@ namespace TiketingAPP
             ht.NoBukti = IdTransaksi2;
             ht.NoAkun = "21100000";
             ht.KodeDetailHutang = txtid.Text ;
-            ht.TglTransaksi = DateTime.Parse(DateTime.Now.ToString("MM/dd/yyyy"));
+            ht.TglTransaksi = DateTime.Now.Date;
             ht.Nominal = decimal.Parse(txtgt.Text);
             ht.Pembayaran = "Belum Lunas";
             ht.Perusahaan = txtperusahaan.Text;
@@ -671,7 +670,7 @@ namespace TiketingAPP
             pt.NoBukti = IdTransaksi2;
             pt.NoAkun = "11300000";
             pt.IdTransaksi = txtid.Text;
-            pt.TglTransaksi = DateTime.Parse(DateTime.Now.ToString("MM/dd/yyyy"));
+            pt.TglTransaksi = DateTime.Now.Date;
             pt.Nominal = decimal.Parse(txtgt.Text);
             pt.Pembayaran = "Belum Lunas";
             pt.Agen = ClsSetting.pNamaAgen;

@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Data;
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 using DBtiket.Entities;
@@ -210,7 +211,7 @@ namespace TiketingAPP
 
             ht.NoAkun = "21100000";
             ht.KodeDetailHutang = txtid.Text;
-            ht.TglTransaksi = DateTime.Parse(DateTime.Now.ToString("MM/dd/yyyy"));;
+            ht.TglTransaksi = DateTime.Now.Date;;
             ht.Nominal = Decimal.Parse(txtgt.Text);
             ht.Pembayaran = "Belum Lunas";
             ht.Perusahaan = txtperusahaan.Text;
@@ -227,7 +228,7 @@ namespace TiketingAPP
 
             pt.NoAkun = "11300000";
             pt.IdTransaksi = txtid.Text;
-            pt.TglTransaksi = DateTime.Parse(DateTime.Now.ToString("MM/dd/yyyy"));
+            pt.TglTransaksi = DateTime.Now.Date;
             pt.Nominal = Decimal.Parse(txtgt.Text);
             pt.Pembayaran = "Belum Lunas";
             pt.Agen = ClsSetting.pNamaAgen;
@@ -277,17 +278,15 @@ namespace TiketingAPP
 
                 dp.KodePesawat = KodeKapal;
                 dp.Perusahaan = txtperusahaan.Text;
-                // Formatting to "MM/dd/yyyy" and parsing back removes the time part. The parse
-                // uses the current culture, so a culture that does not read month first can swap
-                // day and month or throw.
-                dp.TglBerangkat = DateTime.Parse(txttglberangkat.Value.ToString("MM/dd/yyyy"));
+                // Taking the Date part removes the time part.
+                dp.TglBerangkat = txttglberangkat.Value.Date;
                 // Only the time matters here. Parsing "HH : mm" gives today's date with the picked
                 // time.
                 dp.Jam = DateTime.Parse(txtjamawal.Value.ToString("HH : mm"));
                 dp.BerangkatDari = txtberangkatdari.Text;
-                dp.Tanggal = DateTime.Parse(txttglberangkatdari.Value.ToString("MM/dd/yyyy"));
+                dp.Tanggal = txttglberangkatdari.Value.Date;
                 dp.JamDari = DateTime.Parse(txtjamberangkatdari.Value.ToString("HH : mm"));
-                dp.Tgltrans = DateTime.Parse(DateTime.Now.ToString("MM/dd/yyyy"));
+                dp.Tgltrans = DateTime.Now.Date;
                 dp.Diskon = Decimal.Parse(txtdiskon.Text);
                 dp.Jumlah = Decimal.Parse(txtjumlah.Text);
                 dp.Bayar = Decimal.Parse(txtbayar.Text);
@@ -314,11 +313,11 @@ namespace TiketingAPP
                 ds.Insert(dp);
                 // The branch transaction records the amount actually paid (Bayar), not the grand
                 // total.
-                Simpantrans(gg, DateTime.Now.ToString(), decimal.Parse(txtbayar.Text), pKodeagen);
-                ClsSetting.SimpanBON(pKodeagen, txtid.Text, decimal.Parse(txtjumlah.Text), decimal.Parse(txtbayar.Text), decimal.Parse(txtsisa.Text), 0, "", txturaian.Text, DateTime.Parse(txttglberangkat.Value.ToString("MM/dd/yyyy")));
+                Simpantrans(gg, DateTime.Now.ToString("yyyyMMdd HH:mm:ss", CultureInfo.InvariantCulture), decimal.Parse(txtbayar.Text), pKodeagen);
+                ClsSetting.SimpanBON(pKodeagen, txtid.Text, decimal.Parse(txtjumlah.Text), decimal.Parse(txtbayar.Text), decimal.Parse(txtsisa.Text), 0, "", txturaian.Text, txttglberangkat.Value.Date);
                 // The receivable header holds the grand total before discount, taken from txtgt,
                 // not the discounted Jumlah.
-                sql = "insert into piutang (idtrans,tgltrans,IDAgen,nominal)values('" + EscapeSql(gg) + "','" + DateTime.Parse(DateTime.Now.ToString("MM/dd/yyyy")) + "','" + EscapeSql(pKodeagen) + "'," + decimal.Parse(txtgt.Text)+")";
+                sql = "insert into piutang (idtrans,tgltrans,IDAgen,nominal)values('" + EscapeSql(gg) + "','" + DateTime.Now.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "','" + EscapeSql(pKodeagen) + "'," + decimal.Parse(txtgt.Text).ToString(CultureInfo.InvariantCulture)+")";
                 DataSet dsPiutang = ClsSetting.setReport(dt, sql);
                 // Every passenger row in the grid table becomes two rows: one through the detail
                 // service and one raw piutangdetil row marked 'Piutang'. The same dps instance is
@@ -341,7 +340,7 @@ namespace TiketingAPP
                     sql = "insert into piutangdetil (iddetil,idtrans,nama,hargatiket,tujuan,p_D,p_A,p_B,status,JenisKelamin,umur)";
                     // The destination written here is the tujuan field, which nothing in this form
                     // assigns.
-                    sql = sql + " values('" + EscapeSql(dr["ID"].ToString()) + "','" + EscapeSql(gg) + "','" + EscapeSql(dr["Nama"].ToString()) + "'," + decimal.Parse(dr["Harga"].ToString()) + ",'" + EscapeSql(tujuan) + "'," + decimal.Parse(dr["d"].ToString()) + "," + decimal.Parse(dr["a"].ToString()) + "," + decimal.Parse(dr["b"].ToString()) + ",'Piutang','" + EscapeSql(dr["Jenis_Kelamin"].ToString()) + "'," + int.Parse(dr["Umur"].ToString()) + ")";
+                    sql = sql + " values('" + EscapeSql(dr["ID"].ToString()) + "','" + EscapeSql(gg) + "','" + EscapeSql(dr["Nama"].ToString()) + "'," + decimal.Parse(dr["Harga"].ToString()).ToString(CultureInfo.InvariantCulture) + ",'" + EscapeSql(tujuan) + "'," + decimal.Parse(dr["d"].ToString()).ToString(CultureInfo.InvariantCulture) + "," + decimal.Parse(dr["a"].ToString()).ToString(CultureInfo.InvariantCulture) + "," + decimal.Parse(dr["b"].ToString()).ToString(CultureInfo.InvariantCulture) + ",'Piutang','" + EscapeSql(dr["Jenis_Kelamin"].ToString()) + "'," + int.Parse(dr["Umur"].ToString()) + ")";
                     DataSet dsDetil = ClsSetting.setReport(dt, sql);
                 }
                 // An agent code of "0" records only the payable. Any other value calls
@@ -409,7 +408,7 @@ namespace TiketingAPP
             sql = sql + " VALUES";
             sql = sql + " ('" + EscapeSql(pIDs) + "'";
             sql = sql + " ,'" + EscapeSql(pTgl) + "'";
-            sql = sql + " ," + pNominal + ",'" + EscapeSql(pCabang) + "','" + EscapeSql(ClsSetting.sUsername) + "')";
+            sql = sql + " ," + pNominal.ToString(CultureInfo.InvariantCulture) + ",'" + EscapeSql(pCabang) + "','" + EscapeSql(ClsSetting.sUsername) + "')";
             ClsSetting.setReport(vDs, sql);
         }
         private void kontrolmati()

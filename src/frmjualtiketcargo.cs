@@ -52,9 +52,8 @@ namespace TiketingAPP
             pt.NoBukti = IdTransaksi2;
             pt.NoAkun = "11300000";
             pt.IdTransaksi = txtnobooking.Text;
-            // Formatting and then parsing drops the time of day, so only today's date is stored.
-            // The parse goes through the current culture.
-            pt.TglTransaksi = DateTime.Parse(DateTime.Now.ToString("MM/dd/yyyy"));
+            // Only today's date is stored, without the time of day.
+            pt.TglTransaksi = DateTime.Now.Date;
             pt.Nominal = decimal.Parse(txtjumlahuang.Text);
             pt.Pembayaran = "Belum Lunas";
             pt.Agen = ClsSetting.pNamaAgen;
@@ -94,7 +93,7 @@ namespace TiketingAPP
             ht.NoBukti = IdTransaksi2;
             ht.NoAkun = "21100000";
             ht.KodeDetailHutang = txtnobooking.Text;
-            ht.TglTransaksi = DateTime.Parse(DateTime.Now.ToString("MM/dd/yyyy"));
+            ht.TglTransaksi = DateTime.Now.Date;
             ht.Nominal = decimal.Parse(txtsisa.Text);
             ht.Pembayaran = "Belum Lunas";
             ht.Perusahaan = txtnamabis.Text;
@@ -278,7 +277,7 @@ namespace TiketingAPP
                 // The receivable header records the pre-discount total (txttotal), not
                 // txtjumlahuang or txtsisa. IDtrans is the primary key, so a booking number can
                 // appear only once.
-                sql = "insert into piutang (idtrans,tgltrans,IDAgen,nominal)values('" + Kutip(txtnobooking.Text) + "','" + DateTime.Today.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "','" + Kutip(ClsSetting.pNamaAgen) + "'," + decimal.Parse(txttotal.Text) + ")";
+                sql = "insert into piutang (idtrans,tgltrans,IDAgen,nominal)values('" + Kutip(txtnobooking.Text) + "','" + DateTime.Today.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "','" + Kutip(ClsSetting.pNamaAgen) + "'," + decimal.Parse(txttotal.Text).ToString(CultureInfo.InvariantCulture) + ")";
                 DataSet os = ClsSetting.setReport(dt, sql);
 
 
@@ -322,7 +321,7 @@ namespace TiketingAPP
                 }
                 // The detail key IDDetil reuses the booking number, so each booking has exactly
                 // one detail line. The quantity goes into the PAKET column.
-                sql = "insert into piutangdetil (iddetil,idtrans,nama,hargatiket,tujuan,PAKET,status)values('" + Kutip(txtnobooking.Text) + "','" + Kutip(txtnobooking.Text) + "','" + Kutip(txtnama.Text) + "'," + decimal.Parse(txthargatiket.Text) + ",'" + Kutip(txttujuan.Text) + "'," + int.Parse(txtjumlah.Text) + ",'Piutang')";
+                sql = "insert into piutangdetil (iddetil,idtrans,nama,hargatiket,tujuan,PAKET,status)values('" + Kutip(txtnobooking.Text) + "','" + Kutip(txtnobooking.Text) + "','" + Kutip(txtnama.Text) + "'," + decimal.Parse(txthargatiket.Text).ToString(CultureInfo.InvariantCulture) + ",'" + Kutip(txttujuan.Text) + "'," + int.Parse(txtjumlah.Text) + ",'Piutang')";
                 DataSet no = ClsSetting.setReport(dt, sql);
 
                 // Joins the sale to Tbcargo so the receipt can show the carrier name. The printed

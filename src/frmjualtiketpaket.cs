@@ -5,6 +5,7 @@ using DBtiket.Data;
 using DBtiket.Entities;
 using DBtiket.Servise;
 using System.Data;
+using System.Globalization;
 using Klik.Windows.Forms.v1.Common;
 
 namespace TiketingAPP
@@ -65,7 +66,7 @@ namespace TiketingAPP
             pt.NoBukti = IdTransaksi2;
             pt.NoAkun = "11300000";
             pt.IdTransaksi = txtnobooking.Text;
-            pt.TglTransaksi = System.DateTime.Parse(System.DateTime.Now.ToString("MM/dd/yyyy"));
+            pt.TglTransaksi = System.DateTime.Now.Date;
             pt.Nominal = decimal.Parse(txtjumlahuang.Text);
             pt.Pembayaran = "Belum Lunas";
             pt.Agen = ClsSetting.pNamaAgen;
@@ -100,7 +101,7 @@ namespace TiketingAPP
             ht.NoBukti = IdTransaksi2;
             ht.NoAkun = "21100000";
             ht.KodeDetailHutang = txtnobooking.Text;
-            ht.TglTransaksi = DateTime.Parse(DateTime.Now.ToString("MM/dd/yyyy"));
+            ht.TglTransaksi = DateTime.Now.Date;
             ht.Nominal = decimal.Parse(txtsisa.Text);
             ht.Pembayaran = "Belum Lunas";
             ht.Perusahaan = txtnamabis.Text;
@@ -221,9 +222,8 @@ namespace TiketingAPP
             {
                 dp.Idtran = txtnobooking.Text;
                 dp.Nohp = txtnohp.Text;
-                // Formatting then parsing drops the time of day, so only the date is stored. The
-                // round trip depends on the current culture reading "MM/dd/yyyy".
-                dp.Tgltran = DateTime.Parse(DateTime.Now.ToString("MM/dd/yyyy"));
+                // Only the date is stored, without the time of day.
+                dp.Tgltran = DateTime.Now.Date;
                 pKodeagen = txtkodeagen.Text;
                 // If no agent was picked, the current agent name from ClsSetting stands in for the
                 // agent code. pKodeagen carries that choice into the piutang insert further down.
@@ -290,7 +290,7 @@ namespace TiketingAPP
                 // This records the gross total from txttotal, not the discounted amount. The
                 // receivable below uses txtjumlahuang, and the payable uses the remainder in
                 // txtsisa.
-                sql = "insert into piutang (idtrans,tgltrans,IDAgen,nominal)values('" + EscapeSql(txtnobooking.Text) + "','" + DateTime.Parse(DateTime.Now.ToString("MM/dd/yyyy")) + "','" + EscapeSql(pKodeagen) + "'," + decimal.Parse(txttotal.Text) + ")";
+                sql = "insert into piutang (idtrans,tgltrans,IDAgen,nominal)values('" + EscapeSql(txtnobooking.Text) + "','" + DateTime.Now.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "','" + EscapeSql(pKodeagen) + "'," + decimal.Parse(txttotal.Text).ToString(CultureInfo.InvariantCulture) + ")";
                 DataSet dss = ClsSetting.setReport(dt, sql);
                 sql = "SELECT count(table_name)as Jumlah FROM INFORMATION_SCHEMA.TABLES where table_name='piutangdetil'";
                 DataSet dss1 = ClsSetting.setReport(dt, sql);
@@ -328,7 +328,7 @@ namespace TiketingAPP
                 // iddetil reuses the booking number, and that column is the primary key. Saving
                 // the same booking twice fails here, after the TbjualPaket and piutang rows have
                 // already been inserted.
-                sql = "insert into piutangdetil (iddetil,idtrans,nama,hargatiket,tujuan,PAKET,status)values('" + EscapeSql(txtnobooking.Text) + "','" + EscapeSql(txtnobooking.Text) + "','" + EscapeSql(txtnama.Text) + "'," + decimal.Parse(txthargatiket.Text) + ",'" + EscapeSql(dp.Tujuan) + "'," + int.Parse(txtjumlah.Text) + ",'Piutang')";
+                sql = "insert into piutangdetil (iddetil,idtrans,nama,hargatiket,tujuan,PAKET,status)values('" + EscapeSql(txtnobooking.Text) + "','" + EscapeSql(txtnobooking.Text) + "','" + EscapeSql(txtnama.Text) + "'," + decimal.Parse(txthargatiket.Text).ToString(CultureInfo.InvariantCulture) + ",'" + EscapeSql(dp.Tujuan) + "'," + int.Parse(txtjumlah.Text) + ",'Piutang')";
                 DataSet dss3 = ClsSetting.setReport(dt, sql);
                 // When pAgen is "0" only the payable is written. Otherwise Simpan_piutang runs,
                 // and because it calls simpan_hutang first, both a payable and a receivable are

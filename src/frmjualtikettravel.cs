@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Globalization;
 using System.Windows.Forms;
 using System.ComponentModel;
 using System.Security.Cryptography;
@@ -116,10 +117,8 @@ namespace TiketingAPP
             pt.NoBukti = IdTransaksi2;
             pt.NoAkun = "11300000";
             pt.IdTransaksi = txtnobooking.Text;
-            // Formatting to "MM/dd/yyyy" and parsing back drops the time of day. The parse follows
-            // the current culture, so a culture that reads day first can swap day and month or
-            // fail.
-            pt.TglTransaksi = Convert.ToDateTime(DateTime.Now.ToString("MM/dd/yyyy"));
+            // Taking the Date part drops the time of day.
+            pt.TglTransaksi = DateTime.Now.Date;
             // The receivable is the amount after discount, not the unpaid rest. For 225000 total
             // and 25000 discount it is 200000 even if 50000 was paid.
             pt.Nominal = decimal.Parse(txtjumlahuang.Text);
@@ -140,7 +139,7 @@ namespace TiketingAPP
             ht.NoBukti = IdTransaksi2;
             ht.NoAkun = "21100000";
             ht.KodeDetailHutang  = txtnobooking.Text;
-            ht.TglTransaksi = DateTime.Parse(DateTime.Now.ToString("MM/dd/yyyy"));
+            ht.TglTransaksi = DateTime.Now.Date;
             ht.Nominal = decimal.Parse(txtsisa.Text);
             ht.Pembayaran = "Belum Lunas";
             ht.Perusahaan = txtnamabis.Text;
@@ -288,7 +287,7 @@ namespace TiketingAPP
             try
             {
                 dps.Nobooking=txtnobooking.Text;
-                dps.Tgltrans =Convert.ToDateTime(DateTime.Now.ToString("MM/dd/yyyy"));
+                dps.Tgltrans =DateTime.Now.Date;
                 // With no agent picked, the logged-in agent name from ClsSetting.pNamaAgen is
                 // used. pKodeagen is then reused for the cash record and the bill.
                 pKodeagen = txtkodeagen.Text;
@@ -308,7 +307,7 @@ namespace TiketingAPP
                 dps.Tujuan = txttujuan.Text;
                 dps.Harga = decimal.Parse(ClsSetting.pHargaSetorTravel);
                 dps.Jumlah = decimal.Parse(txtjumlah.Text);
-                dps.Tglberangkat = Convert.ToDateTime(txttglberangkat.Value.ToString("MM/dd/yyyy"));
+                dps.Tglberangkat = txttglberangkat.Value.Date;
                 // Only the hour and minute survive. Parsing "HH : mm" back gives that time on the
                 // current date.
                 dps.Jam = Convert.ToDateTime(txtjam.Value.ToString("HH : mm"));
@@ -316,7 +315,7 @@ namespace TiketingAPP
                 // txttujuan returned by setLeftStr, then ")".
                 KET = "(T" + ClsSetting.setLeftStr(txtdari.Text, 1) + ClsSetting.setLeftStr(txttujuan.Text, 1) + ")";
                 dps.Ket = txtketeranga.Text + " " + KET;
-                dps.Tgltrans =Convert.ToDateTime(DateTime.Now.ToString("MM/dd/yyyy"));
+                dps.Tgltrans =DateTime.Now.Date;
                 // Deposit total is quantity times deposit price. For 2 seats at a deposit price of
                 // 80000 it is 160000.
                 dps.Total = decimal.Parse(txtjumlah.Text)*decimal.Parse(ClsSetting.pHargaSetorTravel);
@@ -373,7 +372,7 @@ namespace TiketingAPP
                 // throw, and the save stops at that point.
                 dp.Harga = decimal.Parse(txthargatiket.Text);
                 dp.Jumlah = decimal.Parse(txtjumlah.Text);
-                dp.Tglberangkat =Convert.ToDateTime(txttglberangkat.Value.ToString("MM/dd/yyyy"));
+                dp.Tglberangkat =txttglberangkat.Value.Date;
                 dp.Jam =Convert.ToDateTime(txtjam.Value.ToString("HH : mm"));
                 KET="("+"T"+ ClsSetting.setLeftStr(txtdari.Text,1)+ClsSetting.setLeftStr(txttujuan.Text,1)+")";
                 dp.Ket = txtketeranga.Text+" "+KET;
@@ -400,9 +399,9 @@ namespace TiketingAPP
                 ds.Insert(dp);
                 SimpanDataDua();
                 // The cash record gets the amount paid now (txtbayar), with the timestamp passed
-                // as text in the current culture's format.
-                Simpantrans(txtnobooking.Text,DateTime.Now.ToString(),decimal.Parse(txtbayar.Text),pKodeagen);
-                ClsSetting.SimpanBON(pKodeagen,txtnobooking.Text,decimal.Parse(txttotal.Text),decimal.Parse(txtbayar.Text),decimal.Parse(txtsisa.Text),0,"",txtnama.Text,System.DateTime.Parse(txttglberangkat.Value.ToString("MM/dd/yyyy")));
+                // as yyyyMMdd text, which the server reads the same in every culture.
+                Simpantrans(txtnobooking.Text,DateTime.Now.ToString("yyyyMMdd HH:mm:ss", CultureInfo.InvariantCulture),decimal.Parse(txtbayar.Text),pKodeagen);
+                ClsSetting.SimpanBON(pKodeagen,txtnobooking.Text,decimal.Parse(txttotal.Text),decimal.Parse(txtbayar.Text),decimal.Parse(txtsisa.Text),0,"",txtnama.Text,txttglberangkat.Value.Date);
                 if (ClsSetting.pAgen == "0")
                 {
                     simpan_hutang();
@@ -440,8 +439,8 @@ namespace TiketingAPP
         }
 
         /// <summary>
-        /// Inserts one branch cash row with raw SQL. pNominal is written in the current culture's
-        /// decimal format, so a comma decimal separator would break the statement.
+        /// Inserts one branch cash row with raw SQL. pNominal is written with the invariant
+        /// culture, so the decimal separator is always a dot.
         /// </summary>
         void Simpantrans(string pIDs, string pTgl, decimal pNominal, string pCabang)
         {
@@ -453,7 +452,7 @@ namespace TiketingAPP
             sql += " VALUES";
             sql += " ('"+EscapeSql(pIDs)+"'";
             sql += " ,'"+EscapeSql(pTgl)+"'";
-            sql += " ," + pNominal + ",'" + EscapeSql(pCabang) + "','" + EscapeSql(ClsSetting.sUsername) + "')";
+            sql += " ," + pNominal.ToString(CultureInfo.InvariantCulture) + ",'" + EscapeSql(pCabang) + "','" + EscapeSql(ClsSetting.sUsername) + "')";
             ClsSetting.setReport(dts, sql);
 
         }

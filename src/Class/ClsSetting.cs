@@ -506,7 +506,7 @@ namespace TiketingAPP.Class
             for (int i = 0; i <= dsr2.Tables[0].Rows.Count - 1; i++)
             {
                 string sMerk = dsr2.Tables[0].Rows[i]["Nama"].ToString();
-                sSQL = "select isnull (sum(Nominal),0) as Pendapatan from TBTranscabangbon where tanggal='" + DateTime.Parse(DateTime.Now.ToString("MM/dd/yyyy")) + "' and idcabang='" + dsr2.Tables[0].Rows[i]["idcabang"].ToString().Replace("'", "''") + "'";
+                sSQL = "select isnull (sum(Nominal),0) as Pendapatan from TBTranscabangbon where tanggal='" + DateTime.Now.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "' and idcabang='" + dsr2.Tables[0].Rows[i]["idcabang"].ToString().Replace("'", "''") + "'";
                 DataSet dsp = DataRepository.Provider.ExecuteDataSet(CommandType.Text, sSQL);
                 decimal dpendapatan; 
                 try
@@ -528,7 +528,7 @@ namespace TiketingAPP.Class
                 {
                     dsisa = 0;
                 }
-                sSQL = "select isnull (sum(pelunasan),0) as Pendapatan from TBTranscabangbon where tanggal='" + DateTime.Parse(DateTime.Now.ToString("MM/dd/yyyy")) + "' and idcabang='" + dsr2.Tables[0].Rows[i]["idcabang"].ToString().Replace("'", "''") + "'";
+                sSQL = "select isnull (sum(pelunasan),0) as Pendapatan from TBTranscabangbon where tanggal='" + DateTime.Now.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "' and idcabang='" + dsr2.Tables[0].Rows[i]["idcabang"].ToString().Replace("'", "''") + "'";
                 dsp = DataRepository.Provider.ExecuteDataSet(CommandType.Text, sSQL);
                 decimal dpelunasan;
                 try
@@ -540,7 +540,7 @@ namespace TiketingAPP.Class
                     dpelunasan=0;
                 }
                 sSQL = "INSERT INTO [DBtiket].[dbo].[TBTransaksiCabangBON]([IDCabang] ,[Nama],[Nominal],[Sisa],[Pelunasan])";
-                sSQL += " VALUES('" + dsr2.Tables[0].Rows[i]["IDCabang"].ToString().Replace("'", "''") + "','" + sMerk.Replace("'", "''") + "'," + dpendapatan + "," + dsisa + "," + dpelunasan + ")";
+                sSQL += " VALUES('" + dsr2.Tables[0].Rows[i]["IDCabang"].ToString().Replace("'", "''") + "','" + sMerk.Replace("'", "''") + "'," + dpendapatan.ToString(CultureInfo.InvariantCulture) + "," + dsisa.ToString(CultureInfo.InvariantCulture) + "," + dpelunasan.ToString(CultureInfo.InvariantCulture) + ")";
                 dsr = setReport(ds, sSQL);   
             }
         }
