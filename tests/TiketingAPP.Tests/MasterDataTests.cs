@@ -108,6 +108,21 @@ namespace TiketingAPP.Tests
             DataRow edited = Rows(table, idColumn, id1).Single();
             Assert.Equal(new object[] { "K1", "Satu Baru" }, new[] { edited["Kode"], edited["Nama"] });
 
+            // A row picked before Edit keeps its id; New after Edit inserts instead of updating.
+            Row(f, "dataGridViewX1", id1);
+            Footer(f, "headerButton5");
+            Type(f, "txtnama=Satu Lagi");
+            Footer(f, "headerButton4");
+            Assert.Equal("Data Telah Di Update", TestApp.Messages.Single());
+            Assert.Equal("Satu Lagi", Rows(table, idColumn, id1).Single()["Nama"]);
+            Footer(f, "headerButton5");
+            Footer(f, "headerButton6");
+            string id3 = Text(f, "txtid");
+            Type(f, "txtkode=K3;txtnama=Tiga;" + extra);
+            Footer(f, "headerButton4");
+            Assert.Equal("Data Telah Disimpan", TestApp.Messages.Single());
+            Assert.Equal("Tiga", Rows(table, idColumn, id3).Single()["Nama"]);
+
             Row(f, "dataGridViewX1", id2);
             Key(f, Keys.Delete);
             Assert.Equal("Data Telah Dihapus", TestApp.Messages.Single());
