@@ -88,7 +88,7 @@ namespace TiketingAPP.Administrasi
 
         /// <summary>
         /// Matches the branch by trimmed name, ignoring case, against every row from GetAll; the
-        /// first match wins, and no match throws instead of returning null.
+        /// first match wins, and no match returns null.
         /// </summary>
         private static TbCabang CariCabang(string nama)
         {
@@ -100,22 +100,14 @@ namespace TiketingAPP.Administrasi
                     return cabang;
                 }
             }
-            throw new ArgumentOutOfRangeException("nama");
+            return null;
         }
 
         private void btnlihat_Click(object sender, EventArgs e)
         {
-            // Throws when the combo text names no branch, so typed or blank text stops the search
-            // before any query runs.
-            TbCabang cabang;
-            try
-            {
-                cabang = CariCabang(this.cboidagen.Text);
-            }
-            catch (ArgumentOutOfRangeException)
-            {
-                return;
-            }
+            // Typed or blank text that names no branch stops the search before any query runs.
+            TbCabang cabang = CariCabang(this.cboidagen.Text);
+            if (cabang == null) return;
             string str = cabang.IdCabang.ToString();
             this.sql = "SELECT * FROM [DBtiket].[dbo].[TBKomisitravel]";
             // Dates go out as MM/dd/yyyy regardless of the dd/MM/yyyy shown in the picker, and
@@ -226,15 +218,8 @@ namespace TiketingAPP.Administrasi
 
         private void elButton2_Click(object sender, EventArgs e)
         {
-            TbCabang cabang;
-            try
-            {
-                cabang = CariCabang(this.cboidagen.Text);
-            }
-            catch (ArgumentOutOfRangeException)
-            {
-                return;
-            }
+            TbCabang cabang = CariCabang(this.cboidagen.Text);
+            if (cabang == null) return;
             string str = cabang.IdCabang.ToString();
             this.sql = "SELECT [IDDetil],[tanggal],[Nama],[JML],[Tujuan],[Harga],[Setor],[Fee],[IDcabang]";
             // Both ends of the between are date-only values, in the same MM/dd/yyyy form as the
