@@ -116,15 +116,6 @@ namespace TiketingAPP
             Edit = true;
         }
 
-        private void kontrolhidup()
-        {
-            txtid.Enabled = true;
-            txtkode.Enabled = true;
-            txtnama.Enabled = true;
-            Edit = true;
-            BuatKode();
-        }
-
         private void frmagen_Resize(object sender, EventArgs e)
         {
             // The caption and control box are reset on every resize, including when the form is
