@@ -158,15 +158,14 @@ namespace TiketingAPP.Administrasi
                 
                 
                 sql = "select (a.diskon/count(b.iddetil))as Diskon from tbjualtiketpesawat a, tbjualtiketpesawatdetil b";
-                sql += " where a.nobooking=b.nobooking and b.iddetil='" + SqlTeks(ds.Tables[0].Rows[x]["IDDetil"].ToString()) + "'";
+                sql += " where a.nobooking=b.nobooking and a.nobooking='" + SqlTeks(ds.Tables[0].Rows[x]["NoBooking"].ToString()) + "'";
                 sql += " group by diskon ";
                 DataSet fee2 = ClsSetting.setReport(dt, sql);
                 decimal fee4 = decimal.Parse(fee2.Tables[0].Rows[0]["Diskon"].ToString());
                 pFee = fee3 - fee4;
 
-                pFee = decimal.Parse(fee.Tables[0].Rows[0]["komisi"].ToString());
-                // The remitted amount is the ticket price less the booking's commission, e.g.
-                // 1,500,000 - 50,000 = 1,450,000.
+                // The remitted amount is the ticket price less that fee, the booking's commission
+                // less its discount per passenger, e.g. 1,500,000 - (60,000 - 10,000) = 1,450,000.
                 pSetor = pHarga - pFee;
                 pIDcabang = ds.Tables[0].Rows[x]["Kodeagen"].ToString();
                 pIDPesawat = ds.Tables[0].Rows[x]["IDPesawat"].ToString();

@@ -57,15 +57,16 @@ namespace TiketingAPP.Tests
         }
 
         /// <summary>A plane sale of one passenger on Hari, on a fare with a 50000 commission.</summary>
-        static void JualPesawat(string noBooking, decimal harga)
+        static void JualPesawat(string noBooking, decimal harga, decimal diskon = 0, int penumpang = 1)
         {
             if (new TbPesawatService().GetAll().Count == 0)
             {
                 new TbPesawatService().Insert(new TbPesawat { IdPesawat = "PSWT-J", Kode = "GA", Nama = "Garuda" });
                 new TbHargaTiketPesawatService().Insert(new TbHargaTiketPesawat { Kode = "HP-J", Tujuan = "Denpasar", Nama = "Garuda", HargaDewasa = harga, Komisi = 50000, KodePesawat = "PSWT-J" });
             }
-            new TbJualTiketPesawatService().Insert(new TbJualTiketPesawat { NoBooking = noBooking, Kodeagen = "Cab-00001", KodePesawat = "HP-J", TglBerangkat = Hari, Tgltrans = Hari, Tanggal = Hari, Jam = Hari, JamDari = Hari, Tt = Hari, Jumlah = harga, GrandTotal = harga });
-            new TbJualTiketPesawatDetilService().Insert(new TbJualTiketPesawatDetil { IdDetil = noBooking + "-1", NoBooking = noBooking, Nama = "Cici", HargaTiket = harga, D = 1 });
+            new TbJualTiketPesawatService().Insert(new TbJualTiketPesawat { NoBooking = noBooking, Kodeagen = "Cab-00001", KodePesawat = "HP-J", TglBerangkat = Hari, Tgltrans = Hari, Tanggal = Hari, Jam = Hari, JamDari = Hari, Tt = Hari, Jumlah = harga, GrandTotal = harga, Diskon = diskon });
+            for (int i = 1; i <= penumpang; i++)
+                new TbJualTiketPesawatDetilService().Insert(new TbJualTiketPesawatDetil { IdDetil = noBooking + "-" + i, NoBooking = noBooking, Nama = "Cici", HargaTiket = harga, D = 1 });
         }
 
         [Fact]
@@ -145,14 +146,14 @@ namespace TiketingAPP.Tests
             TestApp.Run(() => TestApp.Invoke(f, "elButton1_Click"));
 
             DataRow sum = TestApp.Query("select count(*) as n, sum(HargaJual) as jual, sum(HargaSetor) as setor, sum(Komisi) as komisi from TBKomisiPesawat where IDCabang = 'Cab-00001' and IDPesawat = 'PSWT-J'").Rows[0];
-            Assert.Equal(new[] { 2m, 2500000m, 2400000m, 100000m }, new[] { "n", "jual", "setor", "komisi" }.Select(c => Convert.ToDecimal(sum[c])));
+            Assert.Equal(new[] { 3m, 3500000m, 3370000m, 130000m }, new[] { "n", "jual", "setor", "komisi" }.Select(c => Convert.ToDecimal(sum[c])));
 
             Isi(f, "cboidagen", "Kantor Pusat");
             Isi(f, "comboBox1", "Garuda");
             TestApp.Field<DateTimePicker>(f, "dateTimePicker1").Value = Hari;
             TestApp.Invoke(f, "btnlihat_Click");
             DataTable komisi = Grid(f, "dataGridViewX1");
-            Assert.Equal(2, komisi.Rows.Count);
+            Assert.Equal(3, komisi.Rows.Count);
             TestApp.Invoke(f, "buttonItem11_Click");
             TestApp.Invoke(f, "dataGridViewX1_CellClick", new DataGridViewCellEventArgs(0, komisi.Rows.IndexOf(komisi.Select("IDDetil = '002-J2-1'")[0])));
             Isi(f, "txtsetor", "1470000");
@@ -163,10 +164,10 @@ namespace TiketingAPP.Tests
             TestApp.Field<DateTimePicker>(f, "dateTimePicker5").Value = Hari;
             TestApp.Field<DateTimePicker>(f, "dateTimePicker4").Value = Hari;
             TestApp.Run(() => TestApp.Invoke(f, "elButton2_Click"));
-            Assert.Equal(80000m, TestApp.Reports.Single().Rows.Cast<DataRow>().Sum(x => Convert.ToDecimal(x["Komisi"])));
+            Assert.Equal(110000m, TestApp.Reports.Single().Rows.Cast<DataRow>().Sum(x => Convert.ToDecimal(x["Komisi"])));
             TestApp.Run(() => TestApp.Invoke(f, "elButton5_Click"));
             DataRow garuda = TestApp.Reports.Single().Select("Jenis = 'Garuda'").Single();
-            Assert.Equal(80000m, Convert.ToDecimal(garuda["Komisi"]));
+            Assert.Equal(110000m, Convert.ToDecimal(garuda["Komisi"]));
             Assert.Equal(6, TestApp.Reports.Single().Rows.Count);
             Tutup(f);
         }
