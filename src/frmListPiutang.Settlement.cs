@@ -667,15 +667,16 @@ namespace TiketingAPP
 
         /// <summary>
         /// A bank's account is the CoA row whose No is "8-" followed by IDBank. For example, IDBank
-        /// 3 looks up "8-3". A bank must be selected. If no row matches, both account fields are
-        /// cleared, so the debit line would carry an empty account.
+        /// 3 looks up "8-3". With no bank selected, as when the combo is cleared, it looks up "8-".
+        /// If no row matches, both account fields are cleared, so the debit line would carry an
+        /// empty account.
         /// </summary>
         private void StatPiutBank()
         {
             string aaa;
             DataSet dataSet;
 
-            aaa = "8-" + comboBox1.SelectedValue.ToString() + "";
+            aaa = "8-" + comboBox1.SelectedValue + "";
             string strSql = "Select * from TB_AK_CoA where No = '" + aaa.Replace("'", "''") + "'";
             dataSet = DataRepository.Provider.ExecuteDataSet(CommandType.Text, strSql);
 
@@ -700,7 +701,7 @@ namespace TiketingAPP
             string aaa;
             DataSet dataSet;
 
-            aaa = "8-" + comboBox2.SelectedValue.ToString() + "";
+            aaa = "8-" + comboBox2.SelectedValue + "";
             string strSql = "Select * from TB_AK_CoA where No = '" + aaa.Replace("'", "''") + "'";
             dataSet = DataRepository.Provider.ExecuteDataSet(CommandType.Text, strSql);
 
