@@ -180,11 +180,13 @@ namespace TiketingAPP.CetakTiket
             sql = sql + " ,[Update_Last] = '" + System.DateTime.Now.ToString("yyyyMMdd HH:mm:ss", CultureInfo.InvariantCulture) + "'";
             sql = sql + " ,[User_Update] = '" + EscapeSql(ClsSetting.sUserFullname) + "'";
             sql = sql + " WHERE nobooking='" + EscapeSql(txtnobukti2.Text) + "'";
-            // The booking update is already saved before the refund is logged. If Pengeluaran
-            // fails, the booking keeps its cancelled state and no cash entry exists.
-            ClsSetting.setReport(dt, sql);
+            // The refund is logged before the booking is updated, and Pengeluaran reuses sql. If
+            // it fails, as a second cancellation of the booking does on its key, the booking is
+            // left as it was.
+            string sqlBatal = sql;
+            if (!Pengeluaran()) return;
+            ClsSetting.setReport(dt, sqlBatal);
             ClsSetting.setMessageBox("Perubahan Data Telah Disimpan", 1);
-            Pengeluaran();
         }
 
         private void elButton3_Click(object sender, EventArgs e)
@@ -220,9 +222,9 @@ namespace TiketingAPP.CetakTiket
 
         /// <summary>
         /// Logs a cancellation refund as a "Kas Keluar" record keyed by the booking number, then
-        /// shows its receipt.
+        /// shows its receipt. It returns false, after its message, when the record is refused.
         /// </summary>
-        private void Pengeluaran()
+        private bool Pengeluaran()
         {
             try
             {
@@ -251,11 +253,13 @@ namespace TiketingAPP.CetakTiket
                     sql = "select tanggal,nama as [user],Nominal,Ket as Keterangan,[Nama User] as Nama, jenis,idtransaksi from tbtransaksilain where Idtransaksi='" + EscapeSql(txtnobukti2.Text) + "'";
                     ClsSetting.setReportViewer(false, "setbukti", sql);
                 }
+                return true;
             }
             catch
             {
                 // Every exception in this method, whatever its cause, ends in this same message.
                 ClsSetting.setMessageBox("Tidak Dapat Melakukan Perubahan Data sebanyak 2x", 1);
+                return false;
             }
 
         }

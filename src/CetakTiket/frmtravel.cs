@@ -133,9 +133,9 @@ namespace TiketingAPP.CetakTiket
 
         /// <summary>
         /// Books the refund as "Kas Keluar" keyed by the booking and prints its voucher. A second
-        /// refund of the same booking fails on the key and gets the message.
+        /// refund of the same booking fails on the key, gets the message and returns false.
         /// </summary>
-        private void Pengeluaran(decimal cash)
+        private bool Pengeluaran(decimal cash)
         {
             try
             {
@@ -153,10 +153,12 @@ namespace TiketingAPP.CetakTiket
                 cmd.Parameters.AddWithValue("@id", txtnobukti2.Text);
                 frmreport.sCommand = cmd;
                 ClsSetting.setReportViewer(false, "setbukti", cmd.CommandText);
+                return true;
             }
             catch
             {
                 ClsSetting.setMessageBox("Tidak Dapat Melakukan Perubahan Data sebanyak 2x", 1);
+                return false;
             }
         }
 
@@ -208,13 +210,11 @@ namespace TiketingAPP.CetakTiket
             {
                 ClsSetting.setMessageBox("Cash harus diisi dengan angka", 2);
             }
-            else
+            else if (cash == 0 || Pengeluaran(cash))
             {
+                // The refund is booked before the booking changes, so a refused second refund
+                // leaves the booking as it was.
                 UpdateDataBatal(pnakhir, cash);
-                if (cash != 0)
-                {
-                    Pengeluaran(cash);
-                }
                 elGroupBox2.Visible = false;
                 LoadDataNormal();
             }

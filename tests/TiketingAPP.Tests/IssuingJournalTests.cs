@@ -103,6 +103,37 @@ namespace TiketingAPP.Tests
             Assert.Equal("Kas Keluar", kas["Jenis"]);
             Assert.Equal(180000m, Convert.ToDecimal(kas["Nominal"]));
             Assert.Equal("Bukti Kas", TestApp.ReportTitles.Single());
+
+            // A second cancellation is refused on its refund and leaves the booking as it was.
+            Isi(f, "txtpnakhir", "1");
+            Isi(f, "txtcash", "90000");
+            TestApp.Run(() => TestApp.Invoke(f, "elButton6_Click"));
+            Assert.Equal(new[] { "Tidak Dapat Melakukan Perubahan Data sebanyak 2x" }, TestApp.Messages);
+            r = TestApp.Query("select * from TBJualTiketBis where nobooking = '004-J1'").Rows[0];
+            Assert.Equal(new[] { 0m, 180000m }, new[] { Convert.ToDecimal(r["jumlah"]), Convert.ToDecimal(r["Cash"]) });
+            Tutup(f);
+        }
+
+        [Fact]
+        public void A_travel_booking_cancelled_twice_keeps_the_first_cancellation_and_its_one_refund()
+        {
+            TestApp.Exec("insert into TBJualTiketTravel (nobooking, tgltrans, kodeagen, nama, tujuan, harga, jumlah, tglberangkat) values ('003-J1', @p0, 'Cab-00001', 'Budi', 'Batu', 100000, 2, @p0)", Hari);
+            CetakTiket.frmtravel f = Buka<CetakTiket.frmtravel>("buttonItem79_Click");
+            TestApp.Invoke(f, "dataGridViewX1_CellClick", new DataGridViewCellEventArgs(0, 0));
+            TestApp.Invoke(f, "buttonItem5_Click");
+            Isi(f, "elComboBox2", "Batal - Penumpang");
+            Isi(f, "txtpnakhir", "0");
+            Isi(f, "txtcash", "200000");
+            TestApp.Run(() => TestApp.Invoke(f, "elButton6_Click"));
+
+            TestApp.Invoke(f, "buttonItem5_Click");
+            Isi(f, "txtpnakhir", "1");
+            Isi(f, "txtcash", "100000");
+            TestApp.Run(() => TestApp.Invoke(f, "elButton6_Click"));
+            Assert.Equal(new[] { "Tidak Dapat Melakukan Perubahan Data sebanyak 2x" }, TestApp.Messages);
+            DataRow r = TestApp.Query("select * from TBJualTiketTravel where nobooking = '003-J1'").Rows[0];
+            Assert.Equal(new[] { 0m, 200000m }, new[] { Convert.ToDecimal(r["jumlah"]), Convert.ToDecimal(r["Cash"]) });
+            Assert.Equal(200000m, Convert.ToDecimal(TestApp.Query("select Nominal from tbtransaksilain where Idtransaksi = '003-J1'").Rows.Cast<DataRow>().Single()[0]));
             Tutup(f);
         }
 
@@ -137,7 +168,8 @@ namespace TiketingAPP.Tests
         public void A_branch_commission_filled_from_two_plane_sales_sums_them_and_prints()
         {
             JualPesawat("002-J2", 1500000);
-            JualPesawat("002-J3", 1000000);
+            // Two passengers share the booking's discount of 20000, so each fee is 50000 - 10000.
+            JualPesawat("002-J3", 1000000, 20000, 2);
             Administrasi.frmcabangpesawat f = Buka<Administrasi.frmcabangpesawat>("btnkomisipesawat_Click");
             TestApp.Field<DateTimePicker>(f, "dateTimePicker2").Value = Hari;
             TestApp.Field<DateTimePicker>(f, "dateTimePicker3").Value = Hari;
