@@ -1397,9 +1397,11 @@ namespace TiketingAPP
 
         private void btnadd_Click(object sender, EventArgs e)
         {
-            // SetUmur picks the base fare from the age text; a blank or non-numeric age throws
-            // here before any row is added.
-            SetUmur(int.Parse(txtumur.Text));
+            // SetUmur picks the base fare from the age; a blank or non-numeric age is refused
+            // before any row is added.
+            int umur;
+            if (!int.TryParse(txtumur.Text, out umur)) { ClsSetting.setEmptyField("Umur"); return; }
+            SetUmur(umur);
             // Without the special price box, the base fare is loaded with transport, insurance and
             // both commissions; with it, the typed price is used as is and no surcharges are
             // added.
@@ -1422,6 +1424,7 @@ namespace TiketingAPP
 
         private void dataGridViewX1_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0) return;
             key = dataGridViewX1["ID", e.RowIndex].Value.ToString();
         }
 
@@ -1435,7 +1438,8 @@ namespace TiketingAPP
         {
             // A single click only copies the route's code, prices and charges into fields; the
             // route text boxes are filled on double click, so pricing can change without the shown
-            // route changing.
+            // route changing. A header click has no route.
+            if (e.RowIndex < 0) return;
             KodeKapal = gBis["Kode", e.RowIndex].Value.ToString();
             NamaKapal = gBis["Nama", e.RowIndex].Value.ToString();
             pPerusahaan = gBis["Perusahaan", e.RowIndex].Value.ToString();
@@ -2170,12 +2174,12 @@ namespace TiketingAPP
             try
             {
                 // Looks up the agent by display name; a name with no match leaves t empty, and the
-                // exception is swallowed, so lblxx keeps its previous ID.
+                // catch clears lblxx, so the sale falls back to the logged-in branch.
                 TList<TbAgen> t = DataRepository.TbAgenProvider.Find("Nama=" + cboidagen.Text);
                 lblxx.Text = t[0].IdAgen.ToString();
             }
             catch
-            { }
+            { lblxx.Text = ""; }
         }
 
         private void simpan_hutang()

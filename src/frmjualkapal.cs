@@ -128,9 +128,10 @@ namespace TiketingAPP
 
         private void btnadd_Click(object sender, EventArgs e)
         {
-            // Throws if age is empty or not a whole number. That exception is not caught here, so
-            // nothing is added.
-            SetUmur(int.Parse(txtumur.Text));
+            // An age that is empty or not a whole number is refused, and nothing is added.
+            int umur;
+            if (!int.TryParse(txtumur.Text, out umur)) { ClsSetting.setEmptyField("Umur"); return; }
+            SetUmur(umur);
             // A special price replaces the whole fare, so no transport, insurance or commission is
             // added to it.
             if (elCheckBox2.Checked == false)

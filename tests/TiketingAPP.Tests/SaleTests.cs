@@ -68,8 +68,11 @@ namespace TiketingAPP.Tests
             Kota();
             new TbKapalService().Insert(new TbKapal { IdKapal = "KPL-1", Kode = "DM", Nama = "KM Dharma" });
             new TbHargaTiketKapalService().Insert(new TbHargaTiketKapal { Kode = "HK-1", Asal = "Surabaya", Tujuan = "Banjarmasin", Nama = "KM Dharma", Kelas = "Ekonomi", KodeKapal = "KPL-1", HargaDewasa = 300000, HargaAnak = 200000, HargaBayi = 50000, Transport = 10000, Asuransi = 5000, Komisi = 5000 });
+            // A blank age is refused with a message before any passenger is added.
             Form f = Jalan(null, "menu:buttonItem28_Click", "footer:headerButton6", "cbokapal=KM Dharma", "cboasal=Surabaya", "cbotujuan=Banjarmasin", "txtkelas2=Ekonomi", "txturaian=A",
-                "txtnama=Budi", "txtumur=30", "txtjk=L", "btnadd_Click", "txtnama=", "txtumur=30", "btnadd_Click", "txtnama=Ani", "txtumur=8", "btnadd_Click", "txtdiskon=40000", "txtbayar=300000");
+                "txtnama=Budi", "txtumur=", "txtjk=L", "btnadd_Click");
+            Assert.Equal(new[] { "Umur ini Kosong.Silahkan Dicek!" }, TestApp.Messages);
+            Jalan(f, "txtumur=30", "btnadd_Click", "txtnama=", "txtumur=30", "btnadd_Click", "txtnama=Ani", "txtumur=8", "btnadd_Click", "txtdiskon=40000", "txtbayar=300000");
             string[] form = Tampil(f, "txtid", "txtgt", "txtjumlah", "txtsisa");
             string nb = form[0] + "-A";
             Jalan(f, "footer:headerButton4");
@@ -128,8 +131,15 @@ namespace TiketingAPP.Tests
         {
             new TbKaService().Insert(new TbKa { Idka = "KA-1", Kode = "GJ", Nama = "Gajayana" });
             new TbHargaTiketKaService().Insert(new TbHargaTiketKa { Kode = "HKA-1", Asal = "Malang", Tujuan = "Jakarta", Nama = "Gajayana", KodeKa = "KA-1", HargaDewasa = 250000, HargaAnak = 150000, Transport = 3000, Komisi = 5000, KomisiAgen = 2000, Perusahaan = "KAI" });
-            Form f = Jalan(null, "menu:buttonItem30_Click", "footer:headerButton6", "buttonX3_Click", "gBis_CellClick@0", "gBis_CellDoubleClick@0",
-                "txtnama=Budi", "txtumur=30", "txtjk=L", "btnadd_Click", "txtnama=", "txtumur=30", "btnadd_Click", "txtnama=Ani", "txtumur=8", "btnadd_Click", "txtdiskon=20000", "txtbayar=250000");
+            // A header click picks no route or passenger, and a blank age is refused with a message.
+            Form f = Jalan(null, "menu:buttonItem30_Click", "footer:headerButton6", "buttonX3_Click", "gBis_CellClick@-1", "gBis_CellClick@0", "gBis_CellDoubleClick@0",
+                "txtnama=Budi", "txtumur=", "txtjk=L", "btnadd_Click");
+            Assert.Equal(new[] { "Umur ini Kosong.Silahkan Dicek!" }, TestApp.Messages);
+            // A name that is no agent leaves no agent behind, so the sale stays the branch's.
+            new TbAgenService().Insert(new TbAgen { IdAgen = "AG-K", Kode = "AK", Nama = "Agen Kereta" });
+            Jalan(f, "cboidagen=Agen Kereta", "cboidagen=Agen Lain");
+            Assert.Equal("", Tampil(f, "lblxx")[0]);
+            Jalan(f, "txtumur=30", "btnadd_Click", "dataGridViewX1_CellClick@-1", "txtnama=", "txtumur=30", "btnadd_Click", "txtnama=Ani", "txtumur=8", "btnadd_Click", "txtdiskon=20000", "txtbayar=250000");
             string[] form = Tampil(f, "txtid", "txtkodekapal", "txtgt", "txtjumlah", "txtsisa");
             Jalan(f, "footer:headerButton4");
 
