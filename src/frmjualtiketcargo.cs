@@ -547,6 +547,7 @@ namespace TiketingAPP
                     {
                         totalbelanja = decimal.Parse(txthargatiket.Text) * decimal.Parse(txtjumlah.Text);
                         txttotal.Text = totalbelanja.ToString();
+                        txtdiskon_TextChanged(sender, e);
                     }
                     else
                     {
@@ -569,11 +570,12 @@ namespace TiketingAPP
             try
             {
                 // A "0" prefix turns an empty field into 0. For example, total 45000 with discount
-                // 5000 gives an amount of 40000. This runs only when the discount changes, not
-                // when the total changes.
+                // 5000 gives an amount of 40000. This runs when the discount or the total
+                // changes, and the remainder follows the new amount.
                 decimal subtotal = decimal.Parse("0" + txttotal.Text) - decimal.Parse("0" + txtdiskon.Text);
 
                 txtjumlahuang.Text = subtotal.ToString();
+                txtbayar_TextChanged(sender, e);
             }
             catch
             {

@@ -545,6 +545,7 @@ namespace TiketingAPP
                     {
                         decimal baru = decimal.Parse(txthargatiket.Text) * decimal.Parse(txtjumlah.Text);
                         txttotal.Text = baru.ToString();
+                        txtdiskon_TextChanged(sender, e);
                     }
                     else
                     {
@@ -558,8 +559,8 @@ namespace TiketingAPP
 
         /// <summary>
         /// Sets the amount due = total − discount, for example 75000 − 5000 = 70000. The "0" prefix
-        /// turns an empty field into 0. This runs only when the discount changes, not when the
-        /// total changes.
+        /// turns an empty field into 0. It runs when the discount or the total changes, and the
+        /// balance follows the new amount due.
         /// </summary>
         private void txtdiskon_TextChanged(object sender, EventArgs e)
         {
@@ -567,6 +568,7 @@ namespace TiketingAPP
             {
                 decimal diskon = decimal.Parse("0" + txttotal.Text) - decimal.Parse("0" + txtdiskon.Text);
                 txtjumlahuang.Text = diskon.ToString();
+                txtbayar_TextChanged(sender, e);
             }
             catch { }
         }

@@ -657,6 +657,7 @@ namespace TiketingAPP
             a = a * decimal.Parse("0" + txtjumlah.Text);
             a = a + decimal.Parse("0" + elEntryBox3.Text) + decimal.Parse("0" + elEntryBox5.Text);
             txttotal.Text = a.ToString();
+            txtdiskon_TextChanged(sender, e);
         }
 
         private void txtdiskon_TextChanged(object sender, System.EventArgs e)
@@ -668,6 +669,7 @@ namespace TiketingAPP
             // handlers, a parse failure here is caught and the user is warned.
             a = decimal.Parse("0" + txttotal.Text) - decimal.Parse("0" + txtdiskon.Text);
             txtjumlahuang.Text = a.ToString();
+            txtbayar_TextChanged(sender, e);
 
             }
             catch 
@@ -941,6 +943,7 @@ namespace TiketingAPP
             a = a * decimal.Parse("0" + txtjumlah.Text);
             a = a + decimal.Parse("0" + elEntryBox3.Text) + decimal.Parse("0" + elEntryBox5.Text);
             txttotal.Text = a.ToString();
+            txtdiskon_TextChanged(sender, e);
         }
 
         private void elEntryBox5_TextChanged(object sender, EventArgs e)
@@ -950,6 +953,7 @@ namespace TiketingAPP
             a = a * decimal.Parse("0" + txtjumlah.Text);
             a = a + decimal.Parse("0" + elEntryBox3.Text) + decimal.Parse("0" + elEntryBox5.Text);
             txttotal.Text = a.ToString();
+            txtdiskon_TextChanged(sender, e);
         }
 
     }

@@ -159,7 +159,7 @@ namespace TiketingAPP.Tests
         {
             new TbPaketService().Insert(new TbPaket { IdPaket = "PKT-1", Kode = "JNE", Nama = "JNE Reguler" });
             Form f = Jalan(null, "menu:buttonItem31_Click", "footer:headerButton6", "elButton2_Click", "gBis_CellClick@0", "gBis_CellDoubleClick@0",
-                "txtnama=Budi", "txtdari=Surabaya", "txttujuan=Malang", "txthargatiket=25000", "txtjumlah=2", "txtdiskon=5000", "txtbayar=20000");
+                "txtnama=Budi", "txtdari=Surabaya", "txttujuan=Malang", "txthargatiket=25000", "txtjumlah=1", "txtdiskon=5000", "txtbayar=20000", "txtjumlah=2");
             string[] form = Tampil(f, "txtnobooking", "txttotal", "txtjumlahuang", "txtsisa");
             Jalan(f, "footer:headerButton4");
 
@@ -182,7 +182,7 @@ namespace TiketingAPP.Tests
             new TbCargoService().Insert(new TbCargo { Idcargo = "CRG-1", Kode = "DK", Nama = "Dakota" });
             // The carrier is picked from the list filtered by the search box.
             Form f = Jalan(null, "menu:buttonItem5_Click", "footer:headerButton6", "elButton2_Click", "elEntryBox2=Dak", "gBis_CellClick@0", "gBis_CellDoubleClick@0",
-                "txtnama=Budi", "txttujuan=Malang", "txthargatiket=30000", "txtjumlah=2", "txtdiskon=5000", "txtbayar=20000");
+                "txtnama=Budi", "txttujuan=Malang", "txthargatiket=30000", "txtjumlah=1", "txtdiskon=5000", "txtbayar=20000", "txtjumlah=2");
             string[] form = Tampil(f, "txtnobooking", "txttotal", "txtjumlahuang", "txtsisa");
             Jalan(f, "footer:headerButton4");
 
@@ -204,13 +204,14 @@ namespace TiketingAPP.Tests
             foreach (string sql in new[] { "insert into TBLBmaster (Daerah, Nominal) values ('Batu', 25000)", "insert into TBLBmaster (Daerah, Nominal) values ('Lawang', 15000)", "update TBHargaSetorTravel set HargaTravel = 50000" })
                 DataRepository.Provider.ExecuteNonQuery(new SqlCommand(sql));
             Form f = Jalan(null, "menu:buttonItem33_Click", "footer:headerButton6", "elButton2_Click", "gBis_CellClick@0", "gBis_CellDoubleClick@0",
-                "txtnama=Budi", "txtdari=Malang", "txttujuan=Surabaya", "txthargatiket=100000", "txtjumlah=2", "txtkomisi=10000",
+                "txtnama=Budi", "txtdari=Malang", "txttujuan=Surabaya", "txthargatiket=100000", "txtjumlah=1", "txtkomisi=10000",
                 "elButton4_Click", "dataGridViewX1_CellClick@0", "dataGridViewX1_CellDoubleClick@0", "elButton3_Click", "dataGridViewX1_CellClick@1", "dataGridViewX1_CellDoubleClick@1",
-                "txtdiskon=20000", "txtbayar=200000");
+                "txtdiskon=20000", "txtbayar=200000", "txtjumlah=2");
             string[] form = Tampil(f, "txtnobooking", "txttotal", "txtjumlahuang", "txtsisa");
             Jalan(f, "footer:headerButton4");
 
-            // 2 x 100000, pick-up Batu 25000, drop-off Lawang 15000.
+            // 2 x 100000, pick-up Batu 25000, drop-off Lawang 15000; the second seat, added last,
+            // reaches the amount due and the rest.
             Assert.Equal(new[] { "240000", "220000", "20000" }, form.Skip(1));
             Assert.Equal(new object[] { "TRV-1", 240000m, 20000m, 200000m, 20000m, "Batu", "Lawang", 40000m }, Baris("select kodetravel, total, diskon, bayar, sisa, LBJemput, LBAntar, LBNominal from TBJualTiketTravel where nobooking=@nb", form[0]));
             Assert.Equal(new object[] { 50000m, 100000m }, Baris("select Harga, Total from TBJualTiketTravelHarga where Nobooking=@nb", form[0]));
