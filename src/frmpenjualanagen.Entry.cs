@@ -480,10 +480,10 @@ namespace TiketingAPP
             // Taking the Date part drops the time of day. A departure picked
             // at 14:30 on 3 May is stored as 3 May 00:00.
             if (!Simpan_master(txtnobookingkapal.Text, cboagenkapal.Text, DateTime.Now.Date, txtnamaagenkapal.Text, txttglberangkatkapal.Value.Date)) return;       
-            Simpan_detil();
+            if (!Simpan_detil()) return;
 
-            // A failed header stops the save here, with its own message. Simpan_detil catches its
-            // own errors, shows a message and returns normally, so the confirmation still shows.
+            // A failed header or line stops the save here, with its own message, so the
+            // confirmation shows only after both.
             MessageBox.Show("Data Telah Disimpan", "", MessageBoxButtons.OK, MessageBoxIcon.Information);
             // After a save, the group is cleared and locked again, the same state as at load. The
             // next sale needs New_Kapal.
@@ -493,7 +493,7 @@ namespace TiketingAPP
         private void Save_Pesawat()
         {
             if (!Simpan_master(txtnobookingpesawat.Text, cboagenpesawat.Text, DateTime.Now.Date, txtnamaagenpesawat.Text, txttglberangkatpesawat.Value.Date)) return;
-            Simpan_detil();
+            if (!Simpan_detil()) return;
 
             MessageBox.Show("Data Telah Disimpan", "", MessageBoxButtons.OK, MessageBoxIcon.Information);
             DataKosong_Pesawat();
@@ -502,7 +502,7 @@ namespace TiketingAPP
         private void Save_KA()
         {
             if (!Simpan_master(txtnobookingka.Text, cboagenka.Text, DateTime.Now.Date, txtnamaagenka.Text, txttglberangkatka.Value.Date)) return;
-            Simpan_detil();
+            if (!Simpan_detil()) return;
 
             MessageBox.Show("Data Telah Disimpan", "", MessageBoxButtons.OK, MessageBoxIcon.Information);
             DataKosong_KA();
@@ -511,7 +511,7 @@ namespace TiketingAPP
         private void Save_Bus()
         {
             if (!Simpan_master(txtnobookingbus.Text, cboagenbus.Text, DateTime.Now.Date, txtnamaagenbus.Text, txttglberangkatbus.Value.Date)) return;
-            Simpan_detil();
+            if (!Simpan_detil()) return;
 
             MessageBox.Show("Data Telah Disimpan", "", MessageBoxButtons.OK, MessageBoxIcon.Information);
             DataKosong_Bus();
@@ -520,7 +520,7 @@ namespace TiketingAPP
         private void Save_Travel()
         {
             if (!Simpan_master(txtnobookingtravel.Text, cboagentravel.Text, DateTime.Now.Date, txtnamaagentravel.Text, txttglberangkattravel.Value.Date)) return;
-            Simpan_detil();
+            if (!Simpan_detil()) return;
 
             MessageBox.Show("Data Telah Disimpan", "", MessageBoxButtons.OK, MessageBoxIcon.Information);
             DataKosong_Travel();
@@ -529,7 +529,7 @@ namespace TiketingAPP
         private void Save_Paket()
         {
             if (!Simpan_master(txtnobookingpaket.Text, cboagenpaket.Text, DateTime.Now.Date, txtnamaagenpaket.Text, txttglberangkatpaket.Value.Date)) return;
-            Simpan_detil();
+            if (!Simpan_detil()) return;
 
             MessageBox.Show("Data Telah Disimpan", "", MessageBoxButtons.OK, MessageBoxIcon.Information);
             DataKosong_Paket();
@@ -538,7 +538,7 @@ namespace TiketingAPP
         private void Save_cargo()
         {
             if (!Simpan_master(txtnobookingcargo.Text, cboagencargo.Text, DateTime.Now.Date, txtnamaagencargo.Text, txttglberangkatcargo.Value.Date)) return;
-            Simpan_detil();
+            if (!Simpan_detil()) return;
 
             MessageBox.Show("Data Telah Disimpan", "", MessageBoxButtons.OK, MessageBoxIcon.Information);
             DataKosong_cargo();
@@ -572,15 +572,15 @@ namespace TiketingAPP
         }
         /// <summary>
         /// Writes one detail row and one receivables entry for each row collected in dt.TBJualAgen,
-        /// then empties the collection.
+        /// then empties the collection. It returns false, after its message, when a row fails.
         /// </summary>
-        private void Simpan_detil()
+        private bool Simpan_detil()
         {
             try
             {
                 // If any row throws partway through, the rows before it stay inserted in both
-                // tables, and the collection is not cleared. Saving again would insert those
-                // earlier rows a second time.
+                // tables, and the collection is not cleared. The header is already saved, so
+                // saving again stops at Simpan_master and inserts none of them a second time.
                 foreach (DataRow row in dt.TBJualAgen.Rows)
                 {
                     tAd.Notrans = row["Notrans"].ToString();
@@ -621,10 +621,12 @@ namespace TiketingAPP
                 // refreshes the ship grid only; the other grids keep their own bindings.
                 dt.TBJualAgen.Clear();
                 gKapal.DataSource = dt.TBJualAgen;
+                return true;
             }
             catch
             {
                 MessageBox.Show("Simpan Detil Gagal", "", MessageBoxButtons.OK, MessageBoxIcon.Information); 
+                return false;
             }
         }
         /// <summary>

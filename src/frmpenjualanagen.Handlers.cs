@@ -16,6 +16,7 @@ namespace TiketingAPP
             DBtiket.Entities.TList<DBtiket.Entities.TbAgen> entitiesagen = Agen.Find(("Nama=" + this.cboagencargo.Text));
             if ((entitiesagen.Count < 1))
             {
+                this.NamaAgen = "";
             }
             else
             {
@@ -185,6 +186,10 @@ namespace TiketingAPP
             if (entitiesagen.Count >= 1)
             {
                 this.NamaAgen = entitiesagen[0].IdAgen.ToString();
+            }
+            else
+            {
+                this.NamaAgen = "";
             }
             txtkodeagen.Text = this.NamaAgen;
         }

@@ -247,6 +247,15 @@ namespace TiketingAPP.Tests
                 "txtnamapenumpangkapal=Cici", "txtumurkapal=20", "txtjkkapal=P", "txthargakapal=250000", "cmdaddkapal_Click", "cmdsavekapal_Click");
             Assert.Equal("Simpan Master Gagal", TestApp.Messages.Single());
             Assert.Equal(0, TestApp.Query("select count(*) as n from transaksiagendetil where Nama = 'Cici'").Rows[0]["n"]);
+
+            // Under a new booking number, a line whose number is taken fails with its own message only.
+            TestApp.Exec("insert into transaksiagendetil (Iddetil, Notrans) values (@p0, 'lain')", ((DataTable)TestApp.Field<DataGridView>(f, "gKapal").DataSource).Rows[0]["Iddetil"]);
+            Jalan(f, "txtnobookingkapal=AGN-KPL-X", "cmdsavekapal_Click");
+            Assert.Equal("Simpan Detil Gagal", TestApp.Messages.Single());
+
+            // A name that is no agent leaves no agent code behind.
+            Jalan(f, "cboagenkapal=Agen Baru");
+            Assert.Equal("", Tampil(f, "txtnamaagenkapal")[0]);
             f.MdiParent.Close();
         }
 
