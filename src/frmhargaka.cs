@@ -47,8 +47,7 @@ namespace TiketingAPP
                         dp.Tujuan = txttujuan.Text;
                         dp.Nama = txtbis.Text;
                         // decimal.Parse uses the current culture and throws FormatException on
-                        // empty text. On this insert path the catch below shows the exception
-                        // text.
+                        // empty text. The catch below shows the exception text.
                         dp.HargaDewasa = decimal.Parse(txthargadewasa.Text);
                         dp.HargaAnak = decimal.Parse(txthargaanak.Text);
                         dp.Komisi = decimal.Parse(txtkomisi.Text);
@@ -76,8 +75,10 @@ namespace TiketingAPP
                 }
                 else
                 {
-                    // This edit path has no try block, so a parse or provider exception leaves
-                    // this method unhandled.
+                    // As on the insert path, a parse or provider exception is reported, and Edit
+                    // stays true.
+                    try
+                    {
                     dp.Kode = txtid.Text;
                     dp.Asal = txtasal.Text;
                     dp.Tujuan = txttujuan.Text;
@@ -104,6 +105,11 @@ namespace TiketingAPP
                     KodeBis = "";
                     KodeKotaAsal = "";
                     KodeKotaTujuan = "";
+                    }
+                    catch (Exception Ex1)
+                    {
+                        ClsSetting.setMessageBox(Ex1.ToString(), 0);
+                    }
                 }
             }
             else

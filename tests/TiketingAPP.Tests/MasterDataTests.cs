@@ -207,6 +207,10 @@ namespace TiketingAPP.Tests
 
             Row(f, "dataGridViewX1", kode);
             Footer(f, "headerButton5");
+            // A blank price is reported, and the edit stays open for the right one.
+            Type(f, "txtkomisi=");
+            Footer(f, "headerButton4");
+            Assert.StartsWith("System.FormatException", TestApp.Messages.Single());
             Type(f, "txtkomisi=6000");
             Footer(f, "headerButton4");
             r = Rows(table, "Kode", kode).Single();
