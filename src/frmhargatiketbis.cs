@@ -251,8 +251,8 @@ namespace TiketingAPP
             // Decimal.Parse throw, and the catch reports it.
             if (txtid.Text != "" && txtasal.Text != "" && txttujuan.Text != "" && txtbis.Text != "")
             {
-                // Edit stays true until an update succeeds. The add button does not reset it, so
-                // an add started after an edit saves as an update.
+                // Edit stays true until an update succeeds, or until the add button or F2 starts
+                // a new record.
                 if (Edit == false)
                 {
                     try
