@@ -12,17 +12,7 @@ namespace TiketingAPP
         private void cboagencargo_TextChanged(System.Object sender, System.EventArgs e) {
 
             //Cari Agen
-            DBtiket.Servise.TbAgenService Agen = new DBtiket.Servise.TbAgenService();
-            DBtiket.Entities.TList<DBtiket.Entities.TbAgen> entitiesagen = Agen.Find(("Nama=" + this.cboagencargo.Text));
-            if ((entitiesagen.Count < 1))
-            {
-                this.NamaAgen = "";
-            }
-            else
-            {
-                this.NamaAgen = entitiesagen[0].IdAgen.ToString();
-            }
-            this.txtnamaagencargo.Text = this.NamaAgen;
+            CariAgen(cboagencargo, txtnamaagencargo);
 
         }
 
@@ -177,7 +167,8 @@ namespace TiketingAPP
         }
 
         /// <summary>
-        /// Same lookup as cboagencargo_TextChanged: the agent's IDAgen goes into the tab's Kode Agen box.
+        /// The agent lookup of every tab: the agent's IDAgen goes into the tab's Kode Agen box, and a
+        /// name that matches no agent empties it.
         /// </summary>
         private void CariAgen(ComboBox cboagen, Klik.Windows.Forms.v1.EntryLib.ELEntryBox txtkodeagen)
         {
